@@ -1,0 +1,44 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using PlayFab.Internal;
+using System;
+
+namespace PlayFab.ClientModels
+{
+    /// <summary>
+    /// Managed wrapper for the native UnlinkKongregateAccountResult. It adds no fields beyond the
+    /// common result base.
+    /// </summary>
+    public class UnlinkKongregateAccountResult : PlayFabResultCommon
+    {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static UnlinkKongregateAccountResult()
+        {
+            Il2CppClassPointerStore<UnlinkKongregateAccountResult>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ClientModels", "UnlinkKongregateAccountResult");
+            // The class must be initialized before the constructor lookup and any allocation.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnlinkKongregateAccountResult>.NativeClassPtr);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnlinkKongregateAccountResult>.NativeClassPtr, 100665046);
+        }
+
+        /// <summary>
+        /// Wraps an existing native reply object without rerunning its constructor.
+        /// </summary>
+        public UnlinkKongregateAccountResult(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// Allocates the native object and then runs its native constructor, in that order.
+        /// </summary>
+        public unsafe UnlinkKongregateAccountResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnlinkKongregateAccountResult>.NativeClassPtr))
+        {
+            IntPtr ptr;
+            IntPtr* exc = null;
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+            // Native constructor failures surface here as managed exceptions.
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+    }
+}

@@ -1,0 +1,119 @@
+#nullable enable
+
+using Il2CppInterop.Runtime;
+
+namespace PlayFab.CloudScriptModels;
+
+/// <summary>
+/// Wraps a native request object. Every property reads or writes the native instance's fields
+/// directly, so no field values are held on the managed side.
+/// </summary>
+public class RegisterQueuedFunctionRequest : PlayFab.Internal.PlayFabRequestCommon
+{
+    [Il2CppInterop.Common.Attributes.CallerCount(2365)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe RegisterQueuedFunctionRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RegisterQueuedFunctionRequest>.NativeClassPtr))
+    {
+        // The native constructor must run on the object just allocated, because il2cpp_object_new
+        // only allocates it.
+        var ___this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** __args_list = null;
+        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ___this_pointer, __args_list, out var __exception_pointer);
+        // An exception thrown by the native constructor is rethrown here as a managed exception
+        // rather than dropped.
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_pointer);
+    }
+    
+    private static readonly System.IntPtr NativeFieldInfoPtr_ConnectionString;
+    
+    private static readonly System.IntPtr NativeFieldInfoPtr_FunctionName;
+    
+    private static readonly System.IntPtr NativeFieldInfoPtr_QueueName;
+    
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    
+    static RegisterQueuedFunctionRequest()
+    {
+        // The class pointer must be stored first, because class init and every field and method
+        // lookup below read it.
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<RegisterQueuedFunctionRequest>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"PlayFab-ASM.dll", @"PlayFab.CloudScriptModels", @"RegisterQueuedFunctionRequest");
+        // Runs the native static initializer before any field of the class is resolved or touched.
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<RegisterQueuedFunctionRequest>.NativeClassPtr);
+        NativeFieldInfoPtr_ConnectionString = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RegisterQueuedFunctionRequest>.NativeClassPtr, "ConnectionString");
+        NativeFieldInfoPtr_FunctionName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RegisterQueuedFunctionRequest>.NativeClassPtr, "FunctionName");
+        NativeFieldInfoPtr_QueueName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RegisterQueuedFunctionRequest>.NativeClassPtr, "QueueName");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RegisterQueuedFunctionRequest>.NativeClassPtr, 100664725);
+    }
+    
+    /// <summary>
+    /// Wraps an existing native object without running its constructor. The pointer must refer to
+    /// an instance of this native class.
+    /// </summary>
+    public RegisterQueuedFunctionRequest(global::System.IntPtr pointer) : base(pointer)
+    {
+    }
+    
+    public unsafe string? ConnectionString
+    {
+        get
+        {
+            var __temp_2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
+            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // The field offset is looked up on each access and added to the object address. With
+            // an offset of 16, the string reference sits 16 bytes past the object start.
+            var __dst = ___thisPtr + (int) __temp_2;
+            var __value_1 = *(nint*) __dst;
+            return IL2CPP.Il2CppStringToManaged(__value_1);
+        }
+        set
+        {
+            var __temp_3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
+            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __dst = ___thisPtr + (int) __temp_3;
+            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
+            // Stores through the write barrier so the native garbage collector sees the new string
+            // reference. A plain pointer write would skip it.
+            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+        }
+    }
+    
+    public unsafe string? FunctionName
+    {
+        get
+        {
+            var __temp_4 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
+            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __dst = ___thisPtr + (int) __temp_4;
+            var __value_1 = *(nint*) __dst;
+            return IL2CPP.Il2CppStringToManaged(__value_1);
+        }
+        set
+        {
+            var __temp_5 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
+            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __dst = ___thisPtr + (int) __temp_5;
+            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+        }
+    }
+    
+    public unsafe string? QueueName
+    {
+        get
+        {
+            var __temp_6 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
+            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __dst = ___thisPtr + (int) __temp_6;
+            var __value_1 = *(nint*) __dst;
+            return IL2CPP.Il2CppStringToManaged(__value_1);
+        }
+        set
+        {
+            var __temp_7 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
+            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __dst = ___thisPtr + (int) __temp_7;
+            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Common.Attributes;
+using Il2CppEnum = global::Il2CppSystem.Enum;
+using Il2CppStringArray = global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray;
+
+namespace PlayFab.ExperimentationModels
+{
+    /// <summary>
+    /// Managed view of a native TreatmentAssignment. No state is held here: each property reads or
+    /// writes the native field at its runtime offset.
+    /// </summary>
+    public class TreatmentAssignment : global::Il2CppSystem.Object
+    {
+        /// <summary>
+        /// Wraps an existing native object without running the native constructor.
+        /// </summary>
+        public TreatmentAssignment(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::PlayFab.ExperimentationModels.Variable> Variables
+        {
+            get
+            {
+                // The offset is fetched on every access, using the field handle resolved in the
+                // static constructor.
+                System.IntPtr __field = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variables);
+                var __result_pointer = *(IntPtr*)__field;
+                global::Il2CppSystem.Collections.Generic.List<global::PlayFab.ExperimentationModels.Variable> __result = null;
+                // A zero field gives null. Otherwise every read builds a new wrapper, so two reads
+                // return distinct wrappers over the same native list.
+                if (__result_pointer != IntPtr.Zero)
+                    __result = new global::Il2CppSystem.Collections.Generic.List<global::PlayFab.ExperimentationModels.Variable>(__result_pointer);
+                return __result;
+            }
+            set
+            {
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr __field = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variables);
+                // Stored through the GC write barrier so the native collector sees the new
+                // reference. A null value writes zero and clears the field.
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, __field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        /// <summary>
+        /// Follows the same read and write rules as Variables.
+        /// </summary>
+        public unsafe global::Il2CppSystem.Collections.Generic.List<string> Variants
+        {
+            get
+            {
+                System.IntPtr __field = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variants);
+                var __result_pointer = *(IntPtr*)__field;
+                global::Il2CppSystem.Collections.Generic.List<string> __result = null;
+                if (__result_pointer != IntPtr.Zero)
+                    __result = new global::Il2CppSystem.Collections.Generic.List<string>(__result_pointer);
+                return __result;
+            }
+            set
+            {
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr __field = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variants);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, __field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_Variables;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_Variants;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        [CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        [global::Il2CppInterop.Common.Attributes.CallerCount(2365)]
+        public unsafe TreatmentAssignment() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TreatmentAssignment>.NativeClassPtr))
+        {
+            System.IntPtr __exception;
+            System.IntPtr* __args = stackalloc System.IntPtr[0];
+            // The native object was already allocated in the this(...) chain. This call runs its
+            // parameterless constructor with an empty argument array, and the next line rethrows
+            // any native exception as a managed one.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+
+        static TreatmentAssignment()
+        {
+            // The class pointer must be set first, because class init and the field and method
+            // lookups below all take it.
+            Il2CppClassPointerStore<TreatmentAssignment>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ExperimentationModels", "TreatmentAssignment");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TreatmentAssignment>.NativeClassPtr);
+            NativeFieldInfoPtr_Variables = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TreatmentAssignment>.NativeClassPtr, "Variables");
+            NativeFieldInfoPtr_Variants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TreatmentAssignment>.NativeClassPtr, "Variants");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TreatmentAssignment>.NativeClassPtr, 100664647);
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace PlayFab.GroupsModels
+{
+    public class AcceptGroupInvitationRequest : PlayFab.Internal.PlayFabRequestCommon
+    {
+        private static readonly nint NativeFieldInfoPtr_Entity;
+        private static readonly nint NativeFieldInfoPtr_Group;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(2365)]
+        [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe AcceptGroupInvitationRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.GroupsModels.AcceptGroupInvitationRequest>.NativeClassPtr))
+        {
+            var intPtr = (System.IntPtr*)null;
+            var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)intPtr, out var ex);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public AcceptGroupInvitationRequest(nint pointer) : base(pointer)
+        {
+        }
+
+        static AcceptGroupInvitationRequest()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.GroupsModels.AcceptGroupInvitationRequest>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.GroupsModels", "AcceptGroupInvitationRequest");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.GroupsModels.AcceptGroupInvitationRequest>.NativeClassPtr);
+            PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeFieldInfoPtr_Entity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.GroupsModels.AcceptGroupInvitationRequest>.NativeClassPtr, "Entity");
+            PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeFieldInfoPtr_Group = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.GroupsModels.AcceptGroupInvitationRequest>.NativeClassPtr, "Group");
+            PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.GroupsModels.AcceptGroupInvitationRequest>.NativeClassPtr, 100664575);
+        }
+
+        public unsafe EntityKey Entity
+        {
+            get
+            {
+                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeFieldInfoPtr_Entity));
+                var result = *(System.IntPtr*)field;
+                return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityKey(result);
+            }
+
+            set
+            {
+                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeFieldInfoPtr_Entity)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe EntityKey Group
+        {
+            get
+            {
+                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeFieldInfoPtr_Group));
+                var result = *(System.IntPtr*)field;
+                return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityKey(result);
+            }
+
+            set
+            {
+                var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeFieldInfoPtr_Group)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+}

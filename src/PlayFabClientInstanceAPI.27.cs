@@ -1,0 +1,8 @@
+#nullable disable
+
+namespace PlayFab
+{
+	public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
+	{
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System.Runtime.CompilerServices;
+
+namespace PlayFab.ProfilesModels;
+
+public class SetEntityProfilePolicyRequest : PlayFab.Internal.PlayFabRequestCommon
+{
+    public unsafe EntityKey Entity
+    {
+        get
+        {
+            IntPtr objectPointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity));
+            IntPtr obj = *(IntPtr*)objectPointer;
+            return ((obj == IntPtr.Zero) ? null : new EntityKey(obj))!;
+        }
+        set
+        {
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<EntityPermissionStatement> Statements
+    {
+        get
+        {
+            IntPtr objectPointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Statements));
+            IntPtr obj = *(IntPtr*)objectPointer;
+            return ((obj == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<EntityPermissionStatement>(obj))!;
+        }
+        set
+        {
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Statements)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_Entity;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Statements;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static SetEntityProfilePolicyRequest()
+    {
+        Il2CppClassPointerStore<SetEntityProfilePolicyRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ProfilesModels", "SetEntityProfilePolicyRequest");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetEntityProfilePolicyRequest>.NativeClassPtr);
+        NativeFieldInfoPtr_Entity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetEntityProfilePolicyRequest>.NativeClassPtr, "Entity");
+        NativeFieldInfoPtr_Statements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetEntityProfilePolicyRequest>.NativeClassPtr, "Statements");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetEntityProfilePolicyRequest>.NativeClassPtr, 100664369);
+    }
+
+    public SetEntityProfilePolicyRequest(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    [CallerCount(136)]
+    [CachedScanResults(RefRangeStart = 22292, RefRangeEnd = 22428, XrefRangeStart = 22292, XrefRangeEnd = 22428, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe SetEntityProfilePolicyRequest()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetEntityProfilePolicyRequest>.NativeClassPtr))
+    {
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+}

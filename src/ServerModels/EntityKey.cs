@@ -1,0 +1,17 @@
+using System;
+using PlayFab.Internal;
+using PlayFab.Json;
+using PlayFab.SharedModels;
+
+namespace PlayFab.ServerModels
+{
+	/// <summary>
+	/// Names one entity by its Id and Type taken together.
+	/// </summary>
+	[Serializable]
+	public class EntityKey
+	{
+		public string Id { get; set; }
+		public string Type { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using PlayFab.Internal;
+using PlayFab.Json;
+using PlayFab.SharedModels;
+
+namespace PlayFab.ServerModels
+{
+	[Serializable]
+	public class EvaluateRandomResultTableResult : PlayFabResultCommon
+	{
+		/// <summary>
+		/// Holds only the rolled item's identifier, not the item itself.
+		/// </summary>
+		public string ResultItemId;
+	}
+}
