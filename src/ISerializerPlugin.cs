@@ -66,7 +66,7 @@ public class ISerializerPlugin : Il2CppObjectBase
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The runtime boxes value-type results, so the value is unboxed before it is returned.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isByRef: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	[CallerCount(0)]
@@ -79,7 +79,7 @@ public class ISerializerPlugin : Il2CppObjectBase
 		*(IntPtr*)((nuint)ptr + (nuint)1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(serializerStrategy);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_DeserializeObject_Public_Abstract_Virtual_New_T_String_Object_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isByRef: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	[CallerCount(0)]

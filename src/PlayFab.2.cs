@@ -66,6 +66,7 @@ namespace PlayFab
 
     public partial class PluginManager
     {
+        public const string DefaultPluginInstanceName = "default";
         public Dictionary<Tuple<PluginContract, string>, IPlayFabPlugin> plugins = new Dictionary<Tuple<PluginContract, string>, IPlayFabPlugin>();
         private static PluginManager Instance = new PluginManager();
 
@@ -84,7 +85,7 @@ namespace PlayFab
                 Instance.CreatePlugin<T>();
             }
 
-            return (T)PluginManager.Instance.GetPluginInternal(contract, instanceName);
+            return (T)(object)PluginManager.Instance.GetPluginInternal(contract, instanceName);
         }
 
         /// <summary>
@@ -99,7 +100,7 @@ namespace PlayFab
         {
             if ((this.plugins == null) || !this.plugins.ContainsKey(Tuple.Create(contract, instanceName)))
             {
-                throw new PlayFabException(PlayFabExceptionCode.PluginNotSet, "No plugin found matching the requested contract");
+                throw new Il2CppInterop.Runtime.Il2CppException(new PlayFabException(PlayFabExceptionCode.PluginNotSet, "No plugin found matching the requested contract").Pointer);
             }
             return this.plugins[Tuple.Create(contract, instanceName)];
         }
@@ -117,7 +118,7 @@ namespace PlayFab
             ConstructorInfo defaultContructor = typeof(T).GetConstructor(Type.EmptyTypes);
             if (defaultContructor == null)
             {
-                throw new PlayFabException(PlayFabExceptionCode.PluginNotSet, "No plugin exists and it has no default constructor to use as fallback.");
+                throw new Il2CppInterop.Runtime.Il2CppException(new PlayFabException(PlayFabExceptionCode.PluginNotSet, "No plugin exists and it has no default constructor to use as fallback.").Pointer);
             }
             var plugin = defaultContructor.Invoke(new object[] { }) as IPlayFabPlugin;
             IPlayFabPluginFactory pluginFactory = plugin as IPlayFabPluginFactory;

@@ -27,6 +27,19 @@ namespace PlayFab
         public PlayFabException(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// Allocates the native exception and runs its native constructor with the code and message.
+        /// </summary>
+        public unsafe PlayFabException(global::PlayFab.PlayFabExceptionCode code, string message) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayFabException>.NativeClassPtr))
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = (System.IntPtr)(&code);
+            args[1] = IL2CPP.ManagedStringToIl2Cpp(message);
+            System.IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayFabExceptionCode_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
         
         public unsafe global::PlayFab.PlayFabExceptionCode Code
         {

@@ -9,14 +9,25 @@ namespace PlayFab;
 public static class WsaReflectionExtensions
 {
     /// <summary>
-    /// These method handles are never assigned in the shown code, so each call depends on them
-    /// being set before use.
+    /// The static constructor assigns these method handles before any call uses them.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_AsType_Public_Static_Type_Type_0;
     private static readonly IntPtr NativeMethodInfoPtr_CreateDelegate_Public_Static_Delegate_MethodInfo_Type_Object_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetAssembly_Public_Static_Assembly_Type_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetTypeInfo_Public_Static_Type_Type_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetDelegateName_Public_Static_String_Delegate_0;
+
+    static WsaReflectionExtensions()
+    {
+        IntPtr classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab", "WsaReflectionExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        // No metadata token for these methods stands in the code, so they are looked up by name.
+        NativeMethodInfoPtr_AsType_Public_Static_Type_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, "AsType");
+        NativeMethodInfoPtr_CreateDelegate_Public_Static_Delegate_MethodInfo_Type_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, "CreateDelegate");
+        NativeMethodInfoPtr_GetAssembly_Public_Static_Assembly_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, "GetAssembly");
+        NativeMethodInfoPtr_GetTypeInfo_Public_Static_Type_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, "GetTypeInfo");
+        NativeMethodInfoPtr_GetDelegateName_Public_Static_String_Delegate_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, "GetDelegateName");
+    }
     public static unsafe Il2CppSystem.Type AsType(this Il2CppSystem.Type type)
     {
         var intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(type);

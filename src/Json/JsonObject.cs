@@ -3,7 +3,6 @@ using System.Collections;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Timers;
-using System.Windows.Forms;
 
 using System.Runtime.Serialization.Json;
 

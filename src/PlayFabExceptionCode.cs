@@ -1,0 +1,13 @@
+namespace PlayFab;
+
+/// <summary>
+/// Codes of a PlayFabException; only the values that the code names.
+/// </summary>
+public enum PlayFabExceptionCode
+{
+    NotLoggedIn,
+    NotConfiguredForUsage,
+    IntegrationInvalidInput,
+    ConnectionError,
+    PluginNotSet
+}
