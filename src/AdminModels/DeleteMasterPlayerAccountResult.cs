@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
-using PlayFab.SharedModels;
 namespace PlayFab.AdminModels;
 
 /// <summary>

@@ -34,8 +34,8 @@ namespace PlayFab.AdminModels
 			{
 				// A zero pointer becomes null; otherwise each read returns a new wrapper over the
 				// same native dictionary.
-				IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
-				return field == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, PlayFab.AdminModels.UserDataRecord>(field);
+				IntPtr fieldPointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
+				return fieldPointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, PlayFab.AdminModels.UserDataRecord>(fieldPointer);
 			}
 			set
 			{

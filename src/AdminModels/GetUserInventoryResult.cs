@@ -36,8 +36,8 @@ namespace PlayFab.AdminModels
 			{
 				// A zero field yields null. Otherwise it yields a fresh wrapper over the native
 				// list, so changes made through it reach this result itself.
-				IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inventory));
-				return field == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ItemInstance>(field);
+				IntPtr fieldPointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inventory));
+				return fieldPointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ItemInstance>(fieldPointer);
 			}
 			set
 			{
@@ -67,9 +67,9 @@ namespace PlayFab.AdminModels
 		{
 			get
 			{
-				IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VirtualCurrency));
+				IntPtr fieldPointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VirtualCurrency));
 				// Null when the native field is unset; values are int balances keyed by string.
-				return field == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, int>(field);
+				return fieldPointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, int>(fieldPointer);
 			}
 			set
 			{
@@ -84,10 +84,10 @@ namespace PlayFab.AdminModels
 		{
 			get
 			{
-				IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VirtualCurrencyRechargeTimes));
+				IntPtr fieldPointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VirtualCurrencyRechargeTimes));
 				// Same null rule as the other collection fields: a zero field returns null, never
 				// an empty dictionary.
-				return field == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, VirtualCurrencyRechargeTime>(field);
+				return fieldPointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, VirtualCurrencyRechargeTime>(fieldPointer);
 			}
 			set
 			{

@@ -33,7 +33,7 @@ public class OpenIdConnection : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // Runs the native parameterless constructor on the object just allocated. Without it,
         // every field stays zeroed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // A native exception is rethrown here as a managed one, so a failed constructor does not
         // hand back a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -30,7 +30,7 @@ public class OpenIdIssuerInformation : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         // Runs the native constructor. Skipping it leaves every field at its zero default.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

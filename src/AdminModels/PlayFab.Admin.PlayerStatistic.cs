@@ -109,7 +109,7 @@ public class PlayerStatistic : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// il2cpp_object_new only allocates, so the native parameterless constructor still has to
 		// run here; a native exception comes back through exc and is rethrown on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

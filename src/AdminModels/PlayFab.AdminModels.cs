@@ -56,20 +56,58 @@ namespace PlayFab.AdminModels
 
 	public class GetSegmentResult : PlayFabResultCommon
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_ABTestParent;
+		private static readonly IntPtr NativeFieldInfoPtr_Id;
+		private static readonly IntPtr NativeFieldInfoPtr_Name;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		public unsafe GetSegmentResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetSegmentResult>.NativeClassPtr))
+		{
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		static GetSegmentResult()
+		{
+			Il2CppClassPointerStore<GetSegmentResult>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.AdminModels", "GetSegmentResult");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetSegmentResult>.NativeClassPtr);
+			NativeFieldInfoPtr_ABTestParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetSegmentResult>.NativeClassPtr, "ABTestParent");
+			NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetSegmentResult>.NativeClassPtr, "Id");
+			NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetSegmentResult>.NativeClassPtr, "Name");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetSegmentResult>.NativeClassPtr, ".ctor");
+		}
+
+		public GetSegmentResult(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// segment ID for the AB test parent (if the segment is for an AB Test) where parameters are set
 		/// </summary>
-		public string ABTestParent { get; set; }
+		public unsafe string ABTestParent
+		{
+			get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ABTestParent))); }
+			set { IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ABTestParent)), IL2CPP.ManagedStringToIl2Cpp(value)); }
+		}
 
 		/// <summary>
 		/// segment ID
 		/// </summary>
-		public string Id { get; set; }
+		public unsafe string Id
+		{
+			get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id))); }
+			set { IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)), IL2CPP.ManagedStringToIl2Cpp(value)); }
+		}
 
 		/// <summary>
 		/// segment name
 		/// </summary>
-		public string Name { get; set; }
+		public unsafe string Name
+		{
+			get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name))); }
+			set { IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value)); }
+		}
 	}
 
 	public class GetServerBuildInfoRequest : PlayFabRequestCommon

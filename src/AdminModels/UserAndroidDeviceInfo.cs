@@ -51,6 +51,6 @@ public class UserAndroidDeviceInfo(IntPtr pointer) : Il2CppSystem.Object(pointer
         // Runs the native static initializer before any field or method lookup uses the class.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserAndroidDeviceInfo>.NativeClassPtr);
         NativeFieldInfoPtr_AndroidDeviceId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserAndroidDeviceInfo>.NativeClassPtr, "AndroidDeviceId");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserAndroidDeviceInfo>.NativeClassPtr, 100665378u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserAndroidDeviceInfo>.NativeClassPtr, 100665378);
     }
 }

@@ -52,6 +52,6 @@ public class UserAppleIdInfo(IntPtr pointer) : Il2CppSystem.Object(pointer)
         Il2CppInterop.Runtime.Il2CppClassPointerStore<UserAppleIdInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.AdminModels", "UserAppleIdInfo");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserAppleIdInfo>.NativeClassPtr);
         NativeFieldInfoPtr_AppleSubjectId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserAppleIdInfo>.NativeClassPtr, "AppleSubjectId");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserAppleIdInfo>.NativeClassPtr, 100665379u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserAppleIdInfo>.NativeClassPtr, 100665379);
     }
 }

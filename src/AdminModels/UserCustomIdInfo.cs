@@ -51,6 +51,6 @@ public class UserCustomIdInfo(IntPtr pointer) : Il2CppSystem.Object(pointer)
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserCustomIdInfo>.NativeClassPtr);
         // Field handles are resolved once here and reused by every get and set.
         NativeFieldInfoPtr_CustomId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserCustomIdInfo>.NativeClassPtr, "CustomId");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserCustomIdInfo>.NativeClassPtr, 100665380u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserCustomIdInfo>.NativeClassPtr, 100665380);
     }
 }

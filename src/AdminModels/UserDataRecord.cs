@@ -86,6 +86,6 @@ public class UserDataRecord(IntPtr pointer) : Il2CppSystem.Object(pointer)
         NativeFieldInfoPtr_LastUpdated = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataRecord>.NativeClassPtr, "LastUpdated");
         NativeFieldInfoPtr_Permission = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataRecord>.NativeClassPtr, "Permission");
         NativeFieldInfoPtr_Value = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataRecord>.NativeClassPtr, "Value");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataRecord>.NativeClassPtr, 100665381u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataRecord>.NativeClassPtr, 100665381);
     }
 }

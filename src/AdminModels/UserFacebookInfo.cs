@@ -72,6 +72,6 @@ public class UserFacebookInfo(IntPtr pointer) : Il2CppSystem.Object(pointer)
         // Both field handles depend on the class pointer resolved two lines up.
         NativeFieldInfoPtr_FacebookId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserFacebookInfo>.NativeClassPtr, "FacebookId");
         NativeFieldInfoPtr_FullName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserFacebookInfo>.NativeClassPtr, "FullName");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserFacebookInfo>.NativeClassPtr, 100665382u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserFacebookInfo>.NativeClassPtr, 100665382);
     }
 }

@@ -53,6 +53,6 @@ public class UserFacebookInstantGamesIdInfo(IntPtr pointer) : Il2CppSystem.Objec
         Il2CppInterop.Runtime.Il2CppClassPointerStore<UserFacebookInstantGamesIdInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.AdminModels", "UserFacebookInstantGamesIdInfo");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserFacebookInstantGamesIdInfo>.NativeClassPtr);
         NativeFieldInfoPtr_FacebookInstantGamesId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserFacebookInstantGamesIdInfo>.NativeClassPtr, "FacebookInstantGamesId");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserFacebookInstantGamesIdInfo>.NativeClassPtr, 100665383u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserFacebookInstantGamesIdInfo>.NativeClassPtr, 100665383);
     }
 }

@@ -52,6 +52,6 @@ public class UserGameCenterInfo(IntPtr pointer) : Il2CppSystem.Object(pointer)
         // Native static initialization must finish before fields of this class are used.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserGameCenterInfo>.NativeClassPtr);
         NativeFieldInfoPtr_GameCenterId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserGameCenterInfo>.NativeClassPtr, "GameCenterId");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserGameCenterInfo>.NativeClassPtr, 100665384u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserGameCenterInfo>.NativeClassPtr, 100665384);
     }
 }
