@@ -1,7 +1,6 @@
 using System;
 using PlayFab.Internal;
 using PlayFab.Json;
-using PlayFab.SharedModels;
 
 namespace PlayFab.ServerModels
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using PlayFab.Internal;
 using PlayFab.Json;
-using PlayFab.SharedModels;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;

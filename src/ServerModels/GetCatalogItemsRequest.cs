@@ -1,7 +1,6 @@
 using System;
 using PlayFab.Internal;
 using PlayFab.Json;
-using PlayFab.SharedModels;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;

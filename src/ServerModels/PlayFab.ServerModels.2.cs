@@ -37,7 +37,7 @@ public class PushNotificationPackage : Il2CppSystem.Object
             // The field address is the object's base pointer plus the offset looked up from the
             // field handle. The field holds a pointer to a native string, which is then converted
             // to a managed string.
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_CustomData));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_CustomData));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
@@ -45,7 +45,7 @@ public class PushNotificationPackage : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Storing a reference into a native object goes through the GC write barrier so the
             // collector sees the new string. A raw pointer store could let it miss the reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomData)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomData)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -53,13 +53,13 @@ public class PushNotificationPackage : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Icon));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Icon));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Icon)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Icon)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -67,13 +67,13 @@ public class PushNotificationPackage : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Message));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Message));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -81,13 +81,13 @@ public class PushNotificationPackage : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Sound));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Sound));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sound)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sound)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -95,13 +95,13 @@ public class PushNotificationPackage : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Title));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Title));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -111,14 +111,14 @@ public class PushNotificationPackage : Il2CppSystem.Object
         {
             // Badge is an int stored inline in the object, so its value is read directly rather
             // than through a pointer.
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Badge));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Badge));
             return *(int*)(void*)intPtr;
         }
         // No write barrier is needed here because an int holds no reference for the collector to
         // track.
         set
         {
-            *(int*)((IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Badge))) = value;
+            *(int*)((IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationPackage.NativeFieldInfoPtr_Badge))) = value;
         }
     }
 
@@ -183,13 +183,13 @@ public class PushNotificationRegistration : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationRegistration.NativeFieldInfoPtr_NotificationEndpointARN));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationRegistration.NativeFieldInfoPtr_NotificationEndpointARN));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NotificationEndpointARN)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NotificationEndpointARN)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -201,7 +201,7 @@ public class PushNotificationRegistration : Il2CppSystem.Object
             // therefore boxed with the Nullable class pointer instead of being read as an object
             // pointer. The result is a separate boxed value, so changing it does not write back to
             // the field.
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationRegistration.NativeFieldInfoPtr_Platform));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationRegistration.NativeFieldInfoPtr_Platform));
             return new Il2CppSystem.Nullable<PushNotificationPlatform>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<PushNotificationPlatform>>.NativeClassPtr, (IntPtr)(void*)intPtr));
         }
     }
@@ -253,13 +253,13 @@ public class PushNotificationRegistrationModel : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationRegistrationModel.NativeFieldInfoPtr_NotificationEndpointARN));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationRegistrationModel.NativeFieldInfoPtr_NotificationEndpointARN));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NotificationEndpointARN)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NotificationEndpointARN)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -269,7 +269,7 @@ public class PushNotificationRegistrationModel : Il2CppSystem.Object
         {
             // Boxed snapshot of the inline nullable field, as in
             // PushNotificationRegistration.Platform.
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationRegistrationModel.NativeFieldInfoPtr_Platform));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PushNotificationRegistrationModel.NativeFieldInfoPtr_Platform));
             return new Il2CppSystem.Nullable<PushNotificationPlatform>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<PushNotificationPlatform>>.NativeClassPtr, (IntPtr)(void*)intPtr));
         }
     }
@@ -320,13 +320,13 @@ public class RandomResultTableListing : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)RandomResultTableListing.NativeFieldInfoPtr_CatalogVersion));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)RandomResultTableListing.NativeFieldInfoPtr_CatalogVersion));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CatalogVersion)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CatalogVersion)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -334,7 +334,7 @@ public class RandomResultTableListing : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)RandomResultTableListing.NativeFieldInfoPtr_Nodes));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)RandomResultTableListing.NativeFieldInfoPtr_Nodes));
             // The field holds a pointer to a native list. Zero means no list is assigned.
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // A zero pointer yields null instead of a wrapper around nothing. Each read creates a
@@ -348,7 +348,7 @@ public class RandomResultTableListing : Il2CppSystem.Object
             // Uses Il2CppObjectBaseToPtr rather than the NotNull form, so assigning null stores a
             // zero pointer, which the getter reads back as null. The write barrier is needed here
             // for the same reason as with the string fields.
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Nodes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Nodes)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -356,13 +356,13 @@ public class RandomResultTableListing : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)RandomResultTableListing.NativeFieldInfoPtr_TableId));
+            IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)RandomResultTableListing.NativeFieldInfoPtr_TableId));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TableId)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)(void*)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TableId)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 

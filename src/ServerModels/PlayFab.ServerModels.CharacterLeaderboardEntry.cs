@@ -41,7 +41,7 @@ namespace PlayFab.ServerModels
 			IntPtr intPtr = IntPtr.Zero;
 			// The native constructor takes no arguments, so no argument array is passed.
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Turns a native exception into a managed one, so a failed construction is never used
 			// silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -32,7 +32,7 @@ namespace PlayFab.ServerModels
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Rethrows a native constructor failure as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -61,7 +61,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultItem));
+                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultItem));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set
@@ -70,7 +70,7 @@ namespace PlayFab.ServerModels
                 // The string reference is stored through the GC write barrier so the collector
                 // sees the new reference. A plain pointer write here could leave it unseen.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr +
-                                                             (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultItem)),
+                                                             (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultItem)),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -79,14 +79,14 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultItemType));
+                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultItemType));
                 // The enum is stored inline in the object, so a raw dereference is enough and no
                 // write barrier is needed.
                 return *(ResultTableNodeType*) ptr;
             }
             set
             {
-                *(ResultTableNodeType*) (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultItemType)) = value;
+                *(ResultTableNodeType*) (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultItemType)) = value;
             }
         }
         
@@ -94,14 +94,14 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
+                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
                 // Weight is read and written as a raw 32-bit int at the field's offset, with no
                 // range check on either side.
                 return *(int*) ptr;
             }
             set
             {
-                *(int*) (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
+                *(int*) (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
             }
         }
     }

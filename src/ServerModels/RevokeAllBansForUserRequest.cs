@@ -54,7 +54,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
+                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set
@@ -63,7 +63,7 @@ namespace PlayFab.ServerModels
                 // Each set turns the managed string into a new native string and stores it through
                 // the write barrier.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr +
-                                                             (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)),
+                                                             (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }

@@ -51,7 +51,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanData));
+                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanData));
                 var objectPointer = *(IntPtr*) ptr;
                 // A zero native pointer yields null, not an empty list. Otherwise each read builds
                 // a new wrapper, so two reads are different managed objects over the same native
@@ -64,7 +64,7 @@ namespace PlayFab.ServerModels
                 // Stores the list's native pointer through the write barrier so the collector
                 // tracks the reference.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr +
-                                                             (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanData)),
+                                                             (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanData)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

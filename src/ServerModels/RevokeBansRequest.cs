@@ -50,7 +50,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanIds));
+                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanIds));
                 var objectPointer = *(IntPtr*) ptr;
                 // Returns null when the native field is unset. Callers must check for null before
                 // adding ids.
@@ -62,7 +62,7 @@ namespace PlayFab.ServerModels
                 // Writes the list reference through the GC write barrier so the native collector
                 // sees it.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr +
-                                                             (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanIds)),
+                                                             (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanIds)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

@@ -51,7 +51,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanData));
+                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanData));
                 var objectPointer = *(IntPtr*) ptr;
                 // A null native reference gives null, and each read wraps the pointer in a new
                 // managed list object.
@@ -63,7 +63,7 @@ namespace PlayFab.ServerModels
                 // The reference store goes through the write barrier rather than a plain pointer
                 // write.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr +
-                                                             (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanData)),
+                                                             (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BanData)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

@@ -58,7 +58,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId));
+                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set
@@ -67,7 +67,7 @@ namespace PlayFab.ServerModels
                 // Each string setter converts the managed value into a new native string and
                 // stores its reference through the write barrier.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr +
-                                                             (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId)),
+                                                             (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId)),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -80,14 +80,14 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemInstanceId));
+                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemInstanceId));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set
             {
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr +
-                                                             (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemInstanceId)),
+                                                             (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemInstanceId)),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -98,14 +98,14 @@ namespace PlayFab.ServerModels
             {
                 // Every access looks up the field offset again from the cached handle. Only the
                 // handle is kept per class.
-                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
+                var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set
             {
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr +
-                                                             (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)),
+                                                             (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)),
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
