@@ -2,22 +2,74 @@ using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using PlayFab.Internal;
+using Il2CppInterop.Runtime;
 
 namespace PlayFab.ServerModels
 {
 
 	public class WriteServerPlayerEventRequest : PlayFabRequestCommon
 	{
-		public string PlayFabId { get; set;}
-		public string EventName { get; set;}
-		public Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> Body { get; set;}
+		private static readonly IntPtr NativeFieldInfoPtr_PlayFabId;
+		private static readonly IntPtr NativeFieldInfoPtr_EventName;
+		private static readonly IntPtr NativeFieldInfoPtr_Body;
+		private static readonly IntPtr NativeFieldInfoPtr_Timestamp;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		/// <summary>
+		/// Wraps an existing native object without allocating or running the native constructor.
+		/// </summary>
+		public WriteServerPlayerEventRequest(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static WriteServerPlayerEventRequest()
+		{
+			Il2CppClassPointerStore<WriteServerPlayerEventRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ServerModels", "WriteServerPlayerEventRequest");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WriteServerPlayerEventRequest>.NativeClassPtr);
+			NativeFieldInfoPtr_PlayFabId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WriteServerPlayerEventRequest>.NativeClassPtr, "PlayFabId");
+			NativeFieldInfoPtr_EventName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WriteServerPlayerEventRequest>.NativeClassPtr, "EventName");
+			NativeFieldInfoPtr_Body = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WriteServerPlayerEventRequest>.NativeClassPtr, "Body");
+			NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WriteServerPlayerEventRequest>.NativeClassPtr, "Timestamp");
+			// No token for the native constructor stands in the code, so it is looked up by name.
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WriteServerPlayerEventRequest>.NativeClassPtr, ".ctor");
+		}
+
+		public unsafe string PlayFabId
+		{
+			get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId))); }
+			set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId), IL2CPP.ManagedStringToIl2Cpp(value)); }
+		}
+
+		public unsafe string EventName
+		{
+			get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventName))); }
+			set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventName), IL2CPP.ManagedStringToIl2Cpp(value)); }
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> Body
+		{
+			get { IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Body)); return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>(intPtr); }
+			set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Body), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+		}
 		/// <summary>
 		/// No setter, and the constructor never assigns it, so callers cannot choose the event
 		/// time.
 		/// </summary>
-		public Il2CppSystem.Nullable<Il2CppSystem.DateTime> Timestamp { get; }
-		public WriteServerPlayerEventRequest()
+		public unsafe Il2CppSystem.Nullable<Il2CppSystem.DateTime> Timestamp
 		{
+			get { return new Il2CppSystem.Nullable<Il2CppSystem.DateTime>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp))); }
+		}
+		/// <summary>
+		/// Allocates the native object and runs its native parameterless constructor; a native
+		/// exception is rethrown as a managed one.
+		/// </summary>
+		public unsafe WriteServerPlayerEventRequest()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WriteServerPlayerEventRequest>.NativeClassPtr))
+		{
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }
