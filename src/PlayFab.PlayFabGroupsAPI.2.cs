@@ -1,7 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using PlayFab.GroupsModels;
-using PlayFabUtil;
+using static PlayFab.PlayFabUtil;
 using System;
 using Il2CppInterop.Common.Attributes;
 using Object = Il2CppSystem.Object;
@@ -14,6 +14,16 @@ public abstract partial class PlayFabGroupsAPI : Object
 {
   public sealed partial class _UpdateGroupAsync_d__25 : ValueType
   {
+    private static readonly IntPtr NativeFieldInfoPtr___1__state;
+    private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+    private static readonly IntPtr NativeFieldInfoPtr_request;
+    private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+    private static readonly IntPtr NativeFieldInfoPtr_customData;
+    private static readonly IntPtr NativeFieldInfoPtr___u__1;
+    private static readonly IntPtr NativeFieldInfoPtr___u__2;
+    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
     static _UpdateGroupAsync_d__25()
     {
       // Resolves the native nested type by its runtime name; every field and method handle below
@@ -33,8 +43,8 @@ public abstract partial class PlayFabGroupsAPI : Object
       PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateGroupAsync_d__25>.NativeClassPtr, "<>u__2");
       // The method is found by metadata token rather than by name; the token only matches this
       // exact build of the game's assemblies.
-      PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateGroupAsync_d__25>.NativeClassPtr, 100666352U);
-      PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateGroupAsync_d__25>.NativeClassPtr, 100666353U);
+      PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateGroupAsync_d__25>.NativeClassPtr, 100666352);
+      PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateGroupAsync_d__25>.NativeClassPtr, 100666353);
     }
 
     
@@ -211,8 +221,8 @@ public abstract partial class PlayFabGroupsAPI : Object
       PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateRoleAsync_d__26>.NativeClassPtr, "<>u__2");
       // Token-based lookup, as with the group update binding; the two tokens here follow directly
       // after that binding's two.
-      PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateRoleAsync_d__26>.NativeClassPtr, 100666354U);
-      PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateRoleAsync_d__26>.NativeClassPtr, 100666355U);
+      PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateRoleAsync_d__26>.NativeClassPtr, 100666354);
+      PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabGroupsAPI._UpdateRoleAsync_d__26>.NativeClassPtr, 100666355);
     }
 
     

@@ -18,6 +18,31 @@ namespace PlayFab
     {
         public sealed partial class _DeleteGroupAsync_d__10 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr_request;
+            private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly IntPtr NativeFieldInfoPtr_customData;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
+
+            static _DeleteGroupAsync_d__10()
+            {
+                Il2CppClassPointerStore<PlayFabGroupsAPI._DeleteGroupAsync_d__10>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayFabGroupsAPI>.NativeClassPtr, "<DeleteGroupAsync>d__10");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabGroupsAPI._DeleteGroupAsync_d__10>.NativeClassPtr);
+                PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._DeleteGroupAsync_d__10>.NativeClassPtr, "<>1__state");
+                PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._DeleteGroupAsync_d__10>.NativeClassPtr, "<>t__builder");
+                PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_request = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._DeleteGroupAsync_d__10>.NativeClassPtr, "request");
+                PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_extraHeaders = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._DeleteGroupAsync_d__10>.NativeClassPtr, "extraHeaders");
+                PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_customData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._DeleteGroupAsync_d__10>.NativeClassPtr, "customData");
+                PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._DeleteGroupAsync_d__10>.NativeClassPtr, "<>u__1");
+                PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._DeleteGroupAsync_d__10>.NativeClassPtr, "<>u__2");
+            }
+
+            public _DeleteGroupAsync_d__10(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public unsafe int __1__state
             {
                 get
@@ -25,12 +50,12 @@ namespace PlayFab
                     // The field offset is asked for on every access and added to the object's base
                     // pointer. The field is a plain int, so reads and writes need no garbage
                     // collector barrier.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___1__state));
                     return *(int*)((void*)intPtr);
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -41,7 +66,7 @@ namespace PlayFab
                     // Boxes a copy of the builder struct. Changes made through the returned
                     // wrapper never reach this state machine, and there is no setter to write one
                     // back.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___t__builder));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___t__builder));
                     // The class pointer selects the closed generic builder type, so the box has
                     // the same layout as the embedded field.
                     IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<EmptyResponse>>>.NativeClassPtr, intPtr);
@@ -53,13 +78,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_request));
                     // Reads the stored reference. A zero pointer becomes null, and any other value
                     // gets a new wrapper on each read, so two reads are never the same managed
                     // object.
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     DeleteGroupRequest deleteGroupRequest;
-                    if (intPtr2 == 0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         deleteGroupRequest = null;
                     }
@@ -74,7 +99,7 @@ namespace PlayFab
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // A reference stored into a native object must go through the write barrier so
                     // the garbage collector sees it. Assigning null stores zero.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -82,12 +107,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_extraHeaders));
                     // A zero pointer maps to null; otherwise a fresh wrapper is built around the
                     // same native dictionary, so edits to its contents are shared.
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary;
-                    if (intPtr2 == 0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         dictionary = null;
                     }
@@ -101,7 +126,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference store through the write barrier; a null value clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -109,12 +134,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_customData));
                     // A zero pointer maps to null. A non-null value is wrapped only as a base
                     // object, whatever its native type.
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     Il2CppSystem.Object @object;
-                    if (intPtr2 == 0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         @object = null;
                     }
@@ -128,7 +153,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Stored with the write barrier, as with every reference field here.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -138,12 +163,12 @@ namespace PlayFab
                 {
                     // Reads the struct by raw pointer, so the managed struct layout must match the
                     // native field byte for byte.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___u__1));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___u__1));
                     return *(PlayFabUtil.SynchronizationContextRemover*)((void*)intPtr);
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -153,7 +178,7 @@ namespace PlayFab
                 {
                     // Also a boxed copy: the awaiter stored in the state machine is unaffected by
                     // changes to the returned value.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___u__2));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteGroupAsync_d__10.NativeFieldInfoPtr___u__2));
                     IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, intPtr);
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(intPtr2);
                 }
@@ -222,12 +247,12 @@ namespace PlayFab
                 {
                     // Plain int field at a runtime-looked-up offset. No write barrier is needed
                     // because it holds no reference.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___1__state));
                     return *(int*)((void*)intPtr);
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -237,7 +262,7 @@ namespace PlayFab
                 {
                     // Returns a boxed copy of the builder, not a view of it. Edits to the result
                     // are not seen by the running state machine.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___t__builder));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___t__builder));
                     IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<EmptyResponse>>>.NativeClassPtr, intPtr);
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<EmptyResponse>>(intPtr2);
                 }
@@ -247,12 +272,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_request));
                     // A zero pointer gives null; otherwise each read returns a new wrapper around
                     // the same native request.
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     DeleteRoleRequest deleteRoleRequest;
-                    if (intPtr2 == 0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         deleteRoleRequest = null;
                     }
@@ -267,7 +292,7 @@ namespace PlayFab
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference store through the write barrier so the garbage collector tracks
                     // the new request; null clears it.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -275,12 +300,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_extraHeaders));
                     // A zero pointer gives null; a non-null result shares the native dictionary,
                     // so changing its entries changes the headers the call sees.
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary;
-                    if (intPtr2 == 0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         dictionary = null;
                     }
@@ -294,7 +319,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Uses the write barrier because the field holds a reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -302,12 +327,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_customData));
                     // A zero pointer gives null; otherwise the object is wrapped only as its base
                     // type.
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     Il2CppSystem.Object @object;
-                    if (intPtr2 == 0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         @object = null;
                     }
@@ -321,7 +346,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference store with the write barrier; null clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -331,12 +356,12 @@ namespace PlayFab
                 {
                     // Raw struct copy; the managed and native layouts must agree for this read and
                     // the matching write to be correct.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___u__1));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___u__1));
                     return *(PlayFabUtil.SynchronizationContextRemover*)((void*)intPtr);
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -346,7 +371,7 @@ namespace PlayFab
                 {
                     // Boxed copy of the awaiter field; writes through the result do not change the
                     // state machine.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___u__2));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._DeleteRoleAsync_d__11.NativeFieldInfoPtr___u__2));
                     IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, intPtr);
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(intPtr2);
                 }

@@ -10,6 +10,27 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 {
 	public sealed partial class _RemoveGroupApplicationAsync_d__21 : Il2CppSystem.ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr_request;
+		private static readonly nint NativeFieldInfoPtr_extraHeaders;
+		private static readonly nint NativeFieldInfoPtr_customData;
+		private static readonly nint NativeFieldInfoPtr___u__1;
+		private static readonly nint NativeFieldInfoPtr___u__2;
+
+		static _RemoveGroupApplicationAsync_d__21()
+		{
+			Il2CppClassPointerStore<PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayFabGroupsAPI>.NativeClassPtr, "<RemoveGroupApplicationAsync>d__21");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21>.NativeClassPtr);
+			PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21.NativeFieldInfoPtr_request = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21>.NativeClassPtr, "request");
+			PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21.NativeFieldInfoPtr_extraHeaders = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21>.NativeClassPtr, "extraHeaders");
+			PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21.NativeFieldInfoPtr_customData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21>.NativeClassPtr, "customData");
+			PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21>.NativeClassPtr, "<>u__1");
+			PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._RemoveGroupApplicationAsync_d__21>.NativeClassPtr, "<>u__2");
+		}
+
+		public _RemoveGroupApplicationAsync_d__21(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe PlayFab.GroupsModels.RemoveGroupApplicationRequest request
 		{
 			get

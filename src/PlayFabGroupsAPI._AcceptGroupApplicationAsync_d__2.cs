@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Runtime.CompilerServices;
 using PlayFab.GroupsModels;
-using PlayFabUtil;
+using static PlayFab.PlayFabUtil;
 
 namespace PlayFab;
 
@@ -13,6 +13,23 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 {
     public sealed partial class _AcceptGroupApplicationAsync_d__2 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+        static _AcceptGroupApplicationAsync_d__2()
+        {
+            Il2CppClassPointerStore<PlayFabGroupsAPI._AcceptGroupApplicationAsync_d__2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayFabGroupsAPI>.NativeClassPtr, "<AcceptGroupApplicationAsync>d__2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabGroupsAPI._AcceptGroupApplicationAsync_d__2>.NativeClassPtr);
+            PlayFabGroupsAPI._AcceptGroupApplicationAsync_d__2.NativeFieldInfoPtr_customData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._AcceptGroupApplicationAsync_d__2>.NativeClassPtr, "customData");
+            PlayFabGroupsAPI._AcceptGroupApplicationAsync_d__2.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._AcceptGroupApplicationAsync_d__2>.NativeClassPtr, "<>u__1");
+            PlayFabGroupsAPI._AcceptGroupApplicationAsync_d__2.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsAPI._AcceptGroupApplicationAsync_d__2>.NativeClassPtr, "<>u__2");
+        }
+
+        public _AcceptGroupApplicationAsync_d__2(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe Il2CppSystem.Object customData
         {
             get

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Runtime.CompilerServices;
 using PlayFab.GroupsModels;
-using PlayFabUtil;
+using static PlayFab.PlayFabUtil;
 
 namespace PlayFab;
 

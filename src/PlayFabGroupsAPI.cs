@@ -11,9 +11,8 @@ namespace PlayFab
     public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
     {
         /// <summary>
-        /// Each field holds a native method handle for one managed-to-IL2CPP call. Nothing in this
-        /// file assigns them, so until they are set they stay IntPtr.Zero and any call that passes
-        /// one to il2cpp_runtime_invoke hands it a zero handle.
+        /// Each field holds a native method handle for one managed-to-IL2CPP call, set once by the
+        /// static constructor.
         /// </summary>
         static readonly IntPtr NativeMethodInfoPtr_IsEntityLoggedIn_Public_Static_Boolean_0;
         static readonly IntPtr NativeMethodInfoPtr_ForgetAllCredentials_Public_Static_Void_0;
@@ -42,6 +41,41 @@ namespace PlayFab
         static readonly IntPtr NativeMethodInfoPtr_UnblockEntityAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_UnblockEntityRequest_Object_Dictionary_2_String_String_0;
         static readonly IntPtr NativeMethodInfoPtr_UpdateGroupAsync_Public_Static_Task_1_PlayFabResult_1_UpdateGroupResponse_UpdateGroupRequest_Object_Dictionary_2_String_String_0;
         static readonly IntPtr NativeMethodInfoPtr_UpdateRoleAsync_Public_Static_Task_1_PlayFabResult_1_UpdateGroupRoleResponse_UpdateGroupRoleRequest_Object_Dictionary_2_String_String_0;
+
+        static PlayFabGroupsAPI()
+        {
+            Il2CppClassPointerStore<PlayFabGroupsAPI>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab", "PlayFabGroupsAPI");
+            IntPtr classPtr = Il2CppClassPointerStore<PlayFabGroupsAPI>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            // No metadata token for these methods stands in the code, so each is looked up by name.
+            NativeMethodInfoPtr_IsEntityLoggedIn_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, "IsEntityLoggedIn");
+            NativeMethodInfoPtr_ForgetAllCredentials_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, "ForgetAllCredentials");
+            NativeMethodInfoPtr_AcceptGroupApplicationAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupApplicationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AcceptGroupApplicationAsync");
+            NativeMethodInfoPtr_AcceptGroupInvitationAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupInvitationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AcceptGroupInvitationAsync");
+            NativeMethodInfoPtr_AddMembersAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_AddMembersRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AddMembersAsync");
+            NativeMethodInfoPtr_ApplyToGroupAsync_Public_Static_Task_1_PlayFabResult_1_ApplyToGroupResponse_ApplyToGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ApplyToGroupAsync");
+            NativeMethodInfoPtr_BlockEntityAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_BlockEntityRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "BlockEntityAsync");
+            NativeMethodInfoPtr_ChangeMemberRoleAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_ChangeMemberRoleRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ChangeMemberRoleAsync");
+            NativeMethodInfoPtr_CreateGroupAsync_Public_Static_Task_1_PlayFabResult_1_CreateGroupResponse_CreateGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "CreateGroupAsync");
+            NativeMethodInfoPtr_CreateRoleAsync_Public_Static_Task_1_PlayFabResult_1_CreateGroupRoleResponse_CreateGroupRoleRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "CreateRoleAsync");
+            NativeMethodInfoPtr_DeleteGroupAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_DeleteGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "DeleteGroupAsync");
+            NativeMethodInfoPtr_DeleteRoleAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_DeleteRoleRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "DeleteRoleAsync");
+            NativeMethodInfoPtr_GetGroupAsync_Public_Static_Task_1_PlayFabResult_1_GetGroupResponse_GetGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "GetGroupAsync");
+            NativeMethodInfoPtr_InviteToGroupAsync_Public_Static_Task_1_PlayFabResult_1_InviteToGroupResponse_InviteToGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "InviteToGroupAsync");
+            NativeMethodInfoPtr_IsMemberAsync_Public_Static_Task_1_PlayFabResult_1_IsMemberResponse_IsMemberRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "IsMemberAsync");
+            NativeMethodInfoPtr_ListGroupApplicationsAsync_Public_Static_Task_1_PlayFabResult_1_ListGroupApplicationsResponse_ListGroupApplicationsRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ListGroupApplicationsAsync");
+            NativeMethodInfoPtr_ListGroupBlocksAsync_Public_Static_Task_1_PlayFabResult_1_ListGroupBlocksResponse_ListGroupBlocksRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ListGroupBlocksAsync");
+            NativeMethodInfoPtr_ListGroupInvitationsAsync_Public_Static_Task_1_PlayFabResult_1_ListGroupInvitationsResponse_ListGroupInvitationsRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ListGroupInvitationsAsync");
+            NativeMethodInfoPtr_ListGroupMembersAsync_Public_Static_Task_1_PlayFabResult_1_ListGroupMembersResponse_ListGroupMembersRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ListGroupMembersAsync");
+            NativeMethodInfoPtr_ListMembershipAsync_Public_Static_Task_1_PlayFabResult_1_ListMembershipResponse_ListMembershipRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ListMembershipAsync");
+            NativeMethodInfoPtr_ListMembershipOpportunitiesAsync_Public_Static_Task_1_PlayFabResult_1_ListMembershipOpportunitiesResponse_ListMembershipOpportunitiesRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ListMembershipOpportunitiesAsync");
+            NativeMethodInfoPtr_RemoveGroupApplicationAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_RemoveGroupApplicationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "RemoveGroupApplicationAsync");
+            NativeMethodInfoPtr_RemoveGroupInvitationAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_RemoveGroupInvitationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "RemoveGroupInvitationAsync");
+            NativeMethodInfoPtr_RemoveMembersAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_RemoveMembersRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "RemoveMembersAsync");
+            NativeMethodInfoPtr_UnblockEntityAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_UnblockEntityRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "UnblockEntityAsync");
+            NativeMethodInfoPtr_UpdateGroupAsync_Public_Static_Task_1_PlayFabResult_1_UpdateGroupResponse_UpdateGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "UpdateGroupAsync");
+            NativeMethodInfoPtr_UpdateRoleAsync_Public_Static_Task_1_PlayFabResult_1_UpdateGroupRoleResponse_UpdateGroupRoleRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "UpdateRoleAsync");
+        }
 
         /// <summary>
         /// CallerCount and CachedScanResults only describe the native method to the interop

@@ -107,7 +107,7 @@ namespace PlayFab
                 // The state machine is a boxed value type, so the call is made on the unboxed
                 // data; calling it on the box header would make the native method read the wrong
                 // memory.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
                 // Rethrows a native exception as a managed one so failures inside the state
                 // machine are not lost silently.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -126,7 +126,7 @@ namespace PlayFab
                 };
                 // As in MoveNext, the target is the unboxed value so the native method sees the
                 // struct fields at their expected offsets.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -307,7 +307,7 @@ namespace PlayFab
                 IntPtr num = default(IntPtr);
                 // The call goes to the unboxed struct data because the native method expects a
                 // pointer to the value, not to its box.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -322,7 +322,7 @@ namespace PlayFab
                 {
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine).ToPointer()
                 };
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
                 // Any native exception from SetStateMachine surfaces here as a managed exception.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             }

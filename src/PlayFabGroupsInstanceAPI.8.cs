@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using PlayFab.Json;
 using PlayFab.GroupsModels;
-using PlayFab.SharedModels;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 
@@ -12,6 +11,17 @@ namespace PlayFab
     {
         public sealed partial class _IsMemberAsync_d__18 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr_request;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly IntPtr NativeFieldInfoPtr_customData;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             public unsafe int __1__state
             {
                 get
@@ -195,7 +205,7 @@ namespace PlayFab
             private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 397325L, XrefRangeEnd = 397374L, MetadataInitTokenRva = 41100556L, MetadataInitFlagRva = 53612003L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 397325, XrefRangeEnd = 397374, MetadataInitTokenRva = 41100556L, MetadataInitFlagRva = 53612003L)]
             public unsafe void MoveNext()
             {
                 IntPtr exc;
@@ -209,7 +219,7 @@ namespace PlayFab
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 397374L, XrefRangeEnd = 397377L, MetadataInitTokenRva = 41100608L, MetadataInitFlagRva = 53612004L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 397374, XrefRangeEnd = 397377, MetadataInitTokenRva = 41100608L, MetadataInitFlagRva = 53612004L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 IntPtr exc;

@@ -51,6 +51,80 @@ namespace PlayFab
         private static readonly IntPtr NativeMethodInfoPtr_UpdateGroupAsync_Public_Task_1_PlayFabResult_1_UpdateGroupResponse_UpdateGroupRequest_Object_Dictionary_2_String_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_UpdateRoleAsync_Public_Task_1_PlayFabResult_1_UpdateGroupRoleResponse_UpdateGroupRoleRequest_Object_Dictionary_2_String_String_0;
 
+        static PlayFabGroupsInstanceAPI()
+        {
+            Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab", "PlayFabGroupsInstanceAPI");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr);
+            PlayFabGroupsInstanceAPI.NativeFieldInfoPtr_apiSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "apiSettings");
+            PlayFabGroupsInstanceAPI.NativeFieldInfoPtr_authenticationContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "authenticationContext");
+            // No metadata token for these methods stands in the code, so each is looked up by name
+            // (both constructors by ".ctor").
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, ".ctor");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, ".ctor");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "IsEntityLoggedIn");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ForgetAllCredentials");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AcceptGroupApplicationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupApplicationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "AcceptGroupApplicationAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AcceptGroupInvitationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupInvitationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "AcceptGroupInvitationAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AddMembersAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AddMembersRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "AddMembersAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ApplyToGroupAsync_Public_Task_1_PlayFabResult_1_ApplyToGroupResponse_ApplyToGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ApplyToGroupAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_BlockEntityAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_BlockEntityRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "BlockEntityAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ChangeMemberRoleAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_ChangeMemberRoleRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ChangeMemberRoleAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_CreateGroupAsync_Public_Task_1_PlayFabResult_1_CreateGroupResponse_CreateGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "CreateGroupAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_CreateRoleAsync_Public_Task_1_PlayFabResult_1_CreateGroupRoleResponse_CreateGroupRoleRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "CreateRoleAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_DeleteGroupAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "DeleteGroupAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_DeleteRoleAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteRoleRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "DeleteRoleAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_GetGroupAsync_Public_Task_1_PlayFabResult_1_GetGroupResponse_GetGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "GetGroupAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_InviteToGroupAsync_Public_Task_1_PlayFabResult_1_InviteToGroupResponse_InviteToGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "InviteToGroupAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_IsMemberAsync_Public_Task_1_PlayFabResult_1_IsMemberResponse_IsMemberRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "IsMemberAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ListGroupApplicationsAsync_Public_Task_1_PlayFabResult_1_ListGroupApplicationsResponse_ListGroupApplicationsRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ListGroupApplicationsAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ListGroupBlocksAsync_Public_Task_1_PlayFabResult_1_ListGroupBlocksResponse_ListGroupBlocksRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ListGroupBlocksAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ListGroupInvitationsAsync_Public_Task_1_PlayFabResult_1_ListGroupInvitationsResponse_ListGroupInvitationsRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ListGroupInvitationsAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ListGroupMembersAsync_Public_Task_1_PlayFabResult_1_ListGroupMembersResponse_ListGroupMembersRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ListGroupMembersAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ListMembershipAsync_Public_Task_1_PlayFabResult_1_ListMembershipResponse_ListMembershipRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ListMembershipAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ListMembershipOpportunitiesAsync_Public_Task_1_PlayFabResult_1_ListMembershipOpportunitiesResponse_ListMembershipOpportunitiesRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ListMembershipOpportunitiesAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_RemoveGroupApplicationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_RemoveGroupApplicationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "RemoveGroupApplicationAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_RemoveGroupInvitationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_RemoveGroupInvitationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "RemoveGroupInvitationAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_RemoveMembersAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_RemoveMembersRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "RemoveMembersAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_UnblockEntityAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UnblockEntityRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "UnblockEntityAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_UpdateGroupAsync_Public_Task_1_PlayFabResult_1_UpdateGroupResponse_UpdateGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "UpdateGroupAsync");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_UpdateRoleAsync_Public_Task_1_PlayFabResult_1_UpdateGroupRoleResponse_UpdateGroupRoleRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "UpdateRoleAsync");
+        }
+
+        /// <summary>
+        /// Wraps an existing native object pointer; no native constructor runs.
+        /// </summary>
+        public PlayFabGroupsInstanceAPI(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe PlayFabApiSettings apiSettings
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsInstanceAPI.NativeFieldInfoPtr_apiSettings));
+                return (intPtr == IntPtr.Zero) ? null : new PlayFabApiSettings(intPtr);
+            }
+            set
+            {
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsInstanceAPI.NativeFieldInfoPtr_apiSettings), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe PlayFabAuthenticationContext authenticationContext
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsInstanceAPI.NativeFieldInfoPtr_authenticationContext));
+                return (intPtr == IntPtr.Zero) ? null : new PlayFabAuthenticationContext(intPtr);
+            }
+            set
+            {
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsInstanceAPI.NativeFieldInfoPtr_authenticationContext), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
             RefRangeStart = 0,

@@ -13,6 +13,21 @@ namespace PlayFab
 
         public sealed partial class _ApplyToGroupAsync_d__9 : global::Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
+
+            static _ApplyToGroupAsync_d__9()
+            {
+                Il2CppClassPointerStore<PlayFabGroupsInstanceAPI._ApplyToGroupAsync_d__9>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "<ApplyToGroupAsync>d__9");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI._ApplyToGroupAsync_d__9>.NativeClassPtr);
+                PlayFabGroupsInstanceAPI._ApplyToGroupAsync_d__9.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI._ApplyToGroupAsync_d__9>.NativeClassPtr, "<>u__1");
+                PlayFabGroupsInstanceAPI._ApplyToGroupAsync_d__9.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI._ApplyToGroupAsync_d__9>.NativeClassPtr, "<>u__2");
+            }
+
+            public _ApplyToGroupAsync_d__9(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Awaiter state kept between steps. Reads copy the struct out, and writes copy it back
             /// whole.

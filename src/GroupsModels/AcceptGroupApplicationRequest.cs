@@ -36,8 +36,8 @@ namespace PlayFab.GroupsModels
         {
             get
             {
-                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupApplicationRequest.NativeFieldInfoPtr_Entity));
-                var result = *(System.IntPtr*)field;
+                var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupApplicationRequest.NativeFieldInfoPtr_Entity));
+                var result = *(System.IntPtr*)fieldAddress;
                 return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityKey(result);
             }
 
@@ -52,8 +52,8 @@ namespace PlayFab.GroupsModels
         {
             get
             {
-                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupApplicationRequest.NativeFieldInfoPtr_Group));
-                var result = *(System.IntPtr*)field;
+                var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupApplicationRequest.NativeFieldInfoPtr_Group));
+                var result = *(System.IntPtr*)fieldAddress;
                 return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityKey(result);
             }
 

@@ -39,8 +39,8 @@ namespace PlayFab.GroupsModels
         {
             get
             {
-                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AddMembersRequest.NativeFieldInfoPtr_Group));
-                var result = *(System.IntPtr*)field;
+                var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AddMembersRequest.NativeFieldInfoPtr_Group));
+                var result = *(System.IntPtr*)fieldAddress;
                 return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityKey(result);
             }
 
@@ -55,8 +55,8 @@ namespace PlayFab.GroupsModels
         {
             get
             {
-                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AddMembersRequest.NativeFieldInfoPtr_Members));
-                var result = *(System.IntPtr*)field;
+                var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AddMembersRequest.NativeFieldInfoPtr_Members));
+                var result = *(System.IntPtr*)fieldAddress;
                 return result == (System.IntPtr)0 ? null : new Il2CppSystem.Collections.Generic.List<PlayFab.GroupsModels.EntityKey>(result);
             }
 
@@ -71,8 +71,8 @@ namespace PlayFab.GroupsModels
         {
             get
             {
-                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AddMembersRequest.NativeFieldInfoPtr_RoleId));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)field);
+                var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AddMembersRequest.NativeFieldInfoPtr_RoleId));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)fieldAddress);
             }
 
             set

@@ -38,8 +38,8 @@ namespace PlayFab.GroupsModels
         {
             get
             {
-                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.ApplyToGroupResponse.NativeFieldInfoPtr_Entity));
-                var result = *(System.IntPtr*)field;
+                var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.ApplyToGroupResponse.NativeFieldInfoPtr_Entity));
+                var result = *(System.IntPtr*)fieldAddress;
                 return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityWithLineage(result);
             }
 
@@ -54,8 +54,8 @@ namespace PlayFab.GroupsModels
         {
             get
             {
-                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.ApplyToGroupResponse.NativeFieldInfoPtr_Expires));
-                return *(Il2CppSystem.DateTime*)field;
+                var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.ApplyToGroupResponse.NativeFieldInfoPtr_Expires));
+                return *(Il2CppSystem.DateTime*)fieldAddress;
             }
 
             set
@@ -68,8 +68,8 @@ namespace PlayFab.GroupsModels
         {
             get
             {
-                var field = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.ApplyToGroupResponse.NativeFieldInfoPtr_Group));
-                var result = *(System.IntPtr*)field;
+                var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.ApplyToGroupResponse.NativeFieldInfoPtr_Group));
+                var result = *(System.IntPtr*)fieldAddress;
                 return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityKey(result);
             }
 

@@ -58,7 +58,7 @@ public class ListGroupBlocksRequest : PlayFab.Internal.PlayFabRequestCommon
 		{
 			// A null native reference yields null rather than a wrapper around address zero.
 			IntPtr num = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
-			if (num == 0)
+			if (num == IntPtr.Zero)
 			{
 				return null;
 			}

@@ -57,7 +57,7 @@ public class ListGroupBlocksResponse : PlayFab.Internal.PlayFabResultCommon
 			// The list wrapper shares the native list, so changes made through it change the
 			// response itself; a zero field gives null, not an empty list.
 			IntPtr num = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockedEntities));
-			if (num == 0)
+			if (num == IntPtr.Zero)
 			{
 				return null;
 			}

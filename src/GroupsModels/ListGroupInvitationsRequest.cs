@@ -55,7 +55,7 @@ public class ListGroupInvitationsRequest : PlayFab.Internal.PlayFabRequestCommon
 		{
 			// Returns null when the native field is unset instead of wrapping address zero.
 			IntPtr num = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
-			if (num == 0)
+			if (num == IntPtr.Zero)
 			{
 				return null;
 			}

@@ -58,7 +58,7 @@ public class ListGroupInvitationsResponse : PlayFab.Internal.PlayFabResultCommon
 			// The returned wrapper views the native list rather than copying it; an unset field
 			// gives null, so callers must check before iterating.
 			IntPtr num = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Invitations));
-			if (num == 0)
+			if (num == IntPtr.Zero)
 			{
 				return null;
 			}

@@ -53,7 +53,7 @@ public class ListGroupMembersRequest : PlayFab.Internal.PlayFabRequestCommon
 		{
 			// An unset native field is returned as null, never as a wrapper around zero.
 			IntPtr num = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
-			if (num == 0)
+			if (num == IntPtr.Zero)
 			{
 				return null;
 			}

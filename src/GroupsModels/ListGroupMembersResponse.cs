@@ -57,7 +57,7 @@ public class ListGroupMembersResponse : PlayFab.Internal.PlayFabResultCommon
 			// The wrapper shares the native list, so edits through it change the response; an
 			// unset field yields null rather than an empty list.
 			IntPtr num = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Members));
-			if (num == 0)
+			if (num == IntPtr.Zero)
 			{
 				return null;
 			}

@@ -56,7 +56,7 @@ public class ListMembershipOpportunitiesRequest : PlayFab.Internal.PlayFabReques
 		{
 			// A zero native field is returned as null instead of a wrapper around address zero.
 			IntPtr num = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity));
-			if (num == 0)
+			if (num == IntPtr.Zero)
 			{
 				return null;
 			}
