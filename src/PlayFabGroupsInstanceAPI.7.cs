@@ -11,7 +11,7 @@ namespace PlayFab
 {
     public partial class PlayFabGroupsInstanceAPI : Il2CppSystem.Object
     {
-        public sealed unsafe partial class _DeleteGroupAsync_d__14 : Il2CppSystem.ValueType
+        public sealed partial class _DeleteGroupAsync_d__14 : Il2CppSystem.ValueType
         {
             public unsafe PlayFabUtil.SynchronizationContextRemover __u__1
             {
