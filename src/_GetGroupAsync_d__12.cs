@@ -22,7 +22,7 @@ using Il2CppSystem.Threading.Tasks;
 
 namespace PlayFab
 {
-    public abstract partial class PlayFabGroupsAPI
+    public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
     {
         public sealed partial class _GetGroupAsync_d__12 : Il2CppSystem.ValueType
         {

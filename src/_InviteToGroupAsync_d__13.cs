@@ -22,7 +22,7 @@ using Il2CppSystem.Threading.Tasks;
 
 namespace PlayFab
 {
-    public abstract partial class PlayFabGroupsAPI
+    public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
     {
         /// <summary>
         /// The attribute records the runtime name of the nested type that this wrapper stands for.

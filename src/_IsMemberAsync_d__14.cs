@@ -22,7 +22,7 @@ using Il2CppSystem.Threading.Tasks;
 
 namespace PlayFab
 {
-    public abstract partial class PlayFabGroupsAPI
+    public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
     {
         [ObfuscatedName("PlayFab.PlayFabGroupsAPI/<IsMemberAsync>d__14")]
         public sealed partial class _IsMemberAsync_d__14 : Il2CppSystem.ValueType
