@@ -13,10 +13,8 @@ using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Diagnostics.Tracing;
-using Il2CppSystem.IO;
 using Il2CppSystem.Net;
 using Il2CppSystem.Net.Http;
-using Il2CppSystem.Net.Http.Headers;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Text;
 using Il2CppSystem.Threading;
@@ -24,7 +22,7 @@ using Il2CppSystem.Threading.Tasks;
 
 namespace PlayFab
 {
-    public abstract partial class PlayFabGroupsAPI
+    public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
     {
         /// <summary>
         /// The attribute records the runtime name of the nested type that this wrapper stands for.
