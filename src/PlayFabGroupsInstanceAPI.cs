@@ -59,8 +59,8 @@ namespace PlayFab
             PlayFabGroupsInstanceAPI.NativeFieldInfoPtr_authenticationContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "authenticationContext");
             // No metadata token for these methods stands in the code, so each is looked up by name
             // (both constructors by ".ctor").
-            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, ".ctor");
-            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, ".ctor");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, ".ctor", "PlayFab.PlayFabAuthenticationContext");
+            PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, ".ctor", "PlayFab.PlayFabApiSettings", "PlayFab.PlayFabAuthenticationContext");
             PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "IsEntityLoggedIn");
             PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "ForgetAllCredentials");
             PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AcceptGroupApplicationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupApplicationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabGroupsInstanceAPI>.NativeClassPtr, "AcceptGroupApplicationAsync");

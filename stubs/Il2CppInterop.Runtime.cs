@@ -19,8 +19,11 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => NativeRuntime.GetMethodByToken(clazz, token);
 
-        /// <summary>Looks a method up by its name, for code that has no metadata token to go by.</summary>
-        public static IntPtr GetIl2CppMethod(IntPtr clazz, string methodName) => NativeRuntime.GetMethodByName(clazz, methodName);
+        /// <summary>
+        /// Looks a method up by its name and its parameters' type names (none for a parameterless
+        /// one), for code that has no metadata token to go by.
+        /// </summary>
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, string methodName, params string[] argTypes) => NativeRuntime.GetMethodByName(clazz, methodName + "(" + string.Join(",", argTypes) + ")");
 
         public static uint il2cpp_field_get_offset(IntPtr field) => NativeRuntime.Field(field).Offset;
 

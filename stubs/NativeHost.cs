@@ -39,10 +39,10 @@ namespace Il2CppStandIn
             Register(IL2CPP.GetIl2CppMethodByToken(IL2CPP.GetIl2CppClass(assembly, namespaze, className), token), body);
         }
 
-        /// <summary>For a method that the library looks up by name, having no metadata token for it.</summary>
-        public static void Register(string assembly, string namespaze, string className, string methodName, NativeMethodBody body)
+        /// <summary>For a method that the library looks up by name (and parameter type names), having no metadata token for it.</summary>
+        public static void Register(string assembly, string namespaze, string className, string methodName, NativeMethodBody body, params string[] argTypes)
         {
-            Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass(assembly, namespaze, className), methodName), body);
+            Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass(assembly, namespaze, className), methodName, argTypes), body);
         }
 
         public static void Register(IntPtr method, NativeMethodBody body)

@@ -137,7 +137,7 @@ public class GroupsTests
         {
             NativeHost.WriteField(new PlayFabGroupsInstanceAPI(self), "authenticationContext", args.Get<PlayFabAuthenticationContext>(0));
             return IntPtr.Zero;
-        });
+        }, "PlayFab.PlayFabAuthenticationContext");
         NativeHost.Register("PlayFab-ASM.dll", "PlayFab", "PlayFabGroupsInstanceAPI", "IsEntityLoggedIn", (self, args) => NativeHost.Box(context(self).EntityToken != null));
         NativeHost.Register("PlayFab-ASM.dll", "PlayFab", "PlayFabGroupsInstanceAPI", "ForgetAllCredentials", (self, args) =>
         {
