@@ -1,0 +1,39 @@
+using System;
+using Il2CppInterop.Runtime;
+using PlayFab.Internal;
+
+namespace PlayFab.ClientModels;
+
+/// <summary>
+/// Managed view of the native LinkWindowsHelloAccountRequest request; construction and wrapping only, since no line of the code uses a member of its own.
+/// </summary>
+public class LinkWindowsHelloAccountRequest : PlayFabRequestCommon
+{
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>
+	/// Allocates the native object and runs its parameterless constructor, looked up by name.
+	/// </summary>
+	public unsafe LinkWindowsHelloAccountRequest()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LinkWindowsHelloAccountRequest>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static LinkWindowsHelloAccountRequest()
+	{
+		Il2CppClassPointerStore<LinkWindowsHelloAccountRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ClientModels", "LinkWindowsHelloAccountRequest");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LinkWindowsHelloAccountRequest>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LinkWindowsHelloAccountRequest>.NativeClassPtr, ".ctor");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running its constructor.
+	/// </summary>
+	public LinkWindowsHelloAccountRequest(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using Il2CppInterop.Runtime;
+using PlayFab.Internal;
+
+namespace PlayFab.ClientModels;
+
+/// <summary>
+/// Managed view of the native UnlockContainerItemRequest request; construction and wrapping only, since no line of the code uses a member of its own.
+/// </summary>
+public class UnlockContainerItemRequest : PlayFabRequestCommon
+{
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>
+	/// Allocates the native object and runs its parameterless constructor, looked up by name.
+	/// </summary>
+	public unsafe UnlockContainerItemRequest()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnlockContainerItemRequest>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static UnlockContainerItemRequest()
+	{
+		Il2CppClassPointerStore<UnlockContainerItemRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ClientModels", "UnlockContainerItemRequest");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnlockContainerItemRequest>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockContainerItemRequest>.NativeClassPtr, ".ctor");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running its constructor.
+	/// </summary>
+	public UnlockContainerItemRequest(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
