@@ -38,7 +38,7 @@ public class GetCharacterStatisticsRequest : PlayFabRequestCommon
 		IntPtr exception = default(IntPtr);
 		// Runs the native parameterless constructor on the object just allocated. The argument
 		// array is null because it takes none.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 		// A nonzero exception slot means the native constructor threw, and that exception is
 		// rethrown here on the managed side.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -48,7 +48,7 @@ public class GetCharacterStatisticsResult : PlayFabResultCommon
 	{
 		IntPtr exception = default(IntPtr);
 		// The exception slot starts at zero and is filled only if the native constructor throws.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

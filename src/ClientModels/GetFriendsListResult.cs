@@ -56,7 +56,7 @@ public class GetFriendsListResult : PlayFabResultCommon
 		Il2CppClassPointerStore<GetFriendsListResult>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ClientModels", "GetFriendsListResult");
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetFriendsListResult>.NativeClassPtr);
 		NativeFieldInfoPtr_Friends = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetFriendsListResult>.NativeClassPtr, "Friends");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFriendsListResult>.NativeClassPtr, 100664819u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFriendsListResult>.NativeClassPtr, 100664819);
 	}
 
 	/// <summary>

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using PlayFab.Internal;
-using Boolean = Il2CppSystem.Boolean;
 
 namespace PlayFab.ClientModels;
 

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using PlayFab.Internal;
-using Boolean = Il2CppSystem.Boolean;
 
 namespace PlayFab.ClientModels;
 
@@ -48,7 +47,7 @@ public class GetPlayerCombinedInfoRequest : PlayFab.Internal.PlayFabRequestCommo
             var ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoRequestParameters));
             var ptr2 = *ptr;
             GetPlayerCombinedInfoRequestParams result;
-            if (ptr2 == 0)
+            if (ptr2 == IntPtr.Zero)
             {
                 result = null;
             }

@@ -1,5 +1,4 @@
 using System;
-using PlayFab.SharedModels;
 using PlayFab.Internal;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

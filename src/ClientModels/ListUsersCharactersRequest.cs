@@ -33,7 +33,7 @@ namespace PlayFab.ClientModels
         }
         set {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId);
+            IntPtr offset = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId);
             IntPtr fieldPtr = ptr + (int) offset;
             // Written through the GC write barrier so the collector sees the new reference; a
             // plain pointer store could leave it untracked.

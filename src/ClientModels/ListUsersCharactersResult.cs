@@ -37,7 +37,7 @@ namespace PlayFab.ClientModels
         }
         set {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Characters);
+            IntPtr offset = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Characters);
             IntPtr fieldPtr = ptr + (int) offset;
             // Stores the list's own pointer, so the object and the caller share one native list;
             // the write barrier keeps the collector aware of it.

@@ -50,8 +50,8 @@ namespace PlayFab.ClientModels
             {
                 // The field address is the object pointer plus the field's offset. The getter
                 // returns a managed copy of the native string.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginWithEmailAddressRequest.NativeFieldInfoPtr_Email);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginWithEmailAddressRequest.NativeFieldInfoPtr_Email);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
@@ -67,8 +67,8 @@ namespace PlayFab.ClientModels
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginWithEmailAddressRequest.NativeFieldInfoPtr_InfoRequestParameters);
-                IntPtr native = *(IntPtr*)field;
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginWithEmailAddressRequest.NativeFieldInfoPtr_InfoRequestParameters);
+                IntPtr native = *(IntPtr*)fieldPtr;
                 // A zero field maps to null. Any other value gets a new wrapper on each read.
                 return native == IntPtr.Zero ? null : new GetPlayerCombinedInfoRequestParams(native);
             }
@@ -85,8 +85,8 @@ namespace PlayFab.ClientModels
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginWithEmailAddressRequest.NativeFieldInfoPtr_Password);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginWithEmailAddressRequest.NativeFieldInfoPtr_Password);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
@@ -99,8 +99,8 @@ namespace PlayFab.ClientModels
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginWithEmailAddressRequest.NativeFieldInfoPtr_TitleId);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginWithEmailAddressRequest.NativeFieldInfoPtr_TitleId);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {

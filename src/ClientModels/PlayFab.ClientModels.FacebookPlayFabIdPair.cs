@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 
 namespace PlayFab.ClientModels
 {

@@ -47,7 +47,7 @@ namespace PlayFab.ClientModels {
         /// </summary>
         public unsafe string Namespace {
             get {
-                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Namespace)))));
+                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Namespace)))));
                 // Converts on every read, so each call gets a newly built managed string. The
                 // native field itself is not changed.
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*((System.IntPtr*)(fieldPtr)));
@@ -59,19 +59,19 @@ namespace PlayFab.ClientModels {
                 System.IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes through the GC write barrier so the native collector sees the new
                 // reference. A plain pointer store could let the collector miss the string.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Namespace))))), ptr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Namespace))))), ptr);
             }
         }
         
         public unsafe string PlayFabId {
             get {
-                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)))));
+                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)))));
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*((System.IntPtr*)(fieldPtr)));
             }
             set {
                 System.IntPtr ptr = value == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
                 System.IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId))))), ptr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId))))), ptr);
             }
         }
         
@@ -125,13 +125,13 @@ namespace PlayFab.ClientModels {
         
         public unsafe string PlayFabId {
             get {
-                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)))));
+                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)))));
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*((System.IntPtr*)(fieldPtr)));
             }
             set {
                 System.IntPtr ptr = value == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
                 System.IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId))))), ptr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId))))), ptr);
             }
         }
         
@@ -141,7 +141,7 @@ namespace PlayFab.ClientModels {
         /// </summary>
         public unsafe Il2CppSystem.Collections.Generic.List<string> Tags {
             get {
-                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags)))));
+                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags)))));
                 System.IntPtr ret = *((System.IntPtr*)(fieldPtr));
                 // Each read builds a new wrapper over the same native list. Edits made through any
                 // wrapper are seen by the native object, but two reads never give the same wrapper
@@ -153,7 +153,7 @@ namespace PlayFab.ClientModels {
                 // that list rather than holding a copy.
                 System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 System.IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags))))), ptr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags))))), ptr);
             }
         }
         
@@ -198,7 +198,7 @@ namespace PlayFab.ClientModels {
         /// </summary>
         public unsafe Il2CppSystem.Nullable<ClientModels.TradeStatus> StatusFilter {
             get {
-                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StatusFilter)))));
+                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StatusFilter)))));
                 return new Il2CppSystem.Nullable<ClientModels.TradeStatus>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<ClientModels.TradeStatus>>.NativeClassPtr, fieldPtr));
             }
         }
@@ -243,14 +243,14 @@ namespace PlayFab.ClientModels {
         /// </summary>
         public unsafe Il2CppSystem.Collections.Generic.List<string> FacebookIDs {
             get {
-                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookIDs)))));
+                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookIDs)))));
                 System.IntPtr ret = *((System.IntPtr*)(fieldPtr));
                 return ret == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<string>(ret);
             }
             set {
                 System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 System.IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookIDs))))), ptr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookIDs))))), ptr);
             }
         }
         
@@ -293,7 +293,7 @@ namespace PlayFab.ClientModels {
         /// </summary>
         public unsafe Il2CppSystem.Collections.Generic.List<FacebookPlayFabIdPair> Data {
             get {
-                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data)))));
+                System.IntPtr fieldPtr = ((System.IntPtr)(((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data)))));
                 System.IntPtr ret = *((System.IntPtr*)(fieldPtr));
                 return ret == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<FacebookPlayFabIdPair>(ret);
             }
@@ -302,7 +302,7 @@ namespace PlayFab.ClientModels {
                 // and the caller's list then refer to the same native list.
                 System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 System.IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data))))), ptr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, ((System.IntPtr)(((byte*)(objPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data))))), ptr);
             }
         }
         

@@ -22,7 +22,7 @@ public class UnlinkXboxAccountResult : PlayFabResultCommon
 		IntPtr* arguments = null;
 		// Allocation alone leaves the native object unconstructed, so its parameterless
 		// constructor is invoked explicitly.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -31,7 +31,7 @@ public class UnlinkXboxAccountResult : PlayFabResultCommon
 		Il2CppClassPointerStore<UnlinkXboxAccountResult>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ClientModels", "UnlinkXboxAccountResult");
 		// Native static initialization must finish before the constructor is looked up and called.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnlinkXboxAccountResult>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnlinkXboxAccountResult>.NativeClassPtr, 100665060u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnlinkXboxAccountResult>.NativeClassPtr, 100665060);
 	}
 
 	public UnlinkXboxAccountResult(IntPtr pointer)

@@ -37,7 +37,7 @@ public class UpdateAvatarUrlRequest : PlayFabRequestCommon
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* arguments = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -48,7 +48,7 @@ public class UpdateAvatarUrlRequest : PlayFabRequestCommon
 		// The field handle must be resolved here, before any ImageUrl access computes an offset
 		// from it.
 		NativeFieldInfoPtr_ImageUrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UpdateAvatarUrlRequest>.NativeClassPtr, "ImageUrl");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateAvatarUrlRequest>.NativeClassPtr, 100665064u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateAvatarUrlRequest>.NativeClassPtr, 100665064);
 	}
 
 	/// <summary>

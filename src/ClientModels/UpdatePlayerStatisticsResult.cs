@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -8,19 +9,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using PlayFab.Internal;
 using PlayFab.ClientModels;
-using Newtonsoft.Json;
-using PlayFab.SharedModels;
-using PlayFab.DataModels;
-using PlayFab.PfEditor.EditorModels;
-using PlayFab.AuthenticationModels;
-using PlayFab.AdminModels;
-using PlayFab.ProfilesModels;
-using PlayFab.EventsModels;
-using PlayFab.ServerModels;
-using PlayFab.GroupsModels;
-using PlayFab.CloudScriptModels;
-using PlayFab.MultiplayerModels;
-using PlayFab.MatchmakerModels;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem;
 
@@ -32,5 +20,26 @@ namespace PlayFab.ClientModels
     /// </summary>
     public class UpdatePlayerStatisticsResult : PlayFabResultCommon
     {
+        public unsafe UpdatePlayerStatisticsResult()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UpdatePlayerStatisticsResult>.NativeClassPtr))
+        {
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public UpdatePlayerStatisticsResult(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        static UpdatePlayerStatisticsResult()
+        {
+            Il2CppClassPointerStore<UpdatePlayerStatisticsResult>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ClientModels", "UpdatePlayerStatisticsResult");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UpdatePlayerStatisticsResult>.NativeClassPtr);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UpdatePlayerStatisticsResult>.NativeClassPtr, ".ctor");
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

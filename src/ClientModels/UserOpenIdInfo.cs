@@ -25,7 +25,7 @@ public class UserOpenIdInfo : Il2CppSystem.Object
     /// back through ptr and is rethrown here.
     /// </summary>
     [CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368)]
-    [CallerCount(Count = 2365)]
+    [CallerCount(2365)]
     public UserOpenIdInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserOpenIdInfo>.NativeClassPtr))
     {
         unsafe

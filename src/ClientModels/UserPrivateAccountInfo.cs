@@ -16,7 +16,7 @@ public class UserPrivateAccountInfo : Il2CppSystem.Object
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    [CallerCount(Count = 2365)]
+    [CallerCount(2365)]
     [CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368)]
     public UserPrivateAccountInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserPrivateAccountInfo>.NativeClassPtr))
     {
