@@ -5,7 +5,7 @@ using PlayFab.Internal;
 namespace PlayFab.ClientModels;
 
 /// <summary>
-/// Managed view of the native GetPaymentTokenResult result; construction and wrapping only, since no line of the code uses a member of its own.
+/// Managed view of the native GetPaymentTokenResult result; wrapping only, since no line of the code uses a member of its own.
 /// </summary>
 public class GetPaymentTokenResult : PlayFabResultCommon
 {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace PlayFab.ClientModels;
 
 /// <summary>
-/// Managed view of the native GetPlayerCombinedInfoRequestParams model; construction and wrapping only, since no line of the code uses a member of its own.
+/// Managed view of the native GetPlayerCombinedInfoRequestParams model; wrapping only, since no line of the code uses a member of its own.
 /// </summary>
 public class GetPlayerCombinedInfoRequestParams : Il2CppSystem.Object
 {

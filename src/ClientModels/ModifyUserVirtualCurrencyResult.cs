@@ -5,7 +5,7 @@ using PlayFab.Internal;
 namespace PlayFab.ClientModels;
 
 /// <summary>
-/// Managed view of the native ModifyUserVirtualCurrencyResult result; construction and wrapping only, since no line of the code uses a member of its own.
+/// Managed view of the native ModifyUserVirtualCurrencyResult result; wrapping only, since no line of the code uses a member of its own.
 /// </summary>
 public class ModifyUserVirtualCurrencyResult : PlayFabResultCommon
 {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace PlayFab.ClientModels;
 
 /// <summary>
-/// Managed view of the native NintendoSwitchPlayFabIdPair model; construction and wrapping only, since no line of the code uses a member of its own.
+/// Managed view of the native NintendoSwitchPlayFabIdPair model; wrapping only, since no line of the code uses a member of its own.
 /// </summary>
 public class NintendoSwitchPlayFabIdPair : Il2CppSystem.Object
 {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace PlayFab.ClientModels;
 
 /// <summary>
-/// Managed view of the native TwitchPlayFabIdPair model; construction and wrapping only, since no line of the code uses a member of its own.
+/// Managed view of the native TwitchPlayFabIdPair model; wrapping only, since no line of the code uses a member of its own.
 /// </summary>
 public class TwitchPlayFabIdPair : Il2CppSystem.Object
 {
