@@ -27,13 +27,13 @@ namespace PlayFab
                     // access, so this getter follows the live layout of the native type; the
                     // wrapper must point at a live object, because the NotNull conversion rejects
                     // a collected or empty wrapper.
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)field;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)fieldPtr;
                 }
                 set
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    *(int*)field = value;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    *(int*)fieldPtr = value;
                 }
             }
 
@@ -41,11 +41,11 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                     // The builder is a value type, so this getter boxes a copy of its bytes into a
                     // new native object; changes made through the returned wrapper never reach the
                     // builder stored in this state machine.
-                    System.IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.EmptyResponse>>>.NativeClassPtr, field);
+                    System.IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.EmptyResponse>>>.NativeClassPtr, fieldPtr);
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.EmptyResponse>>(boxed);
                 }
             }
@@ -54,8 +54,8 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
-                    System.IntPtr pointer = *(System.IntPtr*)field;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                    System.IntPtr pointer = *(System.IntPtr*)fieldPtr;
                     // A zero pointer in the field maps to null rather than to a wrapper around
                     // address zero, so callers must check for null before use.
                     return pointer == System.IntPtr.Zero ? null : new PlayFab.ClientModels.RefreshPSNAuthTokenRequest(pointer);
@@ -75,8 +75,8 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-                    System.IntPtr pointer = *(System.IntPtr*)field;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    System.IntPtr pointer = *(System.IntPtr*)fieldPtr;
                     return pointer == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(pointer);
                 }
                 set
@@ -92,8 +92,8 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-                    System.IntPtr pointer = *(System.IntPtr*)field;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    System.IntPtr pointer = *(System.IntPtr*)fieldPtr;
                     return pointer == System.IntPtr.Zero ? null : new Il2CppSystem.Object(pointer);
                 }
                 set
@@ -109,16 +109,16 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                     // This field is read as raw struct bytes by value, so the managed struct's
                     // layout must match the native one exactly; a mismatch would read the wrong
                     // bytes.
-                    return *(PlayFabUtil.SynchronizationContextRemover*)field;
+                    return *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
                 }
                 set
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-                    *(PlayFabUtil.SynchronizationContextRemover*)field = value;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr = value;
                 }
             }
 
@@ -126,11 +126,11 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
                     // The awaiter is a value type and is boxed into a fresh object, so the
                     // returned wrapper is a snapshot; writing through it leaves this field
                     // untouched, which is why no setter is offered.
-                    System.IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, field);
+                    System.IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, fieldPtr);
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(boxed);
                 }
             }
@@ -221,13 +221,13 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)field;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)fieldPtr;
                 }
                 set
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    *(int*)field = value;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    *(int*)fieldPtr = value;
                 }
             }
 
@@ -235,10 +235,10 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                     // Returns a boxed copy of the builder, not a view of the field; completing or
                     // changing the copy has no effect on the pending call's own builder.
-                    System.IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.RegisterForIOSPushNotificationResult>>>.NativeClassPtr, field);
+                    System.IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.RegisterForIOSPushNotificationResult>>>.NativeClassPtr, fieldPtr);
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.RegisterForIOSPushNotificationResult>>(boxed);
                 }
             }
@@ -247,8 +247,8 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
-                    System.IntPtr pointer = *(System.IntPtr*)field;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                    System.IntPtr pointer = *(System.IntPtr*)fieldPtr;
                     // A zero field maps to null; only a nonzero pointer is wrapped.
                     return pointer == System.IntPtr.Zero ? null : new PlayFab.ClientModels.RegisterForIOSPushNotificationRequest(pointer);
                 }
@@ -265,8 +265,8 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-                    System.IntPtr pointer = *(System.IntPtr*)field;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    System.IntPtr pointer = *(System.IntPtr*)fieldPtr;
                     return pointer == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(pointer);
                 }
                 set
@@ -280,8 +280,8 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-                    System.IntPtr pointer = *(System.IntPtr*)field;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    System.IntPtr pointer = *(System.IntPtr*)fieldPtr;
                     return pointer == System.IntPtr.Zero ? null : new Il2CppSystem.Object(pointer);
                 }
                 set
@@ -295,15 +295,15 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                     // Reads the struct by raw bytes, relying on the managed and native layouts of
                     // this type being identical.
-                    return *(PlayFabUtil.SynchronizationContextRemover*)field;
+                    return *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
                 }
                 set
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-                    *(PlayFabUtil.SynchronizationContextRemover*)field = value;
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr = value;
                 }
             }
 
@@ -311,10 +311,10 @@ namespace PlayFab
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                    System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
                     // Boxes a copy of the stored awaiter; the returned wrapper is detached from
                     // this state machine and a write to it is lost.
-                    System.IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, field);
+                    System.IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, fieldPtr);
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(boxed);
                 }
             }

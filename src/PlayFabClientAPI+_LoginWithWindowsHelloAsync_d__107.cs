@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using PlayFab.ClientModels;
-using PlayFabUtil;
+using static PlayFab.PlayFabUtil;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
@@ -66,11 +66,11 @@ namespace PlayFab
                 {
                     // Il2CppObjectBaseToPtrNotNull throws on a null wrapper before any memory is
                     // touched.
-                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___1__state));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -82,7 +82,7 @@ namespace PlayFab
             {
                 get
                 {
-                    return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___t__builder))));
+                    return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___t__builder))));
                 }
             }
 
@@ -94,7 +94,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_request));
                     global::PlayFab.ClientModels.LoginWithWindowsHelloRequest result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -113,7 +113,7 @@ namespace PlayFab
                     // collected or left untracked.
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Il2CppObjectBaseToPtr accepts null, so assigning null clears the slot.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -125,7 +125,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_extraHeaders));
                     global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -140,7 +140,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -152,7 +152,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_customData));
                     global::Il2CppSystem.Object result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -167,7 +167,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -179,7 +179,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr__result_5__2));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr__result_5__2));
                     global::PlayFab.ClientModels.LoginResult result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -194,7 +194,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr__result_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr__result_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -206,11 +206,11 @@ namespace PlayFab
             {
                 get
                 {
-                    return *(SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___u__1));
+                    return *(SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___u__1));
                 }
                 set
                 {
-                    *(SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___u__1)) = value;
+                    *(SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace PlayFab
             {
                 get
                 {
-                    return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___u__2))));
+                    return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___u__2))));
                 }
             }
 
@@ -234,7 +234,7 @@ namespace PlayFab
             {
                 get
                 {
-                    return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___u__3))));
+                    return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithWindowsHelloAsync_d__107.NativeFieldInfoPtr___u__3))));
                 }
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using PlayFab.ClientModels;
-using PlayFabUtil;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
@@ -101,11 +100,11 @@ namespace PlayFab
             {
                 get
                 {
-                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr___1__state));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -117,7 +116,7 @@ namespace PlayFab
             {
                 get
                 {
-                    return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr___t__builder))));
+                    return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr___t__builder))));
                 }
             }
 
@@ -129,7 +128,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_request));
                     global::PlayFab.ClientModels.LoginWithXboxRequest result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -146,7 +145,7 @@ namespace PlayFab
                     // Null wrapper check first, then a store through the GC write barrier so the
                     // collector tracks the new reference.
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -158,7 +157,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_extraHeaders));
                     global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -173,7 +172,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -184,7 +183,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_customData));
                     global::Il2CppSystem.Object result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -199,7 +198,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

@@ -15,6 +15,19 @@ namespace PlayFab
     {
         public sealed partial class _AddOrUpdateContactEmailAsync_d__5 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+
+            static _AddOrUpdateContactEmailAsync_d__5()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_AddOrUpdateContactEmailAsync_d__5>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<AddOrUpdateContactEmailAsync>d__5");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_AddOrUpdateContactEmailAsync_d__5>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_AddOrUpdateContactEmailAsync_d__5>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_AddOrUpdateContactEmailAsync_d__5>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_AddOrUpdateContactEmailAsync_d__5>.NativeClassPtr, "customData");
+            }
+
             public unsafe Il2CppSystem.Object customData
             {
                 get

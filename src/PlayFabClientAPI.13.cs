@@ -20,7 +20,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				// A zero reference means the field is unset and maps to null. Any other value gets
 				// a fresh wrapper on each read, so two reads can return different wrapper objects
 				// for the same native object.
-				if (intPtr == nint.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -49,7 +49,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(long)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				Il2CppSystem.Object result;
-				if (intPtr == nint.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -231,7 +231,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(long)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				PlayFab.ClientModels.AddUserVirtualCurrencyRequest result;
-				if (intPtr == nint.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -258,7 +258,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(long)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-				if (intPtr == nint.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -287,7 +287,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(long)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				Il2CppSystem.Object result;
-				if (intPtr == nint.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}

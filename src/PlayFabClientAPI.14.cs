@@ -10,6 +10,19 @@ namespace PlayFab
     {
         public sealed partial class _GetAccountInfoAsync_d__18 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+
+            static _GetAccountInfoAsync_d__18()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAccountInfoAsync_d__18>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<GetAccountInfoAsync>d__18");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAccountInfoAsync_d__18>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAccountInfoAsync_d__18>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAccountInfoAsync_d__18>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAccountInfoAsync_d__18>.NativeClassPtr, "customData");
+            }
+
             public unsafe Il2CppSystem.Object customData
             {
                 get

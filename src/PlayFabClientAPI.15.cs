@@ -10,7 +10,6 @@ using Il2CppSystem;
 using Delegate = System.Delegate;
 using Enum = System.Enum;
 using IntPtr = System.IntPtr;
-using String = Il2CppSystem.String;
 
 #pragma warning disable CS0109
 

@@ -14,6 +14,27 @@ namespace PlayFab
 	{
 		public sealed partial class _GetCharacterLeaderboardAsync_d__24 : Il2CppSystem.ValueType
 		{
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+
+            static _GetCharacterLeaderboardAsync_d__24()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetCharacterLeaderboardAsync_d__24>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<GetCharacterLeaderboardAsync>d__24");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetCharacterLeaderboardAsync_d__24>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetCharacterLeaderboardAsync_d__24>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetCharacterLeaderboardAsync_d__24>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetCharacterLeaderboardAsync_d__24>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetCharacterLeaderboardAsync_d__24>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetCharacterLeaderboardAsync_d__24>.NativeClassPtr, "customData");
+                NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetCharacterLeaderboardAsync_d__24>.NativeClassPtr, "extraHeaders");
+                NativeFieldInfoPtr_request = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetCharacterLeaderboardAsync_d__24>.NativeClassPtr, "request");
+            }
+
 			public unsafe int __1__state
 			{
 				get

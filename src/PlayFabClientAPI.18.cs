@@ -10,6 +10,15 @@ namespace PlayFab
     {
         public sealed partial class _GetFriendLeaderboardAsync_d__29 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+            static _GetFriendLeaderboardAsync_d__29()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetFriendLeaderboardAsync_d__29>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<GetFriendLeaderboardAsync>d__29");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetFriendLeaderboardAsync_d__29>.NativeClassPtr);
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetFriendLeaderboardAsync_d__29>.NativeClassPtr, "<>u__2");
+            }
+
             public unsafe TaskAwaiter<global::Il2CppSystem.Object> __u__2
             {
                 get

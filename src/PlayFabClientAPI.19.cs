@@ -1,4 +1,3 @@
-using PlayFabUtil;
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;

@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 using PlayFab.ClientModels;
-using PlayFabUtil = PlayFab.Internal.PlayFabUtil;
+using PlayFabUtil = PlayFab.PlayFabUtil;
 
 namespace PlayFab;
 
@@ -114,7 +114,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 			// The native method runs on the unboxed struct, so state changes land in this
 			// instance's storage and not in a temporary copy. MoveNext takes no arguments, so a
 			// null argument array is passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetLeaderboardAroundCharacterAsync_d__34.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetLeaderboardAroundCharacterAsync_d__34.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out intPtr);
 			// A managed exception thrown natively comes back through the out pointer instead of
 			// unwinding through this frame, so it has to be rethrown here or it is lost.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -129,7 +129,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 			// pointer, not rejected here.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetLeaderboardAroundCharacterAsync_d__34.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetLeaderboardAroundCharacterAsync_d__34.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			// Rethrows any native exception from SetStateMachine, as MoveNext does.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -341,7 +341,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* value = null;
 			// The method runs on the unboxed struct, so it advances this instance's own state.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out intPtr);
 			// Native exceptions come back through the out pointer and are rethrown here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -353,7 +353,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

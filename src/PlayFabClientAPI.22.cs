@@ -12,6 +12,15 @@ namespace PlayFab
   {
     public sealed partial class _GetPlayerProfileAsync_d__40 : Il2CppSystem.ValueType
     {
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+            static _GetPlayerProfileAsync_d__40()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayerProfileAsync_d__40>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<GetPlayerProfileAsync>d__40");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayerProfileAsync_d__40>.NativeClassPtr);
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayerProfileAsync_d__40>.NativeClassPtr, "<>u__2");
+            }
+
       public unsafe TaskAwaiter<Il2CppSystem.Object> __u__2
       {
         get

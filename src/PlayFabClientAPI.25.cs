@@ -16,6 +16,19 @@ namespace PlayFab
 	{
 		public sealed partial class _GetPlayFabIDsFromKongregateIDsAsync_d__51 : global::Il2CppSystem.ValueType
 		{
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+
+            static _GetPlayFabIDsFromKongregateIDsAsync_d__51()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromKongregateIDsAsync_d__51>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<GetPlayFabIDsFromKongregateIDsAsync>d__51");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromKongregateIDsAsync_d__51>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromKongregateIDsAsync_d__51>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromKongregateIDsAsync_d__51>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromKongregateIDsAsync_d__51>.NativeClassPtr, "customData");
+            }
+
 			public unsafe global::Il2CppSystem.Object customData
 			{
 				get

@@ -9,6 +9,17 @@ namespace PlayFab
 	{
 		public sealed partial class _GetStoreItemsAsync_d__60 : Il2CppSystem.ValueType
 		{
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+            static _GetStoreItemsAsync_d__60()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetStoreItemsAsync_d__60>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<GetStoreItemsAsync>d__60");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetStoreItemsAsync_d__60>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetStoreItemsAsync_d__60>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetStoreItemsAsync_d__60>.NativeClassPtr, "<>u__2");
+            }
+
 			public unsafe PlayFabUtil.SynchronizationContextRemover __u__1
 			{
 				get

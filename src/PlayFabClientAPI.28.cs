@@ -1,7 +1,7 @@
 using System;
 using PlayFab.ClientModels;
 using PlayFab.Internal;
-using PlayFabUtil = PlayFab.Internal.PlayFabUtil;
+using PlayFabUtil = PlayFab.PlayFabUtil;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -17,6 +17,23 @@ namespace PlayFab
     {
         public sealed partial class _GetUserDataAsync_d__66 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+
+            static _GetUserDataAsync_d__66()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserDataAsync_d__66>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<GetUserDataAsync>d__66");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserDataAsync_d__66>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserDataAsync_d__66>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserDataAsync_d__66>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserDataAsync_d__66>.NativeClassPtr, "customData");
+                NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserDataAsync_d__66>.NativeClassPtr, "extraHeaders");
+                NativeFieldInfoPtr_request = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserDataAsync_d__66>.NativeClassPtr, "request");
+            }
+
             /// <summary>
             /// The request the call was started with. The getter returns null when the native field
             /// holds a zero pointer, and otherwise returns a new wrapper around the same native

@@ -13,7 +13,7 @@ using PlayFab;
 using IntPtr = System.IntPtr;
 using Object = Il2CppSystem.Object;
 using ValueType = Il2CppSystem.ValueType;
-using PlayFabUtil = PlayFab.Internal.PlayFabUtil;
+using PlayFabUtil = PlayFab.PlayFabUtil;
 
 namespace PlayFab
 {
@@ -449,7 +449,7 @@ namespace PlayFab
                 }
             }
 
-            public unsafe PlayFab.Internal.PlayFabUtil.SynchronizationContextRemover __u__1
+            public unsafe PlayFab.PlayFabUtil.SynchronizationContextRemover __u__1
             {
                 get
                 {
@@ -457,11 +457,11 @@ namespace PlayFab
                         nint)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetUserPublisherReadOnlyDataAsync_d__69
                           .NativeFieldInfoPtr___u__1));
                     // Copied out by value directly from the inline field.
-                    return *(PlayFab.Internal.PlayFabUtil.SynchronizationContextRemover*)(void*)value;
+                    return *(PlayFab.PlayFabUtil.SynchronizationContextRemover*)(void*)value;
                 }
                 set
                 {
-                    *(PlayFab.Internal.PlayFabUtil.SynchronizationContextRemover*)((byte*)
+                    *(PlayFab.PlayFabUtil.SynchronizationContextRemover*)((byte*)
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (nint)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI
                             ._GetUserPublisherReadOnlyDataAsync_d__69.NativeFieldInfoPtr___u__1)) = value;

@@ -17,6 +17,15 @@ namespace PlayFab
 		// Token: 0x06001174 RID: 4468 RVA: 0x0000F9D4 File Offset: 0x0000DBD4
 		public sealed partial class _LinkAndroidDeviceIDAsync_d__73 : ValueType
 		{
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+            static _LinkAndroidDeviceIDAsync_d__73()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkAndroidDeviceIDAsync_d__73>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<LinkAndroidDeviceIDAsync>d__73");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkAndroidDeviceIDAsync_d__73>.NativeClassPtr);
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkAndroidDeviceIDAsync_d__73>.NativeClassPtr, "<>u__2");
+            }
+
 			// Token: 0x170006C6 RID: 1734
 			// (get) Token: 0x06001175 RID: 4469 RVA: 0x0000F9E6 File Offset: 0x0000DBE6
 			public unsafe TaskAwaiter<Object> __u__2
@@ -144,7 +153,7 @@ namespace PlayFab
 					LinkAppleRequest result;
 					// A zero pointer means the field is unset; it maps to null instead of a
 					// wrapper around address zero.
-					if (num == 0)
+					if (num == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -176,7 +185,7 @@ namespace PlayFab
 					IntPtr num = *(IntPtr*)((void*)pointer);
 					Dictionary<string, string> result;
 					// Zero means no extra headers were supplied and yields null.
-					if (num == 0)
+					if (num == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -207,7 +216,7 @@ namespace PlayFab
 					IntPtr pointer = (IntPtr)((byte*)(void*)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LinkAppleAsync_d__74.NativeFieldInfoPtr_customData));
 					IntPtr num = *(IntPtr*)((void*)pointer);
 					Object result;
-					if (num == 0)
+					if (num == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -392,7 +401,7 @@ namespace PlayFab
 					IntPtr num = *(IntPtr*)((void*)pointer);
 					LinkCustomIDRequest result;
 					// A zero pointer means no request and is returned as null.
-					if (num == 0)
+					if (num == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -420,7 +429,7 @@ namespace PlayFab
 					IntPtr pointer = (IntPtr)((byte*)(void*)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LinkCustomIDAsync_d__75.NativeFieldInfoPtr_extraHeaders));
 					IntPtr num = *(IntPtr*)((void*)pointer);
 					Dictionary<string, string> result;
-					if (num == 0)
+					if (num == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -449,7 +458,7 @@ namespace PlayFab
 					IntPtr pointer = (IntPtr)((byte*)(void*)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LinkCustomIDAsync_d__75.NativeFieldInfoPtr_customData));
 					IntPtr num = *(IntPtr*)((void*)pointer);
 					Object result;
-					if (num == 0)
+					if (num == IntPtr.Zero)
 					{
 						result = null;
 					}

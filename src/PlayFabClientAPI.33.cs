@@ -13,6 +13,27 @@ namespace PlayFab
 	{
 		public sealed partial class _LinkKongregateAsync_d__81 : Il2CppSystem.ValueType
 		{
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+
+            static _LinkKongregateAsync_d__81()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkKongregateAsync_d__81>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<LinkKongregateAsync>d__81");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkKongregateAsync_d__81>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkKongregateAsync_d__81>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkKongregateAsync_d__81>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkKongregateAsync_d__81>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkKongregateAsync_d__81>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkKongregateAsync_d__81>.NativeClassPtr, "customData");
+                NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkKongregateAsync_d__81>.NativeClassPtr, "extraHeaders");
+                NativeFieldInfoPtr_request = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkKongregateAsync_d__81>.NativeClassPtr, "request");
+            }
+
 			public unsafe int __1__state
 			{
 				get
@@ -21,8 +42,8 @@ namespace PlayFab
 					// on each call, so the layout follows whatever the loaded native class
 					// reports; Il2CppObjectBaseToPtrNotNull means a wrapper with no native object
 					// cannot be read or written.
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-					return *(int*)field;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+					return *(int*)fieldPtr;
 				}
 				set
 				{
@@ -34,11 +55,11 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
 					// The builder is a native value type, so the getter boxes a copy of the bytes
 					// at the field; changes made through the returned wrapper do not reach the
 					// state machine, which is why this property has no setter.
-					return new AsyncTaskMethodBuilder<PlayFabResult<LinkKongregateAccountResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<LinkKongregateAccountResult>>>.NativeClassPtr, field));
+					return new AsyncTaskMethodBuilder<PlayFabResult<LinkKongregateAccountResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<LinkKongregateAccountResult>>>.NativeClassPtr, fieldPtr));
 				}
 			}
 
@@ -46,8 +67,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
-					IntPtr value = *(IntPtr*)field;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+					IntPtr value = *(IntPtr*)fieldPtr;
 					// A zero pointer in the field comes back as null instead of a wrapper around
 					// address zero.
 					return value == IntPtr.Zero ? null : new LinkKongregateAccountRequest(value);
@@ -66,8 +87,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-					IntPtr value = *(IntPtr*)field;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+					IntPtr value = *(IntPtr*)fieldPtr;
 					return value == IntPtr.Zero ? null : new Dictionary<string, string>(value);
 				}
 				set
@@ -81,8 +102,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-					IntPtr value = *(IntPtr*)field;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+					IntPtr value = *(IntPtr*)fieldPtr;
 					return value == IntPtr.Zero ? null : new global::Il2CppSystem.Object(value);
 				}
 				set
@@ -96,10 +117,10 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 					// This value is copied straight out of native memory, so the managed struct
 					// must keep the same size and layout as the native field.
-					return *(PlayFabUtil.SynchronizationContextRemover*)field;
+					return *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
 				}
 				set
 				{
@@ -111,10 +132,10 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
 					// Like the builder, the awaiter is returned as a boxed copy, and changing it
 					// does not affect the suspended operation.
-					return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, field));
+					return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, fieldPtr));
 				}
 			}
 		}
@@ -152,8 +173,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-					return *(int*)field;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+					return *(int*)fieldPtr;
 				}
 				set
 				{
@@ -169,8 +190,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					return new AsyncTaskMethodBuilder<PlayFabResult<EmptyResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<EmptyResult>>>.NativeClassPtr, field));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					return new AsyncTaskMethodBuilder<PlayFabResult<EmptyResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<EmptyResult>>>.NativeClassPtr, fieldPtr));
 				}
 			}
 
@@ -178,8 +199,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
-					IntPtr value = *(IntPtr*)field;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+					IntPtr value = *(IntPtr*)fieldPtr;
 					return value == IntPtr.Zero ? null : new LinkNintendoSwitchAccountRequest(value);
 				}
 				set
@@ -193,8 +214,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-					IntPtr value = *(IntPtr*)field;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+					IntPtr value = *(IntPtr*)fieldPtr;
 					return value == IntPtr.Zero ? null : new Dictionary<string, string>(value);
 				}
 				set
@@ -208,8 +229,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-					IntPtr value = *(IntPtr*)field;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+					IntPtr value = *(IntPtr*)fieldPtr;
 					return value == IntPtr.Zero ? null : new global::Il2CppSystem.Object(value);
 				}
 				set
@@ -223,8 +244,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-					return *(PlayFabUtil.SynchronizationContextRemover*)field;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+					return *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
 				}
 				set
 				{
@@ -236,8 +257,8 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
-					return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, field));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+					return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, fieldPtr));
 				}
 			}
 

@@ -11,6 +11,16 @@ namespace PlayFab
 	{
 		public sealed partial class _LinkPSNAccountAsync_d__85 : Il2CppSystem.ValueType
 		{
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			/// <summary>
 			/// Resolves the native class, its fields and its two methods once, before any instance
 			/// member is used; all accessors below depend on these handles being set.

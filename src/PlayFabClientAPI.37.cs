@@ -9,6 +9,18 @@ namespace PlayFab
         [ObfuscatedName("PlayFab.PlayFabClientAPI/<LoginWithFacebookInstantGamesIdAsync>d__95")]
         public sealed partial class _LoginWithFacebookInstantGamesIdAsync_d__95 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__3;
+            private static readonly System.IntPtr NativeFieldInfoPtr__result_5__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             public unsafe Il2CppSystem.Object customData
             {
                 get

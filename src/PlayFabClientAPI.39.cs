@@ -18,6 +18,23 @@ namespace PlayFab
     {
         public sealed partial class _LoginWithKongregateAsync_d__99 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__3;
+            private static readonly System.IntPtr NativeFieldInfoPtr__result_5__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+
+            static _LoginWithKongregateAsync_d__99()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithKongregateAsync_d__99>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<LoginWithKongregateAsync>d__99");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithKongregateAsync_d__99>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithKongregateAsync_d__99>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithKongregateAsync_d__99>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr___u__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithKongregateAsync_d__99>.NativeClassPtr, "<>u__3");
+                NativeFieldInfoPtr__result_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithKongregateAsync_d__99>.NativeClassPtr, "<result>5__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithKongregateAsync_d__99>.NativeClassPtr, "customData");
+            }
+
             public unsafe Il2CppSystem.Object customData
             {
                 get
@@ -25,7 +42,7 @@ namespace PlayFab
                     // Reads the raw reference stored at the field's native offset; a zero pointer
                     // means the field is unset and maps to null.
                     IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithKongregateAsync_d__99.NativeFieldInfoPtr_customData));
-                    return ((intPtr != 0) ? new global::Il2CppSystem.Object(intPtr) : null);
+                    return ((intPtr != IntPtr.Zero) ? new global::Il2CppSystem.Object(intPtr) : null);
                 }
                 set
                 {
@@ -44,7 +61,7 @@ namespace PlayFab
                     // A zero pointer yields null; otherwise a new wrapper is made over the same
                     // native LoginResult, so two reads give distinct wrappers for one object.
                     IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithKongregateAsync_d__99.NativeFieldInfoPtr__result_5__2));
-                    return ((intPtr != 0) ? new global::PlayFab.ClientModels.LoginResult(intPtr) : null);
+                    return ((intPtr != IntPtr.Zero) ? new global::PlayFab.ClientModels.LoginResult(intPtr) : null);
                 }
                 set
                 {
@@ -161,7 +178,7 @@ namespace PlayFab
 				{
 					// A zero pointer means no request has been stored yet and maps to null.
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithNintendoSwitchAccountAsync_d__100.NativeFieldInfoPtr_request));
-					return (intPtr == 0) ? null : new global::PlayFab.ClientModels.LoginWithNintendoSwitchAccountRequest(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginWithNintendoSwitchAccountRequest(intPtr);
 				}
 				set
 				{
@@ -178,7 +195,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithNintendoSwitchAccountAsync_d__100.NativeFieldInfoPtr_extraHeaders));
 					// A null result means no extra headers were supplied.
-					return (intPtr == 0) ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 				}
 				set
 				{
@@ -192,7 +209,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithNintendoSwitchAccountAsync_d__100.NativeFieldInfoPtr_customData));
-					return (intPtr == 0) ? null : new global::Il2CppSystem.Object(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Object(intPtr);
 				}
 				set
 				{
@@ -206,7 +223,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithNintendoSwitchAccountAsync_d__100.NativeFieldInfoPtr__result_5__2));
-					return (intPtr == 0) ? null : new global::PlayFab.ClientModels.LoginResult(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginResult(intPtr);
 				}
 				set
 				{

@@ -16,6 +16,21 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 {
 	public sealed partial class _LoginWithSteamAsync_d__105 : Il2CppSystem.ValueType
 	{
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__3;
+            private static readonly System.IntPtr NativeFieldInfoPtr__result_5__2;
+
+            static _LoginWithSteamAsync_d__105()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithSteamAsync_d__105>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<LoginWithSteamAsync>d__105");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithSteamAsync_d__105>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithSteamAsync_d__105>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithSteamAsync_d__105>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr___u__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithSteamAsync_d__105>.NativeClassPtr, "<>u__3");
+                NativeFieldInfoPtr__result_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithSteamAsync_d__105>.NativeClassPtr, "<result>5__2");
+            }
+
 		public unsafe ClientModels.LoginResult _result_5__2
 		{
 			get

@@ -16,6 +16,25 @@ namespace PlayFab
     {
         public sealed partial class _PurchaseItemAsync_d__112 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+
+            static _PurchaseItemAsync_d__112()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_PurchaseItemAsync_d__112>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<PurchaseItemAsync>d__112");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PurchaseItemAsync_d__112>.NativeClassPtr);
+                NativeFieldInfoPtr___t__builder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PurchaseItemAsync_d__112>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PurchaseItemAsync_d__112>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PurchaseItemAsync_d__112>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PurchaseItemAsync_d__112>.NativeClassPtr, "customData");
+                NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PurchaseItemAsync_d__112>.NativeClassPtr, "extraHeaders");
+                NativeFieldInfoPtr_request = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PurchaseItemAsync_d__112>.NativeClassPtr, "request");
+            }
+
             public unsafe AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.PurchaseItemResult>> __t__builder
             {
                 get
@@ -23,7 +42,7 @@ namespace PlayFab
                     // The builder is a struct stored inline, so its bytes are boxed into a new
                     // native object. The returned wrapper is a copy, and changing it does not
                     // change the builder inside this state machine.
-                    return new AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.PurchaseItemResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.PurchaseItemResult>>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr___t__builder))));
+                    return new AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.PurchaseItemResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.PurchaseItemResult>>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr___t__builder))));
                 }
             }
 
@@ -33,7 +52,7 @@ namespace PlayFab
                 {
                     // Reference fields hold a pointer at their offset. The pointer is read first
                     // so that a zero value becomes null instead of a wrapper around address zero.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     PlayFab.ClientModels.PurchaseItemRequest purchaseItemRequest;
                     if (intPtr2 == IntPtr.Zero)
@@ -52,7 +71,7 @@ namespace PlayFab
                     // The store goes through the write barrier so the native garbage collector
                     // sees the new reference. Writing the pointer directly could let a live object
                     // be collected. A null value stores zero.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -60,7 +79,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     global::Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary;
                     if (intPtr2 == IntPtr.Zero)
@@ -76,7 +95,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -84,7 +103,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     global::Il2CppSystem.Object @object;
                     if (intPtr2 == IntPtr.Zero)
@@ -100,7 +119,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -108,14 +127,14 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr___u__1));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr___u__1));
                     // This awaiter struct is read straight from memory as a managed blittable
                     // copy, so its layout must match the native one byte for byte.
                     return *(PlayFabUtil.SynchronizationContextRemover*)intPtr;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -123,7 +142,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr___u__2));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._PurchaseItemAsync_d__112.NativeFieldInfoPtr___u__2));
                     // Boxing copies the awaiter. Unlike the first awaiter, there is no setter, so
                     // the field inside the state machine can only be read here.
                     return new TaskAwaiter<global::Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr, intPtr));
@@ -146,14 +165,14 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___1__state));
                     // Read as a plain int at the field offset. Setting it by hand changes where
                     // the next MoveNext resumes.
                     return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -165,7 +184,7 @@ namespace PlayFab
             {
                 get
                 {
-                    return new AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.RedeemCouponResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.RedeemCouponResult>>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___t__builder))));
+                    return new AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.RedeemCouponResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.RedeemCouponResult>>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___t__builder))));
                 }
             }
 
@@ -177,7 +196,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     PlayFab.ClientModels.RedeemCouponRequest redeemCouponRequest;
                     if (intPtr2 == IntPtr.Zero)
@@ -193,7 +212,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -201,7 +220,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     global::Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary;
                     if (intPtr2 == IntPtr.Zero)
@@ -217,7 +236,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -225,7 +244,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     global::Il2CppSystem.Object @object;
                     if (intPtr2 == IntPtr.Zero)
@@ -241,7 +260,7 @@ namespace PlayFab
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -249,14 +268,14 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___u__1));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___u__1));
                     // The value is copied out directly, so the native and managed layouts of this
                     // struct must agree.
                     return *(PlayFabUtil.SynchronizationContextRemover*)intPtr;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -264,7 +283,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___u__2));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._RedeemCouponAsync_d__113.NativeFieldInfoPtr___u__2));
                     // Read-only boxed copy of the second awaiter, in the same way as for the
                     // purchase state machine.
                     return new TaskAwaiter<global::Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr, intPtr));

@@ -159,7 +159,7 @@ namespace PlayFab
             private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 374715L, XrefRangeEnd = 374766L, MetadataInitTokenRva = 41109932L, MetadataInitFlagRva = 53621810L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374715, XrefRangeEnd = 374766, MetadataInitTokenRva = 41109932L, MetadataInitFlagRva = 53621810L)]
             public unsafe void MoveNext()
             {
                 IntPtr intPtr;
@@ -175,7 +175,7 @@ namespace PlayFab
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 374766L, XrefRangeEnd = 374769L, MetadataInitTokenRva = 41109968L, MetadataInitFlagRva = 53621811L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374766, XrefRangeEnd = 374769, MetadataInitTokenRva = 41109968L, MetadataInitFlagRva = 53621811L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 IntPtr intPtr;
@@ -380,7 +380,7 @@ namespace PlayFab
             private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 374769L, XrefRangeEnd = 374820L, MetadataInitTokenRva = 41110056L, MetadataInitFlagRva = 53621812L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374769, XrefRangeEnd = 374820, MetadataInitTokenRva = 41110056L, MetadataInitFlagRva = 53621812L)]
             public unsafe void MoveNext()
             {
                 IntPtr intPtr;
@@ -393,7 +393,7 @@ namespace PlayFab
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 374820L, XrefRangeEnd = 374823L, MetadataInitTokenRva = 41110076L, MetadataInitFlagRva = 53621813L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374820, XrefRangeEnd = 374823, MetadataInitTokenRva = 41110076L, MetadataInitFlagRva = 53621813L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 IntPtr intPtr;

@@ -12,6 +12,23 @@ namespace PlayFab
 	{
 		public sealed partial class _UnlinkNintendoSwitchDeviceIdAsync_d__143 : Il2CppSystem.ValueType
 		{
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+
+            static _UnlinkNintendoSwitchDeviceIdAsync_d__143()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkNintendoSwitchDeviceIdAsync_d__143>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<UnlinkNintendoSwitchDeviceIdAsync>d__143");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkNintendoSwitchDeviceIdAsync_d__143>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkNintendoSwitchDeviceIdAsync_d__143>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkNintendoSwitchDeviceIdAsync_d__143>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkNintendoSwitchDeviceIdAsync_d__143>.NativeClassPtr, "customData");
+                NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkNintendoSwitchDeviceIdAsync_d__143>.NativeClassPtr, "extraHeaders");
+                NativeFieldInfoPtr_request = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkNintendoSwitchDeviceIdAsync_d__143>.NativeClassPtr, "request");
+            }
+
 			/// <summary>
 			/// The native field holds a reference to a managed object. The getter wraps that
 			/// pointer, and the setter stores a pointer back into the field.

@@ -41,7 +41,7 @@ namespace PlayFab
             // The zero instance argument marks a static call. The method-info pointer selects the
             // exact overload, which takes a request, an object and a string dictionary and returns
             // a task of a result.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RedeemCouponAsync_Public_Static_Task_1_PlayFabResult_1_RedeemCouponResult_RedeemCouponRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RedeemCouponAsync_Public_Static_Task_1_PlayFabResult_1_RedeemCouponResult_RedeemCouponRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             // The check must run before the result is wrapped. A native throw then surfaces as a
             // managed exception here, not as a wrapper around a pointer that may not be valid.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,7 +70,7 @@ namespace PlayFab
             // This method-info pointer differs from the coupon call only in the request and result
             // types. Pointing it at another method's info would mismatch the argument types
             // without any compile-time error.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPSNAuthTokenAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_RefreshPSNAuthTokenRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPSNAuthTokenAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_RefreshPSNAuthTokenRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A completed task with an empty response still signals success or failure only
             // through the result wrapper.
@@ -94,7 +94,7 @@ namespace PlayFab
             nint exception;
             // The invoke runs synchronously on the calling thread. Only the returned task
             // represents the network work.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterForIOSPushNotificationAsync_Public_Static_Task_1_PlayFabResult_1_RegisterForIOSPushNotificationResult_RegisterForIOSPushNotificationRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterForIOSPushNotificationAsync_Public_Static_Task_1_PlayFabResult_1_RegisterForIOSPushNotificationResult_RegisterForIOSPushNotificationRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RegisterForIOSPushNotificationResult>>(result);
         }
@@ -114,7 +114,7 @@ namespace PlayFab
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPlayFabUserAsync_Public_Static_Task_1_PlayFabResult_1_RegisterPlayFabUserResult_RegisterPlayFabUserRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPlayFabUserAsync_Public_Static_Task_1_PlayFabResult_1_RegisterPlayFabUserResult_RegisterPlayFabUserRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A successful result here does not by itself mean the user is signed in. The caller
             // reads that from the returned result.
@@ -146,7 +146,7 @@ namespace PlayFab
             // The native overload returns a task of a login result. The wrapper type on the next
             // lines must match it, or the managed view of the result will be read with the wrong
             // layout.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWithWindowsHelloAsync_Public_Static_Task_1_PlayFabResult_1_LoginResult_RegisterWithWindowsHelloRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWithWindowsHelloAsync_Public_Static_Task_1_PlayFabResult_1_LoginResult_RegisterWithWindowsHelloRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(result);
         }
@@ -167,7 +167,7 @@ namespace PlayFab
             nint exception;
             // The exception must be read before the result pointer is used, as in every call in
             // this class.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveContactEmailAsync_Public_Static_Task_1_PlayFabResult_1_RemoveContactEmailResult_RemoveContactEmailRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveContactEmailAsync_Public_Static_Task_1_PlayFabResult_1_RemoveContactEmailResult_RemoveContactEmailRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveContactEmailResult>>(result);
         }
@@ -187,7 +187,7 @@ namespace PlayFab
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFriendAsync_Public_Static_Task_1_PlayFabResult_1_RemoveFriendResult_RemoveFriendRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFriendAsync_Public_Static_Task_1_PlayFabResult_1_RemoveFriendResult_RemoveFriendRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveFriendResult>>(result);
         }
@@ -207,7 +207,7 @@ namespace PlayFab
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGenericIDAsync_Public_Static_Task_1_PlayFabResult_1_RemoveGenericIDResult_RemoveGenericIDRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGenericIDAsync_Public_Static_Task_1_PlayFabResult_1_RemoveGenericIDResult_RemoveGenericIDRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveGenericIDResult>>(result);
         }
@@ -231,7 +231,7 @@ namespace PlayFab
             nint exception;
             // Removing members is described as a no-op for accounts not in the group, so a
             // non-null task here does not confirm that anything changed.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveSharedGroupMembersAsync_Public_Static_Task_1_PlayFabResult_1_RemoveSharedGroupMembersResult_RemoveSharedGroupMembersRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveSharedGroupMembersAsync_Public_Static_Task_1_PlayFabResult_1_RemoveSharedGroupMembersResult_RemoveSharedGroupMembersRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveSharedGroupMembersResult>>(result);
         }
@@ -250,7 +250,7 @@ namespace PlayFab
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportAdActivityAsync_Public_Static_Task_1_PlayFabResult_1_ReportAdActivityResult_ReportAdActivityRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportAdActivityAsync_Public_Static_Task_1_PlayFabResult_1_ReportAdActivityResult_ReportAdActivityRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<ReportAdActivityResult>>(result);
         }
@@ -271,7 +271,7 @@ namespace PlayFab
             nint exception;
             // This is one of two calls here that return an empty response, the other being the
             // session refresh.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDeviceInfoAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_DeviceInfoRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDeviceInfoAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_DeviceInfoRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(result);
         }
@@ -292,7 +292,7 @@ namespace PlayFab
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportPlayerAsync_Public_Static_Task_1_PlayFabResult_1_ReportPlayerClientResult_ReportPlayerClientRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportPlayerAsync_Public_Static_Task_1_PlayFabResult_1_ReportPlayerClientResult_ReportPlayerClientRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<ReportPlayerClientResult>>(result);
         }
@@ -314,7 +314,7 @@ namespace PlayFab
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreIOSPurchasesAsync_Public_Static_Task_1_PlayFabResult_1_RestoreIOSPurchasesResult_RestoreIOSPurchasesRequest_Object_Dictionary_2_String_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreIOSPurchasesAsync_Public_Static_Task_1_PlayFabResult_1_RestoreIOSPurchasesResult_RestoreIOSPurchasesRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null return means the runtime produced no task at all, which differs from a task
             // that later faults.

@@ -12,6 +12,15 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 {
     public sealed partial class _UnlinkGoogleAccountAsync_d__139 : Il2CppSystem.ValueType
     {
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+            static _UnlinkGoogleAccountAsync_d__139()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkGoogleAccountAsync_d__139>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<UnlinkGoogleAccountAsync>d__139");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkGoogleAccountAsync_d__139>.NativeClassPtr);
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkGoogleAccountAsync_d__139>.NativeClassPtr, "<>u__2");
+            }
+
         public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> __u__2
         {
             get

@@ -17,6 +17,17 @@ namespace PlayFab
     {
         public sealed partial class _LinkWindowsHelloAsync_d__88 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+            static _LinkWindowsHelloAsync_d__88()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkWindowsHelloAsync_d__88>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<LinkWindowsHelloAsync>d__88");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkWindowsHelloAsync_d__88>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkWindowsHelloAsync_d__88>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkWindowsHelloAsync_d__88>.NativeClassPtr, "<>u__2");
+            }
+
             /// <summary>
             /// The getter returns a copy of the awaiter read straight from native memory; changing
             /// that copy does nothing until it is written back through the setter.

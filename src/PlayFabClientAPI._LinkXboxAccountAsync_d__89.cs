@@ -195,7 +195,7 @@ namespace PlayFab
             /// matching await point may finish the task or throw inside native code.
             /// </summary>
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 372792L, XrefRangeEnd = 372843L, MetadataInitTokenRva = 41099364L, MetadataInitFlagRva = 53633769L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372792, XrefRangeEnd = 372843, MetadataInitTokenRva = 41099364L, MetadataInitFlagRva = 53633769L)]
             public unsafe void MoveNext()
             {
                 nint num;
@@ -208,7 +208,7 @@ namespace PlayFab
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 372843L, XrefRangeEnd = 372846L, MetadataInitTokenRva = 41099400L, MetadataInitFlagRva = 53633770L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372843, XrefRangeEnd = 372846, MetadataInitTokenRva = 41099400L, MetadataInitFlagRva = 53633770L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 nint num;

@@ -57,7 +57,7 @@ namespace PlayFab
             /// point resumes.
             /// </summary>
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 372846L, XrefRangeEnd = 372914L, MetadataInitTokenRva = 41102760L, MetadataInitFlagRva = 53633771L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372846, XrefRangeEnd = 372914, MetadataInitTokenRva = 41102760L, MetadataInitFlagRva = 53633771L)]
             public unsafe void MoveNext()
             {
                 nint num;
@@ -68,7 +68,7 @@ namespace PlayFab
             }
 
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 372914L, XrefRangeEnd = 372917L, MetadataInitTokenRva = 41102804L, MetadataInitFlagRva = 53633772L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372914, XrefRangeEnd = 372917, MetadataInitTokenRva = 41102804L, MetadataInitFlagRva = 53633772L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 nint num;

@@ -48,19 +48,19 @@ public abstract unsafe partial class PlayFabClientAPI : Il2CppSystem.Object
             }
         }
 
-        public global::PlayFabUtil.SynchronizationContextRemover __u__1
+        public global::PlayFab.PlayFabUtil.SynchronizationContextRemover __u__1
         {
             get
             {
                 nint fieldPtr = Il2CppObjectBaseToPtrNotNull(this) + (int)il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
                 // This value-type field is copied out by value, so changing the returned copy does
                 // not touch the state machine unless it is assigned back through the setter.
-                return *(global::PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
+                return *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
             }
             set
             {
                 nint fieldPtr = Il2CppObjectBaseToPtrNotNull(this) + (int)il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                *(global::PlayFabUtil.SynchronizationContextRemover*)fieldPtr = value;
+                *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)fieldPtr = value;
             }
         }
 

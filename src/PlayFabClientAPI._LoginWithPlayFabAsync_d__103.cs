@@ -207,17 +207,17 @@ public abstract unsafe partial class PlayFabClientAPI : Il2CppSystem.Object
         /// Copied in and out by raw pointer, so its layout must match the native struct byte for
         /// byte.
         /// </summary>
-        public global::PlayFabUtil.SynchronizationContextRemover __u__1
+        public global::PlayFab.PlayFabUtil.SynchronizationContextRemover __u__1
         {
             get
             {
                 nint fieldPtr = Il2CppObjectBaseToPtrNotNull(this) + (int)il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                return *(global::PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
+                return *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
             }
             set
             {
                 nint fieldPtr = Il2CppObjectBaseToPtrNotNull(this) + (int)il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                *(global::PlayFabUtil.SynchronizationContextRemover*)fieldPtr = value;
+                *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)fieldPtr = value;
             }
         }
 

@@ -17,6 +17,23 @@ namespace PlayFab
     {
         public sealed partial class _SubtractUserVirtualCurrencyAsync_d__132 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+
+            static _SubtractUserVirtualCurrencyAsync_d__132()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<_SubtractUserVirtualCurrencyAsync_d__132>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr, "<SubtractUserVirtualCurrencyAsync>d__132");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_SubtractUserVirtualCurrencyAsync_d__132>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_SubtractUserVirtualCurrencyAsync_d__132>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_SubtractUserVirtualCurrencyAsync_d__132>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_SubtractUserVirtualCurrencyAsync_d__132>.NativeClassPtr, "customData");
+                NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_SubtractUserVirtualCurrencyAsync_d__132>.NativeClassPtr, "extraHeaders");
+                NativeFieldInfoPtr_request = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_SubtractUserVirtualCurrencyAsync_d__132>.NativeClassPtr, "request");
+            }
+
             /// <summary>
             /// Reads the reference stored in the native state machine at the offset of its request
             /// field. A null native pointer yields null rather than a wrapper around address zero.

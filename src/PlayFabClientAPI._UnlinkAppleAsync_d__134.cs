@@ -47,7 +47,7 @@ namespace PlayFab
                 // MoveNext has no parameters, so the argument array stays null.
                 void** obj = default(void**);
                 IntPtr val = default(IntPtr);
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), obj, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), obj, out val);
                 // Any native exception reported in val is raised here as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(val);
             }
@@ -63,7 +63,7 @@ namespace PlayFab
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
                 IntPtr val = default(IntPtr);
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), intPtr, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), intPtr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
             }
 

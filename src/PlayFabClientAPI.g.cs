@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using PlayFab.ClientModels;
 using PlayFab.Internal;
-using PlayFab.SharedModels;
 
 namespace PlayFab
 {
