@@ -1,0 +1,8 @@
+namespace PlayFab.AuthenticationModels;
+
+/// <summary>
+/// Native enum LoginIdentityProvider; only the values that the code names.
+/// </summary>
+public enum LoginIdentityProvider
+{
+}
