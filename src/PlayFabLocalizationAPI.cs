@@ -79,9 +79,9 @@ public abstract partial class PlayFabLocalizationAPI : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<PlayFabLocalizationAPI>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab", "PlayFabLocalizationAPI");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabLocalizationAPI>.NativeClassPtr);
-		NativeMethodInfoPtr_IsEntityLoggedIn_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabLocalizationAPI>.NativeClassPtr, 100663830u);
-		NativeMethodInfoPtr_ForgetAllCredentials_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabLocalizationAPI>.NativeClassPtr, 100663831u);
-		NativeMethodInfoPtr_GetLanguageListAsync_Public_Static_Task_1_PlayFabResult_1_GetLanguageListResponse_GetLanguageListRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabLocalizationAPI>.NativeClassPtr, 100663832u);
+		NativeMethodInfoPtr_IsEntityLoggedIn_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabLocalizationAPI>.NativeClassPtr, 100663830);
+		NativeMethodInfoPtr_ForgetAllCredentials_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabLocalizationAPI>.NativeClassPtr, 100663831);
+		NativeMethodInfoPtr_GetLanguageListAsync_Public_Static_Task_1_PlayFabResult_1_GetLanguageListResponse_GetLanguageListRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFabLocalizationAPI>.NativeClassPtr, 100663832);
 	}
 
 	public PlayFabLocalizationAPI(IntPtr pointer)

@@ -182,8 +182,8 @@ public abstract partial class PlayFabLocalizationAPI : Il2CppSystem.Object
 			NativeFieldInfoPtr_customData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetLanguageListAsync_d__2>.NativeClassPtr, "customData");
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetLanguageListAsync_d__2>.NativeClassPtr, "<>u__1");
 			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetLanguageListAsync_d__2>.NativeClassPtr, "<>u__2");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_GetLanguageListAsync_d__2>.NativeClassPtr, 100666430u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_GetLanguageListAsync_d__2>.NativeClassPtr, 100666431u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_GetLanguageListAsync_d__2>.NativeClassPtr, 100666430);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_GetLanguageListAsync_d__2>.NativeClassPtr, 100666431);
 		}
 
 		public _GetLanguageListAsync_d__2(IntPtr pointer)
