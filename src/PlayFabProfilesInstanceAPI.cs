@@ -22,7 +22,7 @@ namespace PlayFab
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				// Each read builds a new wrapper around the same native pointer, so compare
 				// results by their pointers, not by reference.
-				return (intPtr2 == 0) ? null : new PlayFabApiSettings(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : new PlayFabApiSettings(intPtr2);
 			}
 			set
 			{
@@ -40,7 +40,7 @@ namespace PlayFab
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabProfilesInstanceAPI.NativeFieldInfoPtr_authenticationContext);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == 0) ? null : new PlayFabAuthenticationContext(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : new PlayFabAuthenticationContext(intPtr2);
 			}
 			set
 			{
@@ -130,7 +130,7 @@ namespace PlayFab
 			Task<PlayFabResult<GetGlobalPolicyResponse>> result;
 			// A zero return from the native side becomes null here, so callers must check for null
 			// before awaiting.
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -157,7 +157,7 @@ namespace PlayFab
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Task<PlayFabResult<GetEntityProfileResponse>> result;
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -183,7 +183,7 @@ namespace PlayFab
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Task<PlayFabResult<GetEntityProfilesResponse>> result;
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -210,7 +210,7 @@ namespace PlayFab
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Task<PlayFabResult<GetTitlePlayersFromMasterPlayerAccountIdsResponse>> result;
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -236,7 +236,7 @@ namespace PlayFab
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Task<PlayFabResult<SetGlobalPolicyResponse>> result;
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -262,7 +262,7 @@ namespace PlayFab
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Task<PlayFabResult<SetProfileLanguageResponse>> result;
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -289,7 +289,7 @@ namespace PlayFab
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Task<PlayFabResult<SetEntityProfilePolicyResponse>> result;
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}

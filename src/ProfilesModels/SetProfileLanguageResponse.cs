@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using PlayFab.SharedModels;
 using Il2CppInterop.Runtime.Injection;
 using PlayFab.Internal;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
