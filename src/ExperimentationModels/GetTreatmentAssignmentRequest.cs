@@ -63,6 +63,6 @@ public class GetTreatmentAssignmentRequest : PlayFabRequestCommon
 		Il2CppClassPointerStore<GetTreatmentAssignmentRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ExperimentationModels", "GetTreatmentAssignmentRequest");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetTreatmentAssignmentRequest>.NativeClassPtr);
 		NativeFieldInfoPtr_Entity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetTreatmentAssignmentRequest>.NativeClassPtr, "Entity");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetTreatmentAssignmentRequest>.NativeClassPtr, 100664640u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetTreatmentAssignmentRequest>.NativeClassPtr, 100664640);
 	}
 }

@@ -64,6 +64,6 @@ public class GetTreatmentAssignmentResult : PlayFabResultCommon
 		// pointer.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetTreatmentAssignmentResult>.NativeClassPtr);
 		NativeFieldInfoPtr_TreatmentAssignment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetTreatmentAssignmentResult>.NativeClassPtr, "TreatmentAssignment");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetTreatmentAssignmentResult>.NativeClassPtr, 100664641u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetTreatmentAssignmentResult>.NativeClassPtr, 100664641);
 	}
 }

@@ -45,7 +45,7 @@ public class StartExperimentRequest : PlayFab.Internal.PlayFabRequestCommon
 		IntPtr* intPtr2 = null;
 		// Runs the native parameterless constructor on the new object. A native exception comes
 		// back in intPtr and is rethrown as managed.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(new IntPtr((void*)intPtr));
 	}
 

@@ -47,7 +47,7 @@ public class StopExperimentRequest : PlayFab.Internal.PlayFabRequestCommon
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
 		// No arguments are passed. Any native exception lands in intPtr and is rethrown below.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(new IntPtr((void*)intPtr));
 	}
 

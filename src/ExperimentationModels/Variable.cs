@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
-using Il2CppEnum = global::Il2CppSystem.Enum;
 using Il2CppStringArray = global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray;
 
 namespace PlayFab.ExperimentationModels
