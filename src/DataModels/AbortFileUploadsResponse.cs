@@ -29,7 +29,7 @@ public class AbortFileUploadsResponse : PlayFabResultCommon
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbortFileUploadsResponse>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		// A native exception reported through the out pointer is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -24,7 +24,7 @@ public class DeleteFilesResponse : PlayFabResultCommon
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DeleteFilesResponse>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		// Raises any native constructor exception before the new wrapper is handed back.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
