@@ -163,6 +163,41 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (System.IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2))));
 			}
 		}
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_request;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+		static _ExecuteEntityCloudScriptAsync_d__6()
+		{
+			Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "<ExecuteEntityCloudScriptAsync>d__6");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_request = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr, "request");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_extraHeaders = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr, "extraHeaders");
+			NativeFieldInfoPtr_customData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr, "customData");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI._ExecuteEntityCloudScriptAsync_d__6>.NativeClassPtr, "<>u__2");
+		}
+
+		public _ExecuteEntityCloudScriptAsync_d__6(System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	/// <summary>

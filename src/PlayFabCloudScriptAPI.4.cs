@@ -17,6 +17,19 @@ namespace PlayFab
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, b));
                 }
             }
+
+            private static readonly nint NativeFieldInfoPtr___u__2;
+
+            static _PostFunctionResultForFunctionExecutionAsync_d__9()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabCloudScriptAPI._PostFunctionResultForFunctionExecutionAsync_d__9>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabCloudScriptAPI>.NativeClassPtr, "<PostFunctionResultForFunctionExecutionAsync>d__9");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabCloudScriptAPI._PostFunctionResultForFunctionExecutionAsync_d__9>.NativeClassPtr);
+                PlayFabCloudScriptAPI._PostFunctionResultForFunctionExecutionAsync_d__9.NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabCloudScriptAPI._PostFunctionResultForFunctionExecutionAsync_d__9>.NativeClassPtr, "<>u__2");
+            }
+
+            public _PostFunctionResultForFunctionExecutionAsync_d__9(nint pointer) : base(pointer)
+            {
+            }
         }
         /// <summary>
         /// The native type has a compiler-generated name that C# cannot spell, so this attribute

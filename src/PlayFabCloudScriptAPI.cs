@@ -32,6 +32,18 @@ namespace PlayFab
 		private static readonly IntPtr NativeMethodInfoPtr_UnregisterFunctionAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResult_UnregisterFunctionRequest_Object_Dictionary_2_String_String_0;
 
 		/// <summary>
+		/// Cached once per TResult on first use: the open generic method is closed over TResult's
+		/// IL2CPP class and resolved to a native method pointer.
+		/// </summary>
+		private sealed class MethodInfoStoreGeneric_ExecuteFunctionAsync_Public_Static_Task_1_PlayFabResult_1_ExecuteFunctionResult_1_TResult_ExecuteFunctionRequest_Object_Dictionary_2_String_String_0<TResult>
+		{
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ExecuteFunctionAsync_Public_Static_Task_1_PlayFabResult_1_ExecuteFunctionResult_1_TResult_ExecuteFunctionRequest_Object_Dictionary_2_String_String_0, Il2CppClassPointerStore<PlayFabCloudScriptAPI>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
+			}))));
+		}
+
+		/// <summary>
 		/// Shared call path for all the task-returning wrappers. It packs the three managed
 		/// wrappers into native pointers, makes the static call and passes on any native exception.
 		/// It returns the raw object pointer, which may be zero.

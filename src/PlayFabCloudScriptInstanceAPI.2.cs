@@ -11,6 +11,26 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 {
 	public sealed partial class _PostFunctionResultForEntityTriggeredActionAsync_d__11 : Il2CppSystem.ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___t__builder;
+
+		private static readonly nint NativeFieldInfoPtr_request;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr_extraHeaders;
+
+		private static readonly nint NativeFieldInfoPtr_customData;
+
+		private static readonly nint NativeFieldInfoPtr___u__1;
+
+		private static readonly nint NativeFieldInfoPtr___u__2;
+
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get
@@ -261,7 +281,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			// The wrapper holds a boxed struct, so the call is made on the unboxed data; state
 			// changes made by MoveNext then land in that same boxed storage rather than in a
 			// temporary copy.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, ref ex);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, out ex);
 			// A native exception comes back through ex and is raised here as a managed exception,
 			// so nothing is returned silently on failure.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -281,7 +301,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			nint ex = 0;
 			// A null stateMachine goes through as a zero pointer, because the object-to-pointer
 			// conversion here is the variant that accepts null.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref ex);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

@@ -6,6 +6,26 @@ namespace PlayFab;
     {
         public sealed partial class _UnregisterFunctionAsync_d__17 : Il2CppSystem.ValueType
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+
+            private static readonly nint NativeFieldInfoPtr___t__builder;
+
+            private static readonly nint NativeFieldInfoPtr_request;
+
+            private static readonly nint NativeFieldInfoPtr___4__this;
+
+            private static readonly nint NativeFieldInfoPtr_extraHeaders;
+
+            private static readonly nint NativeFieldInfoPtr_customData;
+
+            private static readonly nint NativeFieldInfoPtr___u__1;
+
+            private static readonly nint NativeFieldInfoPtr___u__2;
+
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             /// <summary>
             /// Exposes the stored fields of the native async state object for
             /// UnregisterFunctionAsync: step state, task builder, request, owning API instance,

@@ -11,6 +11,35 @@ namespace PlayFab
 		// Field Retrieval
 		private static readonly IntPtr NativeFieldInfoPtr_apiSettings;
 		private static readonly IntPtr NativeFieldInfoPtr_authenticationContext;
+
+		public unsafe PlayFabApiSettings apiSettings
+		{
+			get
+			{
+				System.IntPtr value = *(System.IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_apiSettings));
+				return value == IntPtr.Zero ? null : new PlayFabApiSettings(value);
+			}
+			set
+			{
+				System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, (System.IntPtr)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_apiSettings)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe PlayFabAuthenticationContext authenticationContext
+		{
+			get
+			{
+				System.IntPtr value = *(System.IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_authenticationContext));
+				return value == IntPtr.Zero ? null : new PlayFabAuthenticationContext(value);
+			}
+			set
+			{
+				System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, (System.IntPtr)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_authenticationContext)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
 		// Method Retrieval
 
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0;
@@ -274,10 +303,105 @@ namespace PlayFab
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_PostFunctionResultForScheduledTaskAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForScheduledTaskRequest_Object_Dictionary_2_String_String_0;
 
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>> PostFunctionResultForScheduledTaskAsync(PlayFab.CloudScriptModels.PostFunctionResultForScheduledTaskRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<System.String, System.String> extraHeaders = null)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr exc = default;
+
+			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
+			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostFunctionResultForScheduledTaskAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForScheduledTaskRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
+		}
+
 		private static readonly System.IntPtr NativeMethodInfoPtr_RegisterHttpFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterHttpFunctionRequest_Object_Dictionary_2_String_String_0;
+
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>> RegisterHttpFunctionAsync(PlayFab.CloudScriptModels.RegisterHttpFunctionRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<System.String, System.String> extraHeaders = null)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr exc = default;
+
+			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
+			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterHttpFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterHttpFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
+		}
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_RegisterQueuedFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterQueuedFunctionRequest_Object_Dictionary_2_String_String_0;
 
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>> RegisterQueuedFunctionAsync(PlayFab.CloudScriptModels.RegisterQueuedFunctionRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<System.String, System.String> extraHeaders = null)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr exc = default;
+
+			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
+			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterQueuedFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterQueuedFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
+		}
+
 		private static readonly System.IntPtr NativeMethodInfoPtr_UnregisterFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_UnregisterFunctionRequest_Object_Dictionary_2_String_String_0;
+
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>> UnregisterFunctionAsync(PlayFab.CloudScriptModels.UnregisterFunctionRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<System.String, System.String> extraHeaders = null)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr exc = default;
+
+			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
+			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_UnregisterFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
+		}
+
+		static PlayFabCloudScriptInstanceAPI()
+		{
+			// The class pointer is resolved and the native class initialised before any field or
+			// method lookup, since every lookup below takes this pointer.
+			Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab", "PlayFabCloudScriptInstanceAPI");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr);
+			NativeFieldInfoPtr_apiSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "apiSettings");
+			NativeFieldInfoPtr_authenticationContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "authenticationContext");
+			// No metadata token for these methods stands in the code, so they are looked up by
+			// name, and the two constructors by their parameter types as well.
+			NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, false, ".ctor", "System.Void", "PlayFab.PlayFabAuthenticationContext");
+			NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, false, ".ctor", "System.Void", "PlayFab.PlayFabApiSettings", "PlayFab.PlayFabAuthenticationContext");
+			NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "IsEntityLoggedIn");
+			NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "ForgetAllCredentials");
+			NativeMethodInfoPtr_ExecuteEntityCloudScriptAsync_Public_Task_1_PlayFabResult_1_ExecuteCloudScriptResult_ExecuteEntityCloudScriptRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "ExecuteEntityCloudScriptAsync");
+			NativeMethodInfoPtr_ExecuteFunctionAsync_Public_Task_1_PlayFabResult_1_ExecuteFunctionResult_ExecuteFunctionRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "ExecuteFunctionAsync");
+			NativeMethodInfoPtr_ListFunctionsAsync_Public_Task_1_PlayFabResult_1_ListFunctionsResult_ListFunctionsRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "ListFunctionsAsync");
+			NativeMethodInfoPtr_ListHttpFunctionsAsync_Public_Task_1_PlayFabResult_1_ListHttpFunctionsResult_ListFunctionsRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "ListHttpFunctionsAsync");
+			NativeMethodInfoPtr_ListQueuedFunctionsAsync_Public_Task_1_PlayFabResult_1_ListQueuedFunctionsResult_ListFunctionsRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "ListQueuedFunctionsAsync");
+			NativeMethodInfoPtr_PostFunctionResultForEntityTriggeredActionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForEntityTriggeredActionRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "PostFunctionResultForEntityTriggeredActionAsync");
+			NativeMethodInfoPtr_PostFunctionResultForFunctionExecutionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForFunctionExecutionRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "PostFunctionResultForFunctionExecutionAsync");
+			NativeMethodInfoPtr_PostFunctionResultForPlayerTriggeredActionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForPlayerTriggeredActionRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "PostFunctionResultForPlayerTriggeredActionAsync");
+			NativeMethodInfoPtr_PostFunctionResultForScheduledTaskAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForScheduledTaskRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "PostFunctionResultForScheduledTaskAsync");
+			NativeMethodInfoPtr_RegisterHttpFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterHttpFunctionRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "RegisterHttpFunctionAsync");
+			NativeMethodInfoPtr_RegisterQueuedFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterQueuedFunctionRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "RegisterQueuedFunctionAsync");
+			NativeMethodInfoPtr_UnregisterFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_UnregisterFunctionRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "UnregisterFunctionAsync");
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without running a native constructor.
+		/// </summary>
+		public PlayFabCloudScriptInstanceAPI(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using PlayFab.CloudScriptModels;
-using PlayFab.SharedModels;
 
 namespace PlayFab;
 

@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using PlayFab.CloudScriptModels;
-using PlayFab.SharedModels;
 
 namespace PlayFab;
 

@@ -21,7 +21,7 @@ namespace PlayFab.CloudScriptModels
 		{
 			IntPtr intPtr = (IntPtr)0;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ListFunctionsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ListFunctionsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Turns an exception raised by the native constructor into a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

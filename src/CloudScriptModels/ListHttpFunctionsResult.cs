@@ -24,7 +24,7 @@ namespace PlayFab.CloudScriptModels
 		{
 			IntPtr intPtr = (IntPtr)0;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ListHttpFunctionsResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ListHttpFunctionsResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
