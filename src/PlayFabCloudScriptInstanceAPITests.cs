@@ -379,8 +379,8 @@ namespace PlayFab
 			NativeFieldInfoPtr_authenticationContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "authenticationContext");
 			// No metadata token for these methods stands in the code, so they are looked up by
 			// name, and the two constructors by their parameter types as well.
-			NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, false, ".ctor", "System.Void", "PlayFab.PlayFabAuthenticationContext");
-			NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, false, ".ctor", "System.Void", "PlayFab.PlayFabApiSettings", "PlayFab.PlayFabAuthenticationContext");
+			NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, ".ctor", "PlayFab.PlayFabAuthenticationContext");
+			NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, ".ctor", "PlayFab.PlayFabApiSettings", "PlayFab.PlayFabAuthenticationContext");
 			NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "IsEntityLoggedIn");
 			NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "ForgetAllCredentials");
 			NativeMethodInfoPtr_ExecuteEntityCloudScriptAsync_Public_Task_1_PlayFabResult_1_ExecuteCloudScriptResult_ExecuteEntityCloudScriptRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabCloudScriptInstanceAPI>.NativeClassPtr, "ExecuteEntityCloudScriptAsync");

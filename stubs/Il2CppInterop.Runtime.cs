@@ -25,9 +25,6 @@ namespace Il2CppInterop.Runtime
         /// </summary>
         public static IntPtr GetIl2CppMethod(IntPtr clazz, string methodName, params string[] argTypes) => NativeRuntime.GetMethodByName(clazz, methodName + "(" + string.Join(",", argTypes) + ")");
 
-        /// <summary>Looks a method up by its name and parameter types, for overloads that have no metadata token to go by.</summary>
-        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) => NativeRuntime.GetMethodByName(clazz, methodName + "(" + string.Join(",", argTypes) + ")");
-
         public static uint il2cpp_field_get_offset(IntPtr field) => NativeRuntime.Field(field).Offset;
 
         /// <summary>Copies the static field's value out; a field never set gives nothing.</summary>

@@ -44,8 +44,8 @@ internal static class Game
                 NativeHost.Register((IntPtr)handle.GetValue(null), (self, args) => { reached = name; return IntPtr.Zero; });
             }
             object[] arguments = wrapper.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
-            wrapper.Invoke(wrapper.IsStatic ? null : instance, arguments);
-            if (reached == null || !reached.StartsWith("NativeMethodInfoPtr_" + wrapper.Name + "_"))
+            (wrapper.ContainsGenericParameters ? wrapper.MakeGenericMethod(typeof(Il2CppSystem.Object)) : wrapper).Invoke(wrapper.IsStatic ? null : instance, arguments);
+            if (reached == null || (reached != "NativeMethodInfoPtr_" + wrapper.Name && !reached.StartsWith("NativeMethodInfoPtr_" + wrapper.Name + "_")))
             {
                 wrong.Add(wrapper.Name + " -> " + (reached ?? "nothing"));
             }
