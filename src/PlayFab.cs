@@ -1,6 +1,19 @@
 namespace PlayFab {
 public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object {
 public sealed partial class _GetContainerRegistryCredentialsAsync_d__28 : Il2CppSystem.ValueType {
+private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+static _GetContainerRegistryCredentialsAsync_d__28()
+{
+Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetContainerRegistryCredentialsAsync_d__28>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI>.NativeClassPtr, "<GetContainerRegistryCredentialsAsync>d__28");
+Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetContainerRegistryCredentialsAsync_d__28>.NativeClassPtr);
+NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetContainerRegistryCredentialsAsync_d__28>.NativeClassPtr, "customData");
+NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetContainerRegistryCredentialsAsync_d__28>.NativeClassPtr, "<>u__1");
+NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetContainerRegistryCredentialsAsync_d__28>.NativeClassPtr, "<>u__2");
+}
+
 public unsafe Il2CppSystem.Object customData {
 get {
 // The field offset comes from the native field info, so the address is recomputed on every read

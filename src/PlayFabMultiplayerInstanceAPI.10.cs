@@ -184,7 +184,7 @@ namespace PlayFab
 				// The native type is a value type, so the wrapped object is a box. Unboxing passes
 				// a pointer to the struct data itself, which is what an instance method on a value
 				// type expects, rather than the box header.
-				IL2CPP.il2cpp_runtime_invoke(PlayFabMultiplayerInstanceAPI._GetMatchmakingTicketAsync_d__31.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(PlayFabMultiplayerInstanceAPI._GetMatchmakingTicketAsync_d__31.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
 				// Turns any native exception left in the slot into a managed throw. With a zero
 				// slot this does nothing.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -202,7 +202,7 @@ namespace PlayFab
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// The call goes to the unboxed struct data, as in MoveNext, so the native method
 				// changes the boxed copy this wrapper holds.
-				IL2CPP.il2cpp_runtime_invoke(PlayFabMultiplayerInstanceAPI._GetMatchmakingTicketAsync_d__31.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(PlayFabMultiplayerInstanceAPI._GetMatchmakingTicketAsync_d__31.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

@@ -4,6 +4,23 @@ namespace PlayFab
     {
 		public sealed partial class _GetMultiplayerServerLogsAsync_d__33 : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+			private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+			static _GetMultiplayerServerLogsAsync_d__33()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetMultiplayerServerLogsAsync_d__33>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI>.NativeClassPtr, "<GetMultiplayerServerLogsAsync>d__33");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetMultiplayerServerLogsAsync_d__33>.NativeClassPtr);
+				NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetMultiplayerServerLogsAsync_d__33>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetMultiplayerServerLogsAsync_d__33>.NativeClassPtr, "extraHeaders");
+				NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetMultiplayerServerLogsAsync_d__33>.NativeClassPtr, "customData");
+				NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetMultiplayerServerLogsAsync_d__33>.NativeClassPtr, "<>u__1");
+				NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._GetMultiplayerServerLogsAsync_d__33>.NativeClassPtr, "<>u__2");
+			}
+
 			/// <summary>
 			/// Back-reference to the API instance that started this call. It can be null if the
 			/// field was never set.
@@ -78,16 +95,16 @@ namespace PlayFab
 				}
 			}
 
-			public unsafe global::PlayFabUtil.SynchronizationContextRemover __u__1
+			public unsafe global::PlayFab.PlayFabUtil.SynchronizationContextRemover __u__1
 			{
 				get
 				{
 					var ptr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 					// This field is a value type stored inline, so it is copied out by value and
 					// written back in place without a write barrier.
-					return *(global::PlayFabUtil.SynchronizationContextRemover*)ptr;
+					return *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)ptr;
 				}
-				set => *(global::PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+				set => *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
 			}
 
 			public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> __u__2
@@ -226,14 +243,14 @@ namespace PlayFab
 			/// Inline value-type field: read and written by raw copy at its offset, with no write
 			/// barrier.
 			/// </summary>
-			public unsafe global::PlayFabUtil.SynchronizationContextRemover __u__1
+			public unsafe global::PlayFab.PlayFabUtil.SynchronizationContextRemover __u__1
 			{
 				get
 				{
 					var ptr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-					return *(global::PlayFabUtil.SynchronizationContextRemover*)ptr;
+					return *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)ptr;
 				}
-				set => *(global::PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+				set => *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
 			}
 
 			private static readonly nint NativeFieldInfoPtr___u__2;

@@ -12,11 +12,8 @@ using Il2CppInterop.Common;
 using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppDebugUtils;
 using Object = Il2CppSystem.Object;
-using Action = Il2CppSystem.Action;
 using MulticastDelegate = Il2CppSystem.MulticastDelegate;
-using String = Il2CppSystem.String;
 using AsyncCallback = Il2CppSystem.AsyncCallback;
 using IAsyncResult = Il2CppSystem.IAsyncResult;
 namespace PlayFab
@@ -25,6 +22,17 @@ namespace PlayFab
     {
         public sealed partial class _ListArchivedMultiplayerServersAsync_d__41 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             /// <summary>
             /// The static constructor caches every field and method handle once. All the accessors
             /// below use these handles to find offsets at runtime instead of assuming a fixed

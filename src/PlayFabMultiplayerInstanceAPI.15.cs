@@ -13,13 +13,10 @@ using Il2CppSystem.Threading.Tasks;
 using IEnumerator = System.Collections.IEnumerator;
 using DateTime = Il2CppSystem.DateTime;
 using Environment = System.Environment;
-using Enum = Il2CppSystem.Enum;
 using IntPtr = System.IntPtr;
 using ObsoleteAttribute = System.ObsoleteAttribute;
-using String = Il2CppSystem.String;
 using StringComparison = System.StringComparison;
 using Type = Il2CppSystem.Type;
-using Void = Il2CppSystem.Void;
 using PlayFab;
 using PlayFab.MultiplayerModels;
 
@@ -30,6 +27,29 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 {
     public sealed partial class _ListBuildSummariesAsync_d__44 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr_request;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+        private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+        static _ListBuildSummariesAsync_d__44()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI>.NativeClassPtr, "<ListBuildSummariesAsync>d__44");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___t__builder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr, "<>t__builder");
+            NativeFieldInfoPtr_request = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr, "request");
+            NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr, "extraHeaders");
+            NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr, "customData");
+            NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr, "<>u__1");
+            NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._ListBuildSummariesAsync_d__44>.NativeClassPtr, "<>u__2");
+        }
+
         /// <summary>
         /// Async state-machine state; by the C# compiler's convention -1 means running or not yet
         /// started, -2 finished, and 0 or above marks the await the machine will resume at.

@@ -11,6 +11,17 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 {
 	public sealed partial class _ListQosServersAsync_d__52 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_request;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+		private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Holds the state machine's progress; writing it changes which step MoveNext resumes at on
 		/// its next call.

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using PlayFab.MultiplayerModels;
-using PlayFabUtil;
+using static PlayFab.PlayFabUtil;
 
 namespace PlayFab;
 
@@ -14,6 +14,19 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 {
 	public sealed partial class _UpdateBuildAliasAsync_d__62 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+		static _UpdateBuildAliasAsync_d__62()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._UpdateBuildAliasAsync_d__62>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI>.NativeClassPtr, "<UpdateBuildAliasAsync>d__62");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._UpdateBuildAliasAsync_d__62>.NativeClassPtr);
+			NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._UpdateBuildAliasAsync_d__62>.NativeClassPtr, "customData");
+			NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._UpdateBuildAliasAsync_d__62>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._UpdateBuildAliasAsync_d__62>.NativeClassPtr, "<>u__2");
+		}
+
 		/// <summary>
 		/// Opaque caller data kept for the step. Reads map a zero native pointer to null instead of
 		/// wrapping it.

@@ -349,4 +349,46 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		return result;
 	}
+
+	[CallerCount(0)]
+	public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<MultiplayerModels.EmptyResponse>> UpdateBuildRegionAsync(MultiplayerModels.UpdateBuildRegionRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr ptr;
+		void** ptr2 = stackalloc void*[3];
+		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<MultiplayerModels.EmptyResponse>>(intPtr);
+	}
+
+	[CallerCount(0)]
+	public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<MultiplayerModels.EmptyResponse>> UpdateBuildRegionsAsync(MultiplayerModels.UpdateBuildRegionsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr ptr;
+		void** ptr2 = stackalloc void*[3];
+		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBuildRegionsAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<MultiplayerModels.EmptyResponse>>(intPtr);
+	}
+
+	[CallerCount(0)]
+	public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<MultiplayerModels.EmptyResponse>> UploadCertificateAsync(MultiplayerModels.UploadCertificateRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr ptr;
+		void** ptr2 = stackalloc void*[3];
+		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UploadCertificateRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<MultiplayerModels.EmptyResponse>>(intPtr);
+	}
 }

@@ -10,6 +10,23 @@ namespace PlayFab
 	{
 		public sealed partial class _DeleteContainerImageRepositoryAsync_d__22 : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+			private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+			static _DeleteContainerImageRepositoryAsync_d__22()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteContainerImageRepositoryAsync_d__22>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI>.NativeClassPtr, "<DeleteContainerImageRepositoryAsync>d__22");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteContainerImageRepositoryAsync_d__22>.NativeClassPtr);
+				NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteContainerImageRepositoryAsync_d__22>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteContainerImageRepositoryAsync_d__22>.NativeClassPtr, "extraHeaders");
+				NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteContainerImageRepositoryAsync_d__22>.NativeClassPtr, "customData");
+				NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteContainerImageRepositoryAsync_d__22>.NativeClassPtr, "<>u__1");
+				NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteContainerImageRepositoryAsync_d__22>.NativeClassPtr, "<>u__2");
+			}
+
 			public unsafe PlayFabMultiplayerInstanceAPI __4__this
 			{
 				get

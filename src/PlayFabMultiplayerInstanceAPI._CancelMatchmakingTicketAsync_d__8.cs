@@ -11,6 +11,21 @@ public partial class PlayFabMultiplayerInstanceAPI
 {
     public sealed partial class _CancelMatchmakingTicketAsync_d__8 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+        private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+        static _CancelMatchmakingTicketAsync_d__8()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._CancelMatchmakingTicketAsync_d__8>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI>.NativeClassPtr, "<CancelMatchmakingTicketAsync>d__8");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._CancelMatchmakingTicketAsync_d__8>.NativeClassPtr);
+            NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._CancelMatchmakingTicketAsync_d__8>.NativeClassPtr, "extraHeaders");
+            NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._CancelMatchmakingTicketAsync_d__8>.NativeClassPtr, "customData");
+            NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._CancelMatchmakingTicketAsync_d__8>.NativeClassPtr, "<>u__1");
+            NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._CancelMatchmakingTicketAsync_d__8>.NativeClassPtr, "<>u__2");
+        }
+
         /// <summary>
         /// Reads and writes go straight to the native struct's memory at the field offset the
         /// runtime reports, so the managed wrapper never holds its own copy of this field.

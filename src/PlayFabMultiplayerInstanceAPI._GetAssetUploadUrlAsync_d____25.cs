@@ -41,20 +41,20 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		/// native method expects the raw value-type data, not the box.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 406476L, XrefRangeEnd = 406525L, MetadataInitTokenRva = 41082400L, MetadataInitFlagRva = 53614035L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406476, XrefRangeEnd = 406525, MetadataInitTokenRva = 41082400L, MetadataInitFlagRva = 53614035L)]
 		public unsafe void MoveNext()
 		{
 			// Starts at zero so a call that throws nothing leaves it empty and
 			// RaiseExceptionIfNecessary passes.
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			// Rethrows any native exception as a managed one, so failures inside the native step
 			// surface to the caller.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 406525L, XrefRangeEnd = 406528L, MetadataInitTokenRva = 41082436L, MetadataInitFlagRva = 53614036L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406525, XrefRangeEnd = 406528, MetadataInitTokenRva = 41082436L, MetadataInitFlagRva = 53614036L)]
 		public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
 			IntPtr exc = default(IntPtr);
@@ -64,7 +64,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			*(long*)ptr = (nint)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// Like MoveNext, invoked on the unboxed value so the native method updates this
 			// instance's fields in place.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

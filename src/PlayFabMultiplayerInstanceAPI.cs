@@ -198,86 +198,159 @@ namespace PlayFab
             }
             return result;
         }
-        
-        // Fields
-        private static readonly IntPtr NativeFieldInfoPtr_apiSettings;
-        /// <summary>
-        /// Field handles for the native apiSettings and authenticationContext. They are static, so
-        /// they are shared by every instance and resolved once for the class.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr_authenticationContext;
-        /// <summary>
-        /// Method handles used by runtime invoke. Each name encodes the full native signature, so
-        /// the matching native overload is chosen by name and not by the argument types passed at
-        /// run time.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0;
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0;
-        private static readonly IntPtr NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CancelAllMatchmakingTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllMatchmakingTicketsForPlayerResult_CancelAllMatchmakingTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CancelAllServerBackfillTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllServerBackfillTicketsForPlayerResult_CancelAllServerBackfillTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CancelMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CancelMatchmakingTicketResult_CancelMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
-        /// <summary>
-        /// Handles for the remaining multiplayer calls are kept here, ready for wrapper methods
-        /// that follow the same pattern as the cancel calls above.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_CancelServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CancelServerBackfillTicketResult_CancelServerBackfillTicketRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CreateBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_CreateBuildAliasRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CreateBuildWithCustomContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithCustomContainerResponse_CreateBuildWithCustomContainerRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CreateBuildWithManagedContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithManagedContainerResponse_CreateBuildWithManagedContainerRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CreateMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CreateRemoteUserAsync_Public_Task_1_PlayFabResult_1_CreateRemoteUserResponse_CreateRemoteUserRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CreateServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CreateServerBackfillTicketResult_CreateServerBackfillTicketRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CreateServerMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateServerMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_DeleteAssetAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteAssetRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_DeleteBuildAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_DeleteBuildAliasAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildAliasRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_DeleteBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRegionRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_DeleteCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteCertificateRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_DeleteContainerImageRepositoryAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteContainerImageRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_DeleteRemoteUserAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteRemoteUserRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_EnableMultiplayerServersForTitleAsync_Public_Task_1_PlayFabResult_1_EnableMultiplayerServersForTitleResponse_EnableMultiplayerServersForTitleRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetAssetUploadUrlAsync_Public_Task_1_PlayFabResult_1_GetAssetUploadUrlResponse_GetAssetUploadUrlRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetBuildAsync_Public_Task_1_PlayFabResult_1_GetBuildResponse_GetBuildRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_GetBuildAliasRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetContainerRegistryCredentialsAsync_Public_Task_1_PlayFabResult_1_GetContainerRegistryCredentialsResponse_GetContainerRegistryCredentialsRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetMatchAsync_Public_Task_1_PlayFabResult_1_GetMatchResult_GetMatchRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_GetMatchmakingQueueResult_GetMatchmakingQueueRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_GetMatchmakingTicketResult_GetMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetMultiplayerServerDetailsAsync_Public_Task_1_PlayFabResult_1_GetMultiplayerServerDetailsResponse_GetMultiplayerServerDetailsRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetMultiplayerServerLogsAsync_Public_Task_1_PlayFabResult_1_GetMultiplayerServerLogsResponse_GetMultiplayerServerLogsRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetMultiplayerSessionLogsBySessionIdAsync_Public_Task_1_PlayFabResult_1_GetMultiplayerServerLogsResponse_GetMultiplayerSessionLogsBySessionIdRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetQueueStatisticsAsync_Public_Task_1_PlayFabResult_1_GetQueueStatisticsResult_GetQueueStatisticsRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetRemoteLoginEndpointAsync_Public_Task_1_PlayFabResult_1_GetRemoteLoginEndpointResponse_GetRemoteLoginEndpointRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_GetServerBackfillTicketResult_GetServerBackfillTicketRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetTitleEnabledForMultiplayerServersStatusAsync_Public_Task_1_PlayFabResult_1_GetTitleEnabledForMultiplayerServersStatusResponse_GetTitleEnabledForMultiplayerServersStatusRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetTitleMultiplayerServersQuotasAsync_Public_Task_1_PlayFabResult_1_GetTitleMultiplayerServersQuotasResponse_GetTitleMultiplayerServersQuotasRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_JoinMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_JoinMatchmakingTicketResult_JoinMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListArchivedMultiplayerServersAsync_Public_Task_1_PlayFabResult_1_ListMultiplayerServersResponse_ListMultiplayerServersRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListAssetSummariesAsync_Public_Task_1_PlayFabResult_1_ListAssetSummariesResponse_ListAssetSummariesRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListBuildAliasesAsync_Public_Task_1_PlayFabResult_1_ListBuildAliasesForTitleResponse_MultiplayerEmptyRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListBuildSummariesAsync_Public_Task_1_PlayFabResult_1_ListBuildSummariesResponse_ListBuildSummariesRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListCertificateSummariesAsync_Public_Task_1_PlayFabResult_1_ListCertificateSummariesResponse_ListCertificateSummariesRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListContainerImagesAsync_Public_Task_1_PlayFabResult_1_ListContainerImagesResponse_ListContainerImagesRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListContainerImageTagsAsync_Public_Task_1_PlayFabResult_1_ListContainerImageTagsResponse_ListContainerImageTagsRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListMatchmakingQueuesAsync_Public_Task_1_PlayFabResult_1_ListMatchmakingQueuesResult_ListMatchmakingQueuesRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListMatchmakingTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_ListMatchmakingTicketsForPlayerResult_ListMatchmakingTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListMultiplayerServersAsync_Public_Task_1_PlayFabResult_1_ListMultiplayerServersResponse_ListMultiplayerServersRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListPartyQosServersAsync_Public_Task_1_PlayFabResult_1_ListPartyQosServersResponse_ListPartyQosServersRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListQosServersAsync_Public_Task_1_PlayFabResult_1_ListQosServersResponse_ListQosServersRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListQosServersForTitleAsync_Public_Task_1_PlayFabResult_1_ListQosServersForTitleResponse_ListQosServersForTitleRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListServerBackfillTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_ListServerBackfillTicketsForPlayerResult_ListServerBackfillTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ListVirtualMachineSummariesAsync_Public_Task_1_PlayFabResult_1_ListVirtualMachineSummariesResponse_ListVirtualMachineSummariesRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_RemoveMatchmakingQueueResult_RemoveMatchmakingQueueRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_RequestMultiplayerServerAsync_Public_Task_1_PlayFabResult_1_RequestMultiplayerServerResponse_RequestMultiplayerServerRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_RolloverContainerRegistryCredentialsAsync_Public_Task_1_PlayFabResult_1_RolloverContainerRegistryCredentialsResponse_RolloverContainerRegistryCredentialsRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_SetMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_SetMatchmakingQueueResult_SetMatchmakingQueueRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ShutdownMultiplayerServerAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_ShutdownMultiplayerServerRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_UntagContainerImageAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UntagContainerImageRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_UpdateBuildAliasRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateBuildRegionsAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionsRequest_Object_Dictionary_2_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_UploadCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UploadCertificateRequest_Object_Dictionary_2_String_String_0;
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<CancelServerBackfillTicketResult>> CancelServerBackfillTicketAsync(CancelServerBackfillTicketRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CancelServerBackfillTicketResult_CancelServerBackfillTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CancelServerBackfillTicketResult>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<BuildAliasDetailsResponse>> CreateBuildAliasAsync(CreateBuildAliasRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_CreateBuildAliasRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<BuildAliasDetailsResponse>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<CreateBuildWithCustomContainerResponse>> CreateBuildWithCustomContainerAsync(CreateBuildWithCustomContainerRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuildWithCustomContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithCustomContainerResponse_CreateBuildWithCustomContainerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateBuildWithCustomContainerResponse>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<CreateBuildWithManagedContainerResponse>> CreateBuildWithManagedContainerAsync(CreateBuildWithManagedContainerRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuildWithManagedContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithManagedContainerResponse_CreateBuildWithManagedContainerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateBuildWithManagedContainerResponse>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<CreateMatchmakingTicketResult>> CreateMatchmakingTicketAsync(CreateMatchmakingTicketRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateMatchmakingTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateMatchmakingTicketResult>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<CreateRemoteUserResponse>> CreateRemoteUserAsync(CreateRemoteUserRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRemoteUserAsync_Public_Task_1_PlayFabResult_1_CreateRemoteUserResponse_CreateRemoteUserRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateRemoteUserResponse>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<CreateServerBackfillTicketResult>> CreateServerBackfillTicketAsync(CreateServerBackfillTicketRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CreateServerBackfillTicketResult_CreateServerBackfillTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateServerBackfillTicketResult>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<CreateMatchmakingTicketResult>> CreateServerMatchmakingTicketAsync(CreateServerMatchmakingTicketRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateServerMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateServerMatchmakingTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateMatchmakingTicketResult>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<EmptyResponse>> DeleteAssetAsync(DeleteAssetRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteAssetAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteAssetRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<EmptyResponse>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<EmptyResponse>> DeleteBuildAsync(DeleteBuildRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteBuildAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<EmptyResponse>>(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe Task<PlayFabResult<EmptyResponse>> DeleteBuildAliasAsync(DeleteBuildAliasRequest request, Object customData = null, Dictionary<string, string> extraHeaders = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            void** ptr2 = stackalloc void*[3];
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteBuildAliasAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildAliasRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<EmptyResponse>>(intPtr);
+        }
     }
 }

@@ -13,6 +13,29 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 {
 	public sealed partial class _DeleteBuildAliasAsync_d__19 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_request;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_extraHeaders;
+		private static readonly System.IntPtr NativeFieldInfoPtr_customData;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+		static _DeleteBuildAliasAsync_d__19()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI>.NativeClassPtr, "<DeleteBuildAliasAsync>d__19");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_request = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr, "request");
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_extraHeaders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr, "extraHeaders");
+			NativeFieldInfoPtr_customData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr, "customData");
+			NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabMultiplayerInstanceAPI._DeleteBuildAliasAsync_d__19>.NativeClassPtr, "<>u__2");
+		}
+
 		/// <summary>
 		/// The state field is a plain int copied straight from native memory at the offset the
 		/// runtime reports, so no write barrier is needed for reads or writes.

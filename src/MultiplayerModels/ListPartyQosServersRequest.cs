@@ -39,7 +39,7 @@ public class ListPartyQosServersRequest : PlayFabRequestCommon
 		IntPtr* ptr = null;
 		// The native constructor takes no arguments, so the argument array is null; any native
 		// exception comes back through ex.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -49,7 +49,7 @@ public class ListPartyQosServersRequest : PlayFabRequestCommon
 		Il2CppClassPointerStore<ListPartyQosServersRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.MultiplayerModels", "ListPartyQosServersRequest");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ListPartyQosServersRequest>.NativeClassPtr);
 		NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ListPartyQosServersRequest>.NativeClassPtr, "Version");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListPartyQosServersRequest>.NativeClassPtr, 100664488u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListPartyQosServersRequest>.NativeClassPtr, 100664488);
 	}
 
 	public ListPartyQosServersRequest(IntPtr pointer)

@@ -19,7 +19,7 @@ public class ListQosServersForTitleRequest : PlayFabRequestCommon
 		// constructor and rethrows any native exception as a managed one.
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -27,7 +27,7 @@ public class ListQosServersForTitleRequest : PlayFabRequestCommon
 	{
 		Il2CppClassPointerStore<ListQosServersForTitleRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.MultiplayerModels", "ListQosServersForTitleRequest");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ListQosServersForTitleRequest>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListQosServersForTitleRequest>.NativeClassPtr, 100664490u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListQosServersForTitleRequest>.NativeClassPtr, 100664490);
 	}
 
 	/// <summary>

@@ -35,7 +35,7 @@ public class MatchTotalRule : Il2CppSystem.Object
         // allocated by il2cpp_object_new before this body runs.
         System.IntPtr __exception;
         System.IntPtr* __args = stackalloc System.IntPtr[0];
-        System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectPtr, (void**) __args, out __exception);
+        System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
         // A failure inside the native constructor is rethrown here as a managed exception rather
         // than being lost.
         Il2CppException.RaiseExceptionIfNecessary(__exception);

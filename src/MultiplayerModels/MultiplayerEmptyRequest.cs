@@ -26,7 +26,7 @@ public class MultiplayerEmptyRequest : PlayFab.Internal.PlayFabRequestCommon
         System.IntPtr __exception;
         // The native constructor has no parameters, so an empty argument array is passed.
         System.IntPtr* __args = stackalloc System.IntPtr[0];
-        System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectPtr, (void**) __args, out __exception);
+        System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
         // A native constructor failure surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using PlayFab.SharedModels;
 using Il2CppInterop.Runtime.Injection;
 using PlayFab.Internal;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

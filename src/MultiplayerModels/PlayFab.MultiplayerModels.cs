@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime.Injection;
 using System;
 using PlayFab.Internal;
-using Il2CppSystem.Runtime.Serialization;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

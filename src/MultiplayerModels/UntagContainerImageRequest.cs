@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
-using Il2CppSystem.Runtime.Serialization;
 using PlayFab.Internal;
 using PlayFab.MultiplayerModels;
 

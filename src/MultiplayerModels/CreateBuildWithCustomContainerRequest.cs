@@ -1,0 +1,32 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace PlayFab.MultiplayerModels;
+
+public class CreateBuildWithCustomContainerRequest : PlayFab.Internal.PlayFabRequestCommon
+{
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    [CallerCount(0)]
+    public unsafe CreateBuildWithCustomContainerRequest()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CreateBuildWithCustomContainerRequest>.NativeClassPtr))
+    {
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    static CreateBuildWithCustomContainerRequest()
+    {
+        Il2CppClassPointerStore<CreateBuildWithCustomContainerRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.MultiplayerModels", "CreateBuildWithCustomContainerRequest");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CreateBuildWithCustomContainerRequest>.NativeClassPtr);
+        // No metadata token for the constructor stands in the code, so it is looked up by name.
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreateBuildWithCustomContainerRequest>.NativeClassPtr, ".ctor");
+    }
+
+    public CreateBuildWithCustomContainerRequest(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
