@@ -245,7 +245,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		/// Caller and scan metadata from the generator; the accessor code does not read it.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 382439L, XrefRangeEnd = 382488L, MetadataInitTokenRva = 41091848L, MetadataInitFlagRva = 53621097L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 382439, XrefRangeEnd = 382488, MetadataInitTokenRva = 41091848L, MetadataInitFlagRva = 53621097L)]
 		public unsafe void MoveNext()
 		{
 			// MoveNext takes no arguments, so a null argument array is passed.
@@ -260,7 +260,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 382488L, XrefRangeEnd = 382491L, MetadataInitTokenRva = 41091888L, MetadataInitFlagRva = 53621098L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 382488, XrefRangeEnd = 382491, MetadataInitTokenRva = 41091888L, MetadataInitFlagRva = 53621098L)]
 		public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
 			// One slot holds the single argument; stackalloc keeps it off the heap for the length

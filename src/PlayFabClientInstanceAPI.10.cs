@@ -25,7 +25,7 @@ namespace PlayFab
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A zero return means the native method handed back null; otherwise the pointer is
             // wrapped so callers await the native task's PlayFab result.
-            return __ret == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.ValidateWindowsReceiptResult>>(__ret);
+            return __ret == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.ValidateWindowsReceiptResult>>(__ret);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace PlayFab
             __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteCharacterEventAsync_Public_Task_1_PlayFabResult_1_WriteEventResponse_WriteClientCharacterEventRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __ret == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(__ret);
+            return __ret == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(__ret);
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace PlayFab
             __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WritePlayerEventAsync_Public_Task_1_PlayFabResult_1_WriteEventResponse_WriteClientPlayerEventRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __ret == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(__ret);
+            return __ret == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(__ret);
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace PlayFab
             // with another request type would pass a wrong object to native code.
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteTitleEventAsync_Public_Task_1_PlayFabResult_1_WriteEventResponse_WriteTitleEventRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __ret == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(__ret);
+            return __ret == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(__ret);
         }
     }
 }

@@ -106,11 +106,11 @@ namespace PlayFab
 			{
 				get
 				{
-					return *(int*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___1__state));
+					return *(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___1__state));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___1__state)) = value;
+					*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___1__state)) = value;
 				}
 			}
 
@@ -124,7 +124,7 @@ namespace PlayFab
 				{
 					// This is the address of the field inside the box. The field is a struct
 					// stored inline, not a pointer to one.
-					global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___t__builder));
+					global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___t__builder));
 					return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>>.NativeClassPtr, intPtr));
 				}
 			}
@@ -138,7 +138,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_request));
+					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_request));
 					global::PlayFab.ClientModels.AttributeInstallRequest attributeInstallRequest;
 					if (intPtr == (global::System.IntPtr)0)
 					{
@@ -158,7 +158,7 @@ namespace PlayFab
 					// The store goes through the garbage collector's write barrier, so the
 					// collector sees the new reference. A raw pointer write here could let the
 					// referenced object be collected or moved without the collector noticing.
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_request)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_request)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -170,7 +170,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___4__this));
+					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___4__this));
 					global::PlayFab.PlayFabClientInstanceAPI playFabClientInstanceAPI;
 					if (intPtr == (global::System.IntPtr)0)
 					{
@@ -185,7 +185,7 @@ namespace PlayFab
 				set
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -197,7 +197,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_extraHeaders));
+					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_extraHeaders));
 					global::Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary;
 					if (intPtr == (global::System.IntPtr)0)
 					{
@@ -212,7 +212,7 @@ namespace PlayFab
 				set
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_extraHeaders)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_extraHeaders)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -225,7 +225,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_customData));
+					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_customData));
 					global::Il2CppSystem.Object @object;
 					if (intPtr == (global::System.IntPtr)0)
 					{
@@ -240,7 +240,7 @@ namespace PlayFab
 				set
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_customData)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr_customData)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -251,7 +251,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr__requestSettings_5__2));
+					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr__requestSettings_5__2));
 					PlayFabApiSettings playFabApiSettings;
 					if (intPtr == (global::System.IntPtr)0)
 					{
@@ -266,7 +266,7 @@ namespace PlayFab
 				set
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr__requestSettings_5__2)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr__requestSettings_5__2)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -278,13 +278,13 @@ namespace PlayFab
 			{
 				get
 				{
-					return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___u__1));
+					return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___u__1));
 				}
 				// A raw store with no write barrier. This holds only while the struct contains no
 				// references.
 				set
 				{
-					*(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___u__1)) = value;
+					*(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___u__1)) = value;
 				}
 			}
 
@@ -296,7 +296,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___u__2));
+					global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._AttributeInstallAsync_d__16.NativeFieldInfoPtr___u__2));
 					return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr, intPtr));
 				}
 			}
@@ -334,7 +334,7 @@ namespace PlayFab
 		/// through the write barrier, and struct fields are read as copies.
 		/// </summary>
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<CancelTradeAsync>d__17")]
-		public sealed class _CancelTradeAsync_d__17 : global::Il2CppSystem.ValueType
+		public sealed partial class _CancelTradeAsync_d__17 : global::Il2CppSystem.ValueType
 		{
 			/// <summary>
 			/// Same rules as the dictionary field in AttributeInstallAsync. A zero pointer reads as
@@ -344,7 +344,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_extraHeaders));
+					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_extraHeaders));
 					global::Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary;
 					if (intPtr == (global::System.IntPtr)0)
 					{
@@ -359,7 +359,7 @@ namespace PlayFab
 				set
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_extraHeaders)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_extraHeaders)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -370,7 +370,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_customData));
+					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_customData));
 					global::Il2CppSystem.Object @object;
 					if (intPtr == (global::System.IntPtr)0)
 					{
@@ -385,7 +385,7 @@ namespace PlayFab
 				set
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_customData)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_customData)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -452,11 +452,11 @@ namespace PlayFab
 			{
 				get
 				{
-					return *(int*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr___1__state));
+					return *(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr___1__state));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr___1__state)) = value;
+					*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr___1__state)) = value;
 				}
 			}
 
@@ -467,7 +467,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr___t__builder));
+					global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr___t__builder));
 					return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.CancelTradeResponse>>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.CancelTradeResponse>>>.NativeClassPtr, intPtr));
 				}
 			}
@@ -480,7 +480,7 @@ namespace PlayFab
 			{
 				get
 				{
-					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(global::System.UIntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_request));
+					global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_request));
 					global::PlayFab.ClientModels.CancelTradeRequest cancelTradeRequest;
 					if (intPtr == (global::System.IntPtr)0)
 					{
@@ -495,7 +495,7 @@ namespace PlayFab
 				set
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_request)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayFab.PlayFabClientInstanceAPI._CancelTradeAsync_d__17.NativeFieldInfoPtr_request)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

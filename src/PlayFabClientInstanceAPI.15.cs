@@ -39,50 +39,6 @@ namespace PlayFab
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
-			public unsafe Dictionary<string, string> extraHeaders
-			{
-				get
-				{
-					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)));
-					Dictionary<string, string> result;
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = new Dictionary<string, string>(intPtr);
-					}
-					return result;
-				}
-				set
-				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
-				}
-			}
-			public unsafe Il2CppSystem.Object customData
-			{
-				get
-				{
-					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)));
-					Il2CppSystem.Object result;
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = new Il2CppSystem.Object(intPtr);
-					}
-					return result;
-				}
-				set
-				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
-				}
-			}
 			public unsafe PlayFabUtil.SynchronizationContextRemover __u__1
 			{
 				get

@@ -39,7 +39,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			IntPtr exc = default(IntPtr);
 			// MoveNext takes no arguments, so the argument array is null; it still runs on the
 			// unboxed struct data, so the native code updates this instance's own fields.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(base.Pointer), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(base.Pointer), null, out exc);
 			// Turns a native exception reported through exc into a managed throw; skipping this
 			// would let the failure pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			void** ptr = &intPtr;
 			// The one-element argument array points at the local holding the state machine
 			// pointer, which stays valid only while this call runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), (void**)ptr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		

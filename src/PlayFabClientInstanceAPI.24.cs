@@ -391,7 +391,7 @@ namespace PlayFab
                 void** ptr = null;
                 // Instance methods on value types expect a pointer to the unboxed data, not to the
                 // box, so the object is unboxed first.
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(_GetFriendLeaderboardAroundPlayerAsync_d__36.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref ptr2);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(_GetFriendLeaderboardAroundPlayerAsync_d__36.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out ptr2);
                 // Rethrows a native exception as a managed one, so failures inside the step are
                 // not silently lost.
                 Il2CppException.RaiseExceptionIfNecessary(ptr2);
@@ -412,7 +412,7 @@ namespace PlayFab
                 void** ptr2 = stackalloc void*[1];
                 *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // As in MoveNext, the call needs the unboxed data pointer of this instance.
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(_GetFriendLeaderboardAroundPlayerAsync_d__36.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, ref ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(_GetFriendLeaderboardAroundPlayerAsync_d__36.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -445,7 +445,7 @@ namespace PlayFab
                 void** ptr = null;
                 // The null argument array matches MoveNext having no parameters; the instance is
                 // passed unboxed.
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(_GetFriendsListAsync_d__37.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref ptr2);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(_GetFriendsListAsync_d__37.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out ptr2);
                 // Turns an exception thrown by the native step into a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(ptr2);
             }

@@ -171,19 +171,19 @@ namespace PlayFab
             }
 
             // Metadata: PlayFab.Internal.PlayFabUtil/SynchronizationContextRemover PlayFab.PlayFabClientInstanceAPI/<GetFriendsListAsync>d__37::<>u__1
-            public unsafe global::PlayFab.Internal.PlayFabUtil.SynchronizationContextRemover __u__1
+            public unsafe global::PlayFab.PlayFabUtil.SynchronizationContextRemover __u__1
             {
                 get
                 {
                     global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___u__1));
                     // Read and written by value as a blittable struct; this only works while the
                     // managed struct layout matches the native one.
-                    return *(global::PlayFab.Internal.PlayFabUtil.SynchronizationContextRemover*)ptr;
+                    return *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)ptr;
                 }
                 set
                 {
                     global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___u__1));
-                    *((global::PlayFab.Internal.PlayFabUtil.SynchronizationContextRemover*) ptr) = value;
+                    *((global::PlayFab.PlayFabUtil.SynchronizationContextRemover*) ptr) = value;
                 }
             }
 

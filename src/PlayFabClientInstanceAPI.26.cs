@@ -1,5 +1,4 @@
 using PlayFab.ClientModels;
-using PlayFab.SharedModels;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using System;
@@ -28,15 +27,15 @@ namespace PlayFab
                     // Each access recomputes the address from the object base plus the field
                     // offset, and the NotNull conversion throws if this wrapper no longer points
                     // at a native object.
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)field;
+                    return *(int*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    *(int*)field = value;
+                    *(int*)fieldPtr = value;
                 }
             }
 
@@ -48,12 +47,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetLeaderboardAroundCharacterResult>>(
                         IL2CPP.il2cpp_value_box(
                             Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetLeaderboardAroundCharacterResult>>>.NativeClassPtr,
-                            field));
+                            fieldPtr));
                 }
             }
 
@@ -61,11 +60,11 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
                     // Reference fields hold a raw native pointer; zero maps to null instead of a
                     // wrapper around address zero.
-                    IntPtr data = *(IntPtr*)field;
+                    IntPtr data = *(IntPtr*)fieldPtr;
                     return data != IntPtr.Zero
                         ? new GetLeaderboardAroundCharacterRequest(data)
                         : null;
@@ -89,9 +88,9 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    IntPtr data = *(IntPtr*)field;
+                    IntPtr data = *(IntPtr*)fieldPtr;
                     return data != IntPtr.Zero
                         ? new PlayFabClientInstanceAPI(data)
                         : null;
@@ -113,9 +112,9 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
-                    IntPtr data = *(IntPtr*)field;
+                    IntPtr data = *(IntPtr*)fieldPtr;
                     return data != IntPtr.Zero
                         ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(data)
                         : null;
@@ -136,9 +135,9 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
-                    IntPtr data = *(IntPtr*)field;
+                    IntPtr data = *(IntPtr*)fieldPtr;
                     return data != IntPtr.Zero
                         ? new Il2CppSystem.Object(data)
                         : null;
@@ -160,15 +159,15 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    return *(PlayFabUtil.SynchronizationContextRemover*)field;
+                    return *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    *(PlayFabUtil.SynchronizationContextRemover*)field = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr = value;
                 }
             }
 
@@ -180,12 +179,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2);
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(
                         IL2CPP.il2cpp_value_box(
                             Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr,
-                            field));
+                            fieldPtr));
                 }
             }
         }
@@ -317,15 +316,15 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)field;
+                    return *(int*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    *(int*)field = value;
+                    *(int*)fieldPtr = value;
                 }
             }
 
@@ -336,13 +335,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<
                         PlayFabResult<GetLeaderboardAroundPlayerResult>>(
                         IL2CPP.il2cpp_value_box(
                             Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetLeaderboardAroundPlayerResult>>>.NativeClassPtr,
-                            field));
+                            fieldPtr));
                 }
             }
 
@@ -354,9 +353,9 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
-                    IntPtr data = *(IntPtr*)field;
+                    IntPtr data = *(IntPtr*)fieldPtr;
                     return data != IntPtr.Zero
                         ? new GetLeaderboardAroundPlayerRequest(data)
                         : null;
@@ -378,9 +377,9 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    IntPtr data = *(IntPtr*)field;
+                    IntPtr data = *(IntPtr*)fieldPtr;
                     return data != IntPtr.Zero
                         ? new PlayFabClientInstanceAPI(data)
                         : null;
@@ -398,9 +397,9 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
-                    IntPtr data = *(IntPtr*)field;
+                    IntPtr data = *(IntPtr*)fieldPtr;
                     return data != IntPtr.Zero
                         ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(data)
                         : null;
@@ -418,9 +417,9 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
-                    IntPtr data = *(IntPtr*)field;
+                    IntPtr data = *(IntPtr*)fieldPtr;
                     return data != IntPtr.Zero
                         ? new Il2CppSystem.Object(data)
                         : null;
@@ -442,15 +441,15 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    return *(PlayFabUtil.SynchronizationContextRemover*)field;
+                    return *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    *(PlayFabUtil.SynchronizationContextRemover*)field = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr = value;
                 }
             }
 
@@ -461,12 +460,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                    (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2);
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(
                         IL2CPP.il2cpp_value_box(
                             Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr,
-                            field));
+                            fieldPtr));
                 }
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using PlayFab.ClientModels;
-using PlayFab.SharedModels;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -78,6 +77,20 @@ namespace PlayFab
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, fieldPtr));
                 }
             }
+            static _GetPlayFabIDsFromGameCenterIDsAsync_d__54()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromGameCenterIDsAsync_d__54>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientInstanceAPI>.NativeClassPtr, "<GetPlayFabIDsFromGameCenterIDsAsync>d__54");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromGameCenterIDsAsync_d__54>.NativeClassPtr);
+                NativeFieldInfoPtr_extraHeaders = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromGameCenterIDsAsync_d__54>.NativeClassPtr, "extraHeaders");
+                NativeFieldInfoPtr_customData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromGameCenterIDsAsync_d__54>.NativeClassPtr, "customData");
+                NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromGameCenterIDsAsync_d__54>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetPlayFabIDsFromGameCenterIDsAsync_d__54>.NativeClassPtr, "<>u__2");
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly IntPtr NativeFieldInfoPtr_customData;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
         }
 
         [ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<GetPlayFabIDsFromGenericIDsAsync>d__55")]

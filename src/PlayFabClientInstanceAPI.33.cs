@@ -40,6 +40,16 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, valuePtr));
 			}
 		}
+		static _GetUserInventoryAsync_d__73()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserInventoryAsync_d__73>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientInstanceAPI>.NativeClassPtr, "<GetUserInventoryAsync>d__73");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserInventoryAsync_d__73>.NativeClassPtr);
+			NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserInventoryAsync_d__73>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetUserInventoryAsync_d__73>.NativeClassPtr, "<>u__2");
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeFieldInfoPtr___u__2;
 	}
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using PlayFab.ClientModels;
 using PlayFab.Internal;
-using PlayFab.SharedModels;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 

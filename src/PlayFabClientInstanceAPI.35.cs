@@ -6,14 +6,12 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using Il2CppSystem.Collections.Concurrent;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Diagnostics.Tracing;
 using Il2CppSystem.Runtime.CompilerServices;
 using PlayFab.ClientModels;
 using PlayFab.Json;
-using PlayFab.ThreadSafe;
-using PlayFabUtil;
+using static PlayFab.PlayFabUtil;
 using IntPtr = System.IntPtr;
 using Object = Il2CppSystem.Object;
 using ValueType = Il2CppSystem.ValueType;
@@ -54,6 +52,16 @@ public partial class PlayFabClientInstanceAPI : Object
         return result;
       }
     }
+      static _LinkCustomIDAsync_d__81()
+      {
+          global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkCustomIDAsync_d__81>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientInstanceAPI>.NativeClassPtr, "<LinkCustomIDAsync>d__81");
+          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkCustomIDAsync_d__81>.NativeClassPtr);
+          NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkCustomIDAsync_d__81>.NativeClassPtr, "<>u__1");
+          NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LinkCustomIDAsync_d__81>.NativeClassPtr, "<>u__2");
+      }
+
+      private static readonly IntPtr NativeFieldInfoPtr___u__1;
+      private static readonly IntPtr NativeFieldInfoPtr___u__2;
   }
 
   [ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<LinkFacebookAccountAsync>d__82")]

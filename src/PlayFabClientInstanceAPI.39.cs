@@ -4,53 +4,6 @@ namespace PlayFab
     {
         public sealed partial class _LinkNintendoSwitchDeviceIdAsync_d__89 : Il2CppSystem.ValueType
         {
-            public unsafe Il2CppSystem.Object customData
-            {
-                get
-                {
-                    // The field is found at the native field offset from the object pointer. This
-                    // throws when the wrapper itself is null.
-                    var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
-                    var singleField = *(nint*)obj;
-                    Il2CppSystem.Object result;
-                    // A zero pointer means the native field is null, so null is returned instead
-                    // of a wrapper around address zero.
-                    if (singleField == 0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = new Il2CppSystem.Object(singleField);
-                    }
-                    return result;
-                }
-                set
-                {
-                    var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    // Reference fields are written through the GC write barrier so that the native
-                    // collector records the new reference. A plain pointer store could let the
-                    // collector miss or free the object. Passing null stores a zero pointer.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
-
-            public unsafe PlayFabUtil.SynchronizationContextRemover __u__1
-            {
-                get
-                {
-                    var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    // This struct is read and written by raw copy with no write barrier. That only
-                    // holds while it stays a plain value with no managed references.
-                    return *(PlayFabUtil.SynchronizationContextRemover*)obj;
-                }
-                set
-                {
-                    var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    *(PlayFabUtil.SynchronizationContextRemover*)obj = value;
-                }
-            }
-
             public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> __u__2
             {
                 get

@@ -96,7 +96,7 @@ namespace PlayFab
 				}
 			}
 
-			public unsafe global::PlayFabUtil.SynchronizationContextRemover __u__1
+			public unsafe global::PlayFab.PlayFabUtil.SynchronizationContextRemover __u__1
 			{
 				get
 				{
@@ -104,13 +104,13 @@ namespace PlayFab
 					// The field is read as a raw struct at the field address, so the caller gets a
 					// copy. Writing to that copy does not change the native field; use the setter
 					// instead.
-					return *(global::PlayFabUtil.SynchronizationContextRemover*)(void*)pointer;
+					return *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)(void*)pointer;
 				}
 				// The value is written straight into the field with no write barrier. Any
 				// reference-typed member inside this struct would bypass the GC barrier.
 				set
 				{
-					*(global::PlayFabUtil.SynchronizationContextRemover*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithFacebookInstantGamesIdAsync_d__101.NativeFieldInfoPtr___u__1)) = value;
+					*(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithFacebookInstantGamesIdAsync_d__101.NativeFieldInfoPtr___u__1)) = value;
 				}
 			}
 
@@ -136,6 +136,28 @@ namespace PlayFab
 					return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::PlayFab.PlayFabResult<AttributeInstallResult>>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::PlayFab.PlayFabResult<AttributeInstallResult>>>.NativeClassPtr, pointer));
 				}
 			}
+			static _LoginWithFacebookInstantGamesIdAsync_d__101()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientInstanceAPI>.NativeClassPtr, "<LoginWithFacebookInstantGamesIdAsync>d__101");
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr);
+				NativeFieldInfoPtr_request = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr, "request");
+				NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_extraHeaders = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr, "extraHeaders");
+				NativeFieldInfoPtr_customData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr, "customData");
+				NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr, "<>u__1");
+				NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr, "<>u__2");
+				NativeFieldInfoPtr___u__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr, "<>u__3");
+				NativeFieldInfoPtr__result_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithFacebookInstantGamesIdAsync_d__101>.NativeClassPtr, "<result>5__2");
+			}
+
+			private static readonly IntPtr NativeFieldInfoPtr_request;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+			private static readonly IntPtr NativeFieldInfoPtr_customData;
+			private static readonly IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly IntPtr NativeFieldInfoPtr___u__2;
+			private static readonly IntPtr NativeFieldInfoPtr___u__3;
+			private static readonly IntPtr NativeFieldInfoPtr__result_5__2;
 		}
 
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("PlayFab.PlayFabClientInstanceAPI/<LoginWithGameCenterAsync>d__102")]
@@ -259,17 +281,17 @@ namespace PlayFab
 				}
 			}
 
-			public unsafe global::PlayFabUtil.SynchronizationContextRemover __u__1
+			public unsafe global::PlayFab.PlayFabUtil.SynchronizationContextRemover __u__1
 			{
 				get
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithGameCenterAsync_d__102.NativeFieldInfoPtr___u__1));
 					// Returns a struct copy; see the matching note on the first __u__1 getter.
-					return *(global::PlayFabUtil.SynchronizationContextRemover*)(void*)pointer;
+					return *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)(void*)pointer;
 				}
 				set
 				{
-					*(global::PlayFabUtil.SynchronizationContextRemover*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithGameCenterAsync_d__102.NativeFieldInfoPtr___u__1)) = value;
+					*(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithGameCenterAsync_d__102.NativeFieldInfoPtr___u__1)) = value;
 				}
 			}
 

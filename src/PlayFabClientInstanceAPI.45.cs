@@ -37,6 +37,16 @@ namespace PlayFab
                     return new TaskAwaiter<PlayFabResult<ClientModels.AttributeInstallResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<PlayFabResult<ClientModels.AttributeInstallResult>>>.NativeClassPtr, thisPtr));
                 }
             }
+            static _LoginWithNintendoSwitchAccountAsync_d__106()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithNintendoSwitchAccountAsync_d__106>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientInstanceAPI>.NativeClassPtr, "<LoginWithNintendoSwitchAccountAsync>d__106");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithNintendoSwitchAccountAsync_d__106>.NativeClassPtr);
+                NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithNintendoSwitchAccountAsync_d__106>.NativeClassPtr, "<>u__2");
+                NativeFieldInfoPtr___u__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_LoginWithNintendoSwitchAccountAsync_d__106>.NativeClassPtr, "<>u__3");
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly IntPtr NativeFieldInfoPtr___u__3;
         }
 
         [ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<LoginWithNintendoSwitchDeviceIdAsync>d__107")]

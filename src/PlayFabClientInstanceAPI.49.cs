@@ -285,6 +285,18 @@ namespace PlayFab
             public _RegisterWithWindowsHelloAsync_d__123(IntPtr pointer) : base(pointer)
             {
             }
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr_request;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly IntPtr NativeFieldInfoPtr_customData;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly IntPtr NativeFieldInfoPtr___u__3;
+            private static readonly IntPtr NativeFieldInfoPtr__result_5__2;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<RemoveContactEmailAsync>d__124")]

@@ -10,7 +10,6 @@ namespace PlayFab
 {
 	public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 	{
-		[ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<RemoveGenericIDAsync>d__126")]
 		public sealed partial class _RemoveGenericIDAsync_d__126 : Il2CppSystem.ValueType
 		{
 			/// <summary>

@@ -22,13 +22,13 @@ namespace PlayFab
                     // The offset comes from the runtime's field info, not a compiled constant, so
                     // this stays right if the native layout moves. The read is a raw four-byte
                     // load from the native object.
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)field;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldPtr;
                 }
                 set
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    *(int*)field = value;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    *(int*)fieldPtr = value;
                 }
             }
 
@@ -42,8 +42,8 @@ namespace PlayFab
                 {
                     // The builder is a value type. Boxing it copies the bytes at the field, so
                     // changes made through the returned wrapper never reach this state machine.
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-                    nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<RestoreIOSPurchasesResult>>>.NativeClassPtr, (nint)field);
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+                    nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<RestoreIOSPurchasesResult>>>.NativeClassPtr, (nint)fieldPtr);
                     return new AsyncTaskMethodBuilder<PlayFabResult<RestoreIOSPurchasesResult>>(boxed);
                 }
             }
@@ -55,10 +55,10 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
                     // The field holds a native object pointer. Zero means no object is attached
                     // and maps to null rather than to a wrapper around address zero.
-                    nint target = *(nint*)field;
+                    nint target = *(nint*)fieldPtr;
                     if (target == 0)
                     {
                         return null;
@@ -85,8 +85,8 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    nint target = *(nint*)field;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    nint target = *(nint*)fieldPtr;
                     if (target == 0)
                     {
                         return null;
@@ -108,8 +108,8 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
-                    nint target = *(nint*)field;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
+                    nint target = *(nint*)fieldPtr;
                     if (target == 0)
                     {
                         return null;
@@ -130,8 +130,8 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
-                    nint target = *(nint*)field;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
+                    nint target = *(nint*)fieldPtr;
                     if (target == 0)
                     {
                         return null;
@@ -149,15 +149,15 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
                     // Copied by value through a pointer cast. This relies on the managed struct
                     // matching the native field's size and layout byte for byte.
-                    return *(PlayFabUtil.SynchronizationContextRemover*)field;
+                    return *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
                 }
                 set
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    *(PlayFabUtil.SynchronizationContextRemover*)field = value;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+                    *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr = value;
                 }
             }
 
@@ -165,10 +165,10 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2);
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2);
                     // The same boxing copy as the builder getter: the returned awaiter is a
                     // snapshot, and there is no setter to write it back.
-                    nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (nint)field);
+                    nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (nint)fieldPtr);
                     return new TaskAwaiter<Il2CppSystem.Object>(boxed);
                 }
             }
@@ -201,6 +201,16 @@ namespace PlayFab
             public _RestoreIOSPurchasesAsync_d__131(nint pointer) : base(pointer)
             {
             }
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_request;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_customData;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         }
 
         [ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<RewardAdActivityAsync>d__132")]
@@ -296,13 +306,13 @@ namespace PlayFab
                 {
                     // This reads the same raw four bytes as the restore state field, through this
                     // type's own field handle.
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)field;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldPtr;
                 }
                 set
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    *(int*)field = value;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    *(int*)fieldPtr = value;
                 }
             }
 
@@ -310,10 +320,10 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                     // Boxing copies the builder, so completing or changing the result through this
                     // wrapper does not affect the native task.
-                    nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<RewardAdActivityResult>>>.NativeClassPtr, (nint)field);
+                    nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<RewardAdActivityResult>>>.NativeClassPtr, (nint)fieldPtr);
                     return new AsyncTaskMethodBuilder<PlayFabResult<RewardAdActivityResult>>(boxed);
                 }
             }
@@ -322,8 +332,8 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
-                    nint target = *(nint*)field;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
+                    nint target = *(nint*)fieldPtr;
                     if (target == 0)
                     {
                         return null;
@@ -343,8 +353,8 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    nint target = *(nint*)field;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    nint target = *(nint*)fieldPtr;
                     if (target == 0)
                     {
                         return null;
@@ -366,8 +376,8 @@ namespace PlayFab
             {
                 get
                 {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
-                    nint target = *(nint*)field;
+                    byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
+                    nint target = *(nint*)fieldPtr;
                     if (target == 0)
                     {
                         return null;

@@ -86,6 +86,20 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, num));
             }
         }
+        static _UnlinkFacebookAccountAsync_d__142()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkFacebookAccountAsync_d__142>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientInstanceAPI>.NativeClassPtr, "<UnlinkFacebookAccountAsync>d__142");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkFacebookAccountAsync_d__142>.NativeClassPtr);
+            NativeFieldInfoPtr_extraHeaders = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkFacebookAccountAsync_d__142>.NativeClassPtr, "extraHeaders");
+            NativeFieldInfoPtr_customData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkFacebookAccountAsync_d__142>.NativeClassPtr, "customData");
+            NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkFacebookAccountAsync_d__142>.NativeClassPtr, "<>u__1");
+            NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkFacebookAccountAsync_d__142>.NativeClassPtr, "<>u__2");
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+        private static readonly IntPtr NativeFieldInfoPtr_customData;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeFieldInfoPtr___u__2;
     }
 
     /// <summary>

@@ -175,6 +175,28 @@ namespace PlayFab
 				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(boxedObjectPtr);
 				}
 			}
+			static _UnlinkXboxAccountAsync_d__155()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientInstanceAPI>.NativeClassPtr, "<UnlinkXboxAccountAsync>d__155");
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr_request = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr, "request");
+				NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_extraHeaders = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr, "extraHeaders");
+				NativeFieldInfoPtr_customData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr, "customData");
+				NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr, "<>u__1");
+				NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkXboxAccountAsync_d__155>.NativeClassPtr, "<>u__2");
+			}
+
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly IntPtr NativeFieldInfoPtr_request;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+			private static readonly IntPtr NativeFieldInfoPtr_customData;
+			private static readonly IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly IntPtr NativeFieldInfoPtr___u__2;
 		}
 
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<UnlockContainerInstanceAsync>d__156")]

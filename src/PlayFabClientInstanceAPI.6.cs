@@ -33,7 +33,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// A null request, customData or extraHeaders is passed as a zero pointer rather than
 		// rejected here. Whether null is accepted is left to the native method.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithGoogleAccountAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithGoogleAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithGoogleAccountAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithGoogleAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A managed exception thrown inside the native call only comes back through exc. Checking
 		// it first keeps a failed call from being read as a normal result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,7 +60,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The method-info pointer picks this exact native overload. Passing another login's
 		// pointer with this request type would hand the native code a mismatched object.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithIOSDeviceIDAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithIOSDeviceIDRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithIOSDeviceIDAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithIOSDeviceIDRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		// A null result here means the native call returned nothing, not that sign-in failed.
@@ -82,7 +82,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
 		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithKongregateAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithKongregateRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithKongregateAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithKongregateRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// This must run before the result is inspected. After an exception the returned pointer
 		// carries no meaning.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -104,7 +104,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
 		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithNintendoSwitchAccountAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithNintendoSwitchAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithNintendoSwitchAccountAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithNintendoSwitchAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (!(intPtr2 == IntPtr.Zero)) ? new Task<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(intPtr3) : null;
@@ -124,7 +124,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
 		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithNintendoSwitchDeviceIdAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithNintendoSwitchDeviceIdRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithNintendoSwitchDeviceIdAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithNintendoSwitchDeviceIdRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (!(intPtr2 == IntPtr.Zero)) ? new Task<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(intPtr3) : null;
@@ -144,7 +144,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
 		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithOpenIdConnectAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithOpenIdConnectRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithOpenIdConnectAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithOpenIdConnectRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (!(intPtr2 == IntPtr.Zero)) ? new Task<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(intPtr3) : null;
@@ -164,7 +164,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
 		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithPlayFabAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithPlayFabRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithPlayFabAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithPlayFabRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (!(intPtr2 == IntPtr.Zero)) ? new Task<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(intPtr3) : null;
@@ -183,7 +183,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
 		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithPSNAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithPSNRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithPSNAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithPSNRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (!(intPtr2 == IntPtr.Zero)) ? new Task<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(intPtr3) : null;
@@ -202,7 +202,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
 		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithSteamAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithSteamRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithSteamAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithSteamRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (!(intPtr2 == IntPtr.Zero)) ? new Task<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(intPtr3) : null;
@@ -221,7 +221,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
 		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithTwitchAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithTwitchRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithTwitchAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithTwitchRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (!(intPtr2 == IntPtr.Zero)) ? new Task<PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(intPtr3) : null;
@@ -242,7 +242,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
 		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
 		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithWindowsHelloAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithWindowsHelloRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithWindowsHelloAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithWindowsHelloRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		// Returns null when the native call gives back no task; otherwise it returns a managed

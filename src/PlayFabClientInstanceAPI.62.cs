@@ -168,6 +168,16 @@ namespace PlayFab
                 NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFab.PlayFabClientInstanceAPI._ValidateIOSReceiptAsync_d__168>.NativeClassPtr, 100666176);
                 NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayFab.PlayFabClientInstanceAPI._ValidateIOSReceiptAsync_d__168>.NativeClassPtr, 100666177);
             }
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr_request;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly IntPtr NativeFieldInfoPtr_customData;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<ValidateWindowsStoreReceiptAsync>d__169")]

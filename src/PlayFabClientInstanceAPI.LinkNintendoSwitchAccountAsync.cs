@@ -14,37 +14,8 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 	/// Wraps the runtime's state machine for the account-link operation; each property reads or
 	/// writes that struct's memory in place, so writes change the running operation.
 	/// </summary>
-	[ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<LinkNintendoSwitchAccountAsync>d__88")]
-	public sealed class _LinkNintendoSwitchAccountAsync_d__88 : Il2CppSystem.ValueType
+	public sealed partial class _LinkNintendoSwitchAccountAsync_d__88 : Il2CppSystem.ValueType
 	{
-		/// <summary>
-		/// Field handles are resolved once in the static constructor; every accessor adds their
-		/// runtime offset to the object's base address.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr___1__state;
-
-		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
-
-		private static readonly IntPtr NativeFieldInfoPtr_request;
-
-		private static readonly IntPtr NativeFieldInfoPtr___4__this;
-
-		private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
-
-		private static readonly IntPtr NativeFieldInfoPtr_customData;
-
-		private static readonly IntPtr NativeFieldInfoPtr___u__1;
-
-		private static readonly IntPtr NativeFieldInfoPtr___u__2;
-
-		/// <summary>
-		/// This method handle is resolved in the static constructor, but this wrapper declares no
-		/// method that invokes it.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
-
 		public unsafe int __1__state
 		{
 			get

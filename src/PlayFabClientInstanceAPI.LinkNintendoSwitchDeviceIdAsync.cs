@@ -15,7 +15,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 	/// outcome.
 	/// </summary>
 	[ObfuscatedName("PlayFab.PlayFabClientInstanceAPI/<LinkNintendoSwitchDeviceIdAsync>d__89")]
-	public sealed class _LinkNintendoSwitchDeviceIdAsync_d__89 : Il2CppSystem.ValueType
+	public sealed partial class _LinkNintendoSwitchDeviceIdAsync_d__89 : Il2CppSystem.ValueType
 	{
 		/// <summary>
 		/// Each handle is set once in the static constructor and combined with the runtime field
@@ -175,16 +175,6 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr2 = (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 				*(PlayFabUtil.SynchronizationContextRemover*)(void*)intPtr2 = value;
-			}
-		}
-
-		public unsafe TaskAwaiter<Il2CppSystem.Object> __u__2
-		{
-			get
-			{
-				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
-				// Returns a boxed copy of the awaiter; no setter exists to store one back.
-				return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, intPtr));
 			}
 		}
 

@@ -216,5 +216,15 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, num));
             }
         }
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_request;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_extraHeaders;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_customData;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___u__2;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
     }
 }

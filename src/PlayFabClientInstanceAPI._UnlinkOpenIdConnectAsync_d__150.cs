@@ -135,6 +135,22 @@ namespace PlayFab
                     return new TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Object>>.NativeClassPtr, intPtr));
                 }
             }
+            static _UnlinkOpenIdConnectAsync_d__150()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkOpenIdConnectAsync_d__150>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientInstanceAPI>.NativeClassPtr, "<UnlinkOpenIdConnectAsync>d__150");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkOpenIdConnectAsync_d__150>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkOpenIdConnectAsync_d__150>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_extraHeaders = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkOpenIdConnectAsync_d__150>.NativeClassPtr, "extraHeaders");
+                NativeFieldInfoPtr_customData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkOpenIdConnectAsync_d__150>.NativeClassPtr, "customData");
+                NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkOpenIdConnectAsync_d__150>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_UnlinkOpenIdConnectAsync_d__150>.NativeClassPtr, "<>u__2");
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_extraHeaders;
+            private static readonly IntPtr NativeFieldInfoPtr_customData;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
         }
     }
 }

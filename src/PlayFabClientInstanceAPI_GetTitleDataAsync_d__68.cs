@@ -49,5 +49,15 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, intPtr));
             }
         }
+        static _GetTitleDataAsync_d__68()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetTitleDataAsync_d__68>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFabClientInstanceAPI>.NativeClassPtr, "<GetTitleDataAsync>d__68");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetTitleDataAsync_d__68>.NativeClassPtr);
+            NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetTitleDataAsync_d__68>.NativeClassPtr, "<>u__1");
+            NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetTitleDataAsync_d__68>.NativeClassPtr, "<>u__2");
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeFieldInfoPtr___u__2;
     }
 }

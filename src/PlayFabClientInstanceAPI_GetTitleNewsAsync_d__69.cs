@@ -92,7 +92,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
                 IntPtr intPtr2 = *(IntPtr*)(void*)objectPointer;
                 GetTitleNewsRequest result;
-                if (intPtr2 == 0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -123,7 +123,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 IntPtr intPtr2 = *(IntPtr*)(void*)objectPointer;
                 PlayFabClientInstanceAPI result;
-                if (intPtr2 == 0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -154,7 +154,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
                 IntPtr intPtr2 = *(IntPtr*)(void*)objectPointer;
                 Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-                if (intPtr2 == 0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -185,7 +185,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
                 IntPtr intPtr2 = *(IntPtr*)(void*)objectPointer;
                 Il2CppSystem.Object result;
-                if (intPtr2 == 0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -251,7 +251,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             IntPtr* intPtr = null;
             // A native exception comes back through zero and is rethrown on the next line, so it
             // is never lost silently.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -266,7 +266,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

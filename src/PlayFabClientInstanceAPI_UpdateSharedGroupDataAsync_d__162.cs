@@ -7,7 +7,6 @@ using System;
 using System.Runtime.CompilerServices;
 using PlayFab.ClientModels;
 using Il2CppSystem.Runtime.CompilerServices;
-using PlayFabUtil;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Threading.Tasks;

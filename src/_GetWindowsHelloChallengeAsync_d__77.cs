@@ -15,7 +15,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		/// sees the fields in place rather than a copy's header.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 383206L, XrefRangeEnd = 383209L, MetadataInitTokenRva = 41094772L, MetadataInitFlagRva = 53621126L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 383206, XrefRangeEnd = 383209, MetadataInitTokenRva = 41094772L, MetadataInitFlagRva = 53621126L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			// One pointer slot per native argument; a null stateMachine is passed as a zero

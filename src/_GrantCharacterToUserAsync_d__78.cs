@@ -42,7 +42,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		/// so state changes persist in place.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 383209L, XrefRangeEnd = 383258L, MetadataInitTokenRva = 41095048L, MetadataInitFlagRva = 53621127L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 383209, XrefRangeEnd = 383258, MetadataInitTokenRva = 41095048L, MetadataInitFlagRva = 53621127L)]
 		public unsafe void MoveNext()
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var ex);
@@ -51,7 +51,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 383258L, XrefRangeEnd = 383261L, MetadataInitTokenRva = 41095096L, MetadataInitFlagRva = 53621128L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 383258, XrefRangeEnd = 383261, MetadataInitTokenRva = 41095096L, MetadataInitFlagRva = 53621128L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			// Single argument slot; a null stateMachine becomes a zero pointer.

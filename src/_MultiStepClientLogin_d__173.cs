@@ -67,7 +67,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			// Packs the one pointer argument; the call passes the unboxed struct as the method
 			// target.
 			void* ptr = stackalloc void*[sizeof(void*) * 1];
-			*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

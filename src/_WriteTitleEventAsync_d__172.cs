@@ -237,7 +237,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			// One pointer-sized slot holds the single argument; a null state machine is passed as
 			// a zero pointer.
 			void* ptr = stackalloc void*[sizeof(void*) * 1];
-			*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr intPtr;
 			// The target is the unboxed value data, because methods on a value type expect a
 			// pointer to its fields, not to the box header.
