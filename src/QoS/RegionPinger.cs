@@ -113,20 +113,15 @@ namespace PlayFab.QoS
             }
         }
 
-        /// <summary>"host:port", "[IPv6]:port", or a host or address alone, which takes DefaultPort.</summary>
+        /// <summary>"host:port" or "[IPv6]:port"; an address without a port can't be pinged.</summary>
         private static async Task<IPEndPoint> ResolveAsync(string address, CancellationToken cancellationToken)
         {
-            if (IPEndPoint.TryParse(address, out var endPoint))
-                return endPoint.Port == 0 ? new IPEndPoint(endPoint.Address, DefaultPort) : endPoint;
-            var host = address;
-            var port = DefaultPort;
+            if (IPEndPoint.TryParse(address, out var endPoint) && endPoint.Port != 0)
+                return endPoint;
             var colon = address.LastIndexOf(':');
-            if (colon > 0 && address.IndexOf(':') == colon && int.TryParse(address.Substring(colon + 1), out var givenPort))
-            {
-                host = address.Substring(0, colon);
-                port = givenPort;
-            }
-            var addresses = await Dns.GetHostAddressesAsync(host, cancellationToken).ConfigureAwait(false);
+            if (colon <= 0 || address.IndexOf(':') != colon || !int.TryParse(address.Substring(colon + 1), out var port))
+                throw new SocketException((int)SocketError.AddressNotAvailable);
+            var addresses = await Dns.GetHostAddressesAsync(address.Substring(0, colon), cancellationToken).ConfigureAwait(false);
             if (addresses.Length == 0)
                 throw new SocketException((int)SocketError.HostNotFound);
             return new IPEndPoint(addresses[0], port);
