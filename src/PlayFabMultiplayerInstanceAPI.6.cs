@@ -12,199 +12,199 @@ namespace PlayFab
         /// static constructor, so renaming the native field breaks the lookup even though this
         /// declaration still compiles.
         /// </summary>
-        private static readonly System.IntPtr NativeFieldInfoPtr_apiSettings;
+        public static readonly System.IntPtr NativeFieldInfoPtr_apiSettings;
 
         /// <summary>
         /// Handle to the native instance field "authenticationContext". Like apiSettings, it is
         /// found only by the string passed in the static constructor.
         /// </summary>
-        private static readonly System.IntPtr NativeFieldInfoPtr_authenticationContext;
+        public static readonly System.IntPtr NativeFieldInfoPtr_authenticationContext;
 
         /// <summary>
         /// Constructor overload that takes only an authentication context. It shares the name
         /// "_ctor" with the next overload, so the two are told apart only by their tokens
         /// (100663900 here, 100663901 for the other).
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0;
 
         /// <summary>
         /// Constructor overload that takes API settings and an authentication context. Its token is
         /// one above the single-argument overload, so swapping the two token numbers would bind
         /// each pointer to the other constructor.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0;
 
         /// <summary>
         /// Each pointer name spells out the native method name, its visibility, its return type,
         /// its parameter types and a trailing ordinal. The name is only a label: the method
         /// actually bound is chosen by the token in the static constructor.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0;
 
         /// <summary>
         /// Takes no arguments and returns nothing, so it is the simplest signature in the class to
         /// check against its token.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0;
 
         /// <summary>
         /// Every Async method below follows one shape. It takes a request object, an Object and a
         /// Dictionary of String to String, and returns a Task of PlayFabResult wrapping the
         /// response type named in the pointer.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_CancelAllMatchmakingTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllMatchmakingTicketsForPlayerResult_CancelAllMatchmakingTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CancelAllMatchmakingTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllMatchmakingTicketsForPlayerResult_CancelAllMatchmakingTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_CancelAllServerBackfillTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllServerBackfillTicketsForPlayerResult_CancelAllServerBackfillTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CancelAllServerBackfillTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllServerBackfillTicketsForPlayerResult_CancelAllServerBackfillTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_CancelMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CancelMatchmakingTicketResult_CancelMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CancelMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CancelMatchmakingTicketResult_CancelMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_CancelServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CancelServerBackfillTicketResult_CancelServerBackfillTicketRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CancelServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CancelServerBackfillTicketResult_CancelServerBackfillTicketRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_CreateBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_CreateBuildAliasRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CreateBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_CreateBuildAliasRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_CreateBuildWithCustomContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithCustomContainerResponse_CreateBuildWithCustomContainerRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CreateBuildWithCustomContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithCustomContainerResponse_CreateBuildWithCustomContainerRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_CreateBuildWithManagedContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithManagedContainerResponse_CreateBuildWithManagedContainerRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CreateBuildWithManagedContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithManagedContainerResponse_CreateBuildWithManagedContainerRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_CreateMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CreateMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_CreateRemoteUserAsync_Public_Task_1_PlayFabResult_1_CreateRemoteUserResponse_CreateRemoteUserRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CreateRemoteUserAsync_Public_Task_1_PlayFabResult_1_CreateRemoteUserResponse_CreateRemoteUserRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_CreateServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CreateServerBackfillTicketResult_CreateServerBackfillTicketRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CreateServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CreateServerBackfillTicketResult_CreateServerBackfillTicketRequest_Object_Dictionary_2_String_String_0;
 
         /// <summary>
         /// Server-side ticket creation returns the same CreateMatchmakingTicketResult as the
         /// client-side CreateMatchmakingTicketAsync above. Only the request type differs, so code
         /// that handles the result can serve both.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_CreateServerMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateServerMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_CreateServerMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateServerMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
 
         /// <summary>
         /// This and the other Delete, Shutdown, Untag, UpdateBuildRegion(s) and UploadCertificate
         /// calls return PlayFabResult of EmptyResponse. Success carries no payload, so callers
         /// learn only whether the call succeeded.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_DeleteAssetAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteAssetRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_DeleteAssetAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteAssetRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_DeleteBuildAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_DeleteBuildAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_DeleteBuildAliasAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildAliasRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_DeleteBuildAliasAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildAliasRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_DeleteBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRegionRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_DeleteBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRegionRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_DeleteCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteCertificateRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_DeleteCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteCertificateRequest_Object_Dictionary_2_String_String_0;
 
         /// <summary>
         /// The method name says "Repository" but the request type is DeleteContainerImageRequest.
         /// Both parts belong to the native signature and must stay exactly as written.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_DeleteContainerImageRepositoryAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteContainerImageRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_DeleteContainerImageRepositoryAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteContainerImageRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_DeleteRemoteUserAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteRemoteUserRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_DeleteRemoteUserAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteRemoteUserRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_EnableMultiplayerServersForTitleAsync_Public_Task_1_PlayFabResult_1_EnableMultiplayerServersForTitleResponse_EnableMultiplayerServersForTitleRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_EnableMultiplayerServersForTitleAsync_Public_Task_1_PlayFabResult_1_EnableMultiplayerServersForTitleResponse_EnableMultiplayerServersForTitleRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetAssetUploadUrlAsync_Public_Task_1_PlayFabResult_1_GetAssetUploadUrlResponse_GetAssetUploadUrlRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetAssetUploadUrlAsync_Public_Task_1_PlayFabResult_1_GetAssetUploadUrlResponse_GetAssetUploadUrlRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetBuildAsync_Public_Task_1_PlayFabResult_1_GetBuildResponse_GetBuildRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetBuildAsync_Public_Task_1_PlayFabResult_1_GetBuildResponse_GetBuildRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_GetBuildAliasRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_GetBuildAliasRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetContainerRegistryCredentialsAsync_Public_Task_1_PlayFabResult_1_GetContainerRegistryCredentialsResponse_GetContainerRegistryCredentialsRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetContainerRegistryCredentialsAsync_Public_Task_1_PlayFabResult_1_GetContainerRegistryCredentialsResponse_GetContainerRegistryCredentialsRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetMatchAsync_Public_Task_1_PlayFabResult_1_GetMatchResult_GetMatchRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetMatchAsync_Public_Task_1_PlayFabResult_1_GetMatchResult_GetMatchRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_GetMatchmakingQueueResult_GetMatchmakingQueueRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_GetMatchmakingQueueResult_GetMatchmakingQueueRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_GetMatchmakingTicketResult_GetMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_GetMatchmakingTicketResult_GetMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetMultiplayerServerDetailsAsync_Public_Task_1_PlayFabResult_1_GetMultiplayerServerDetailsResponse_GetMultiplayerServerDetailsRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetMultiplayerServerDetailsAsync_Public_Task_1_PlayFabResult_1_GetMultiplayerServerDetailsResponse_GetMultiplayerServerDetailsRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetMultiplayerServerLogsAsync_Public_Task_1_PlayFabResult_1_GetMultiplayerServerLogsResponse_GetMultiplayerServerLogsRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetMultiplayerServerLogsAsync_Public_Task_1_PlayFabResult_1_GetMultiplayerServerLogsResponse_GetMultiplayerServerLogsRequest_Object_Dictionary_2_String_String_0;
 
         /// <summary>
         /// Session-log lookup by id returns the same GetMultiplayerServerLogsResponse as
         /// GetMultiplayerServerLogsAsync.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetMultiplayerSessionLogsBySessionIdAsync_Public_Task_1_PlayFabResult_1_GetMultiplayerServerLogsResponse_GetMultiplayerSessionLogsBySessionIdRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetMultiplayerSessionLogsBySessionIdAsync_Public_Task_1_PlayFabResult_1_GetMultiplayerServerLogsResponse_GetMultiplayerSessionLogsBySessionIdRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetQueueStatisticsAsync_Public_Task_1_PlayFabResult_1_GetQueueStatisticsResult_GetQueueStatisticsRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetQueueStatisticsAsync_Public_Task_1_PlayFabResult_1_GetQueueStatisticsResult_GetQueueStatisticsRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetRemoteLoginEndpointAsync_Public_Task_1_PlayFabResult_1_GetRemoteLoginEndpointResponse_GetRemoteLoginEndpointRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetRemoteLoginEndpointAsync_Public_Task_1_PlayFabResult_1_GetRemoteLoginEndpointResponse_GetRemoteLoginEndpointRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_GetServerBackfillTicketResult_GetServerBackfillTicketRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_GetServerBackfillTicketResult_GetServerBackfillTicketRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetTitleEnabledForMultiplayerServersStatusAsync_Public_Task_1_PlayFabResult_1_GetTitleEnabledForMultiplayerServersStatusResponse_GetTitleEnabledForMultiplayerServersStatusRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetTitleEnabledForMultiplayerServersStatusAsync_Public_Task_1_PlayFabResult_1_GetTitleEnabledForMultiplayerServersStatusResponse_GetTitleEnabledForMultiplayerServersStatusRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetTitleMultiplayerServersQuotasAsync_Public_Task_1_PlayFabResult_1_GetTitleMultiplayerServersQuotasResponse_GetTitleMultiplayerServersQuotasRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_GetTitleMultiplayerServersQuotasAsync_Public_Task_1_PlayFabResult_1_GetTitleMultiplayerServersQuotasResponse_GetTitleMultiplayerServersQuotasRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_JoinMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_JoinMatchmakingTicketResult_JoinMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_JoinMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_JoinMatchmakingTicketResult_JoinMatchmakingTicketRequest_Object_Dictionary_2_String_String_0;
 
         /// <summary>
         /// Archived and live server listings share ListMultiplayerServersRequest and
         /// ListMultiplayerServersResponse. Only the method name and token separate the two
         /// pointers.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListArchivedMultiplayerServersAsync_Public_Task_1_PlayFabResult_1_ListMultiplayerServersResponse_ListMultiplayerServersRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListArchivedMultiplayerServersAsync_Public_Task_1_PlayFabResult_1_ListMultiplayerServersResponse_ListMultiplayerServersRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListAssetSummariesAsync_Public_Task_1_PlayFabResult_1_ListAssetSummariesResponse_ListAssetSummariesRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListAssetSummariesAsync_Public_Task_1_PlayFabResult_1_ListAssetSummariesResponse_ListAssetSummariesRequest_Object_Dictionary_2_String_String_0;
 
         /// <summary>
         /// This is the only method here that takes MultiplayerEmptyRequest; the rest each have a
         /// request type of their own.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListBuildAliasesAsync_Public_Task_1_PlayFabResult_1_ListBuildAliasesForTitleResponse_MultiplayerEmptyRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListBuildAliasesAsync_Public_Task_1_PlayFabResult_1_ListBuildAliasesForTitleResponse_MultiplayerEmptyRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListBuildSummariesAsync_Public_Task_1_PlayFabResult_1_ListBuildSummariesResponse_ListBuildSummariesRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListBuildSummariesAsync_Public_Task_1_PlayFabResult_1_ListBuildSummariesResponse_ListBuildSummariesRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListCertificateSummariesAsync_Public_Task_1_PlayFabResult_1_ListCertificateSummariesResponse_ListCertificateSummariesRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListCertificateSummariesAsync_Public_Task_1_PlayFabResult_1_ListCertificateSummariesResponse_ListCertificateSummariesRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListContainerImagesAsync_Public_Task_1_PlayFabResult_1_ListContainerImagesResponse_ListContainerImagesRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListContainerImagesAsync_Public_Task_1_PlayFabResult_1_ListContainerImagesResponse_ListContainerImagesRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListContainerImageTagsAsync_Public_Task_1_PlayFabResult_1_ListContainerImageTagsResponse_ListContainerImageTagsRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListContainerImageTagsAsync_Public_Task_1_PlayFabResult_1_ListContainerImageTagsResponse_ListContainerImageTagsRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListMatchmakingQueuesAsync_Public_Task_1_PlayFabResult_1_ListMatchmakingQueuesResult_ListMatchmakingQueuesRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListMatchmakingQueuesAsync_Public_Task_1_PlayFabResult_1_ListMatchmakingQueuesResult_ListMatchmakingQueuesRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListMatchmakingTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_ListMatchmakingTicketsForPlayerResult_ListMatchmakingTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListMatchmakingTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_ListMatchmakingTicketsForPlayerResult_ListMatchmakingTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
 
         /// <summary>
         /// Same request and response types as ListArchivedMultiplayerServersAsync. Do not reuse one
         /// pointer for the other.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListMultiplayerServersAsync_Public_Task_1_PlayFabResult_1_ListMultiplayerServersResponse_ListMultiplayerServersRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListMultiplayerServersAsync_Public_Task_1_PlayFabResult_1_ListMultiplayerServersResponse_ListMultiplayerServersRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListPartyQosServersAsync_Public_Task_1_PlayFabResult_1_ListPartyQosServersResponse_ListPartyQosServersRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListPartyQosServersAsync_Public_Task_1_PlayFabResult_1_ListPartyQosServersResponse_ListPartyQosServersRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListQosServersAsync_Public_Task_1_PlayFabResult_1_ListQosServersResponse_ListQosServersRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListQosServersAsync_Public_Task_1_PlayFabResult_1_ListQosServersResponse_ListQosServersRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListQosServersForTitleAsync_Public_Task_1_PlayFabResult_1_ListQosServersForTitleResponse_ListQosServersForTitleRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListQosServersForTitleAsync_Public_Task_1_PlayFabResult_1_ListQosServersForTitleResponse_ListQosServersForTitleRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListServerBackfillTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_ListServerBackfillTicketsForPlayerResult_ListServerBackfillTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListServerBackfillTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_ListServerBackfillTicketsForPlayerResult_ListServerBackfillTicketsForPlayerRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ListVirtualMachineSummariesAsync_Public_Task_1_PlayFabResult_1_ListVirtualMachineSummariesResponse_ListVirtualMachineSummariesRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ListVirtualMachineSummariesAsync_Public_Task_1_PlayFabResult_1_ListVirtualMachineSummariesResponse_ListVirtualMachineSummariesRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_RemoveMatchmakingQueueResult_RemoveMatchmakingQueueRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_RemoveMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_RemoveMatchmakingQueueResult_RemoveMatchmakingQueueRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_RequestMultiplayerServerAsync_Public_Task_1_PlayFabResult_1_RequestMultiplayerServerResponse_RequestMultiplayerServerRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_RequestMultiplayerServerAsync_Public_Task_1_PlayFabResult_1_RequestMultiplayerServerResponse_RequestMultiplayerServerRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_RolloverContainerRegistryCredentialsAsync_Public_Task_1_PlayFabResult_1_RolloverContainerRegistryCredentialsResponse_RolloverContainerRegistryCredentialsRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_RolloverContainerRegistryCredentialsAsync_Public_Task_1_PlayFabResult_1_RolloverContainerRegistryCredentialsResponse_RolloverContainerRegistryCredentialsRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_SetMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_SetMatchmakingQueueResult_SetMatchmakingQueueRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_SetMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_SetMatchmakingQueueResult_SetMatchmakingQueueRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_ShutdownMultiplayerServerAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_ShutdownMultiplayerServerRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_ShutdownMultiplayerServerAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_ShutdownMultiplayerServerRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_UntagContainerImageAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UntagContainerImageRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_UntagContainerImageAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UntagContainerImageRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_UpdateBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_UpdateBuildAliasRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_UpdateBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_UpdateBuildAliasRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_UpdateBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_UpdateBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionRequest_Object_Dictionary_2_String_String_0;
 
         /// <summary>
         /// Plural counterpart of UpdateBuildRegionAsync, with its own request type and token.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_UpdateBuildRegionsAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionsRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_UpdateBuildRegionsAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionsRequest_Object_Dictionary_2_String_String_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_UploadCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UploadCertificateRequest_Object_Dictionary_2_String_String_0;
+        public static readonly System.IntPtr NativeMethodInfoPtr_UploadCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UploadCertificateRequest_Object_Dictionary_2_String_String_0;
 
         /// <summary>
         /// Runs once, before the first use of any static member or the first instance is created.

@@ -30,7 +30,7 @@ internal static class Game
     public static List<string> AsyncWrappersMissingTheirMethod(Type api, object instance)
     {
         RuntimeHelpers.RunClassConstructor(api.TypeHandle);
-        var handles = api.GetFields(BindingFlags.NonPublic | BindingFlags.Static)
+        var handles = api.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
             .Where(f => f.Name.StartsWith("NativeMethodInfoPtr_") && f.FieldType == typeof(IntPtr) && (IntPtr)f.GetValue(null) != IntPtr.Zero)
             .ToList();
         var wrong = new List<string>();
