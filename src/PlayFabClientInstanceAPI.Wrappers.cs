@@ -7,112 +7,56 @@ namespace PlayFab
 	/// <summary>
 	/// Proxy-form wrappers for the calls whose only other copies in this project are written in
 	/// the plain form (against an HTTP runtime this library does not hold), or that no other piece
-	/// offers. Each forwards to the native method whose handle the static constructor resolves,
-	/// like every other wrapper.
+	/// offers. Each forwards through InvokeNative (PlayFabClientInstanceAPI.3.cs) to the native
+	/// method whose handle the static constructor resolves, like every other wrapper.
 	/// </summary>
 	public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 	{
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AcceptTradeResponse>> AcceptTradeAsync(AcceptTradeRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AcceptTradeResponse>> AcceptTradeAsync(AcceptTradeRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcceptTradeAsync_Public_Task_1_PlayFabResult_1_AcceptTradeResponse_AcceptTradeRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_AcceptTradeAsync_Public_Task_1_PlayFabResult_1_AcceptTradeResponse_AcceptTradeRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AcceptTradeResponse>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddFriendResult>> AddFriendAsync(AddFriendRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddFriendResult>> AddFriendAsync(AddFriendRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFriendAsync_Public_Task_1_PlayFabResult_1_AddFriendResult_AddFriendRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_AddFriendAsync_Public_Task_1_PlayFabResult_1_AddFriendResult_AddFriendRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddFriendResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddGenericIDResult>> AddGenericIDAsync(AddGenericIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddGenericIDResult>> AddGenericIDAsync(AddGenericIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddGenericIDAsync_Public_Task_1_PlayFabResult_1_AddGenericIDResult_AddGenericIDRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_AddGenericIDAsync_Public_Task_1_PlayFabResult_1_AddGenericIDResult_AddGenericIDRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddGenericIDResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddOrUpdateContactEmailResult>> AddOrUpdateContactEmailAsync(AddOrUpdateContactEmailRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddOrUpdateContactEmailResult>> AddOrUpdateContactEmailAsync(AddOrUpdateContactEmailRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOrUpdateContactEmailAsync_Public_Task_1_PlayFabResult_1_AddOrUpdateContactEmailResult_AddOrUpdateContactEmailRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_AddOrUpdateContactEmailAsync_Public_Task_1_PlayFabResult_1_AddOrUpdateContactEmailResult_AddOrUpdateContactEmailRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddOrUpdateContactEmailResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddSharedGroupMembersResult>> AddSharedGroupMembersAsync(AddSharedGroupMembersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddSharedGroupMembersResult>> AddSharedGroupMembersAsync(AddSharedGroupMembersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSharedGroupMembersAsync_Public_Task_1_PlayFabResult_1_AddSharedGroupMembersResult_AddSharedGroupMembersRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_AddSharedGroupMembersAsync_Public_Task_1_PlayFabResult_1_AddSharedGroupMembersResult_AddSharedGroupMembersRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddSharedGroupMembersResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddUsernamePasswordResult>> AddUsernamePasswordAsync(AddUsernamePasswordRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddUsernamePasswordResult>> AddUsernamePasswordAsync(AddUsernamePasswordRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddUsernamePasswordAsync_Public_Task_1_PlayFabResult_1_AddUsernamePasswordResult_AddUsernamePasswordRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_AddUsernamePasswordAsync_Public_Task_1_PlayFabResult_1_AddUsernamePasswordResult_AddUsernamePasswordRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AddUsernamePasswordResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ModifyUserVirtualCurrencyResult>> AddUserVirtualCurrencyAsync(AddUserVirtualCurrencyRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ModifyUserVirtualCurrencyResult>> AddUserVirtualCurrencyAsync(AddUserVirtualCurrencyRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddUserVirtualCurrencyAsync_Public_Task_1_PlayFabResult_1_ModifyUserVirtualCurrencyResult_AddUserVirtualCurrencyRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_AddUserVirtualCurrencyAsync_Public_Task_1_PlayFabResult_1_ModifyUserVirtualCurrencyResult_AddUserVirtualCurrencyRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ModifyUserVirtualCurrencyResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AndroidDevicePushNotificationRegistrationResult>> AndroidDevicePushNotificationRegistrationAsync(AndroidDevicePushNotificationRegistrationRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AndroidDevicePushNotificationRegistrationResult>> AndroidDevicePushNotificationRegistrationAsync(AndroidDevicePushNotificationRegistrationRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AndroidDevicePushNotificationRegistrationAsync_Public_Task_1_PlayFabResult_1_AndroidDevicePushNotificationRegistrationResult_AndroidDevicePushNotificationRegistrationRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_AndroidDevicePushNotificationRegistrationAsync_Public_Task_1_PlayFabResult_1_AndroidDevicePushNotificationRegistrationResult_AndroidDevicePushNotificationRegistrationRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<AndroidDevicePushNotificationRegistrationResult>>(task);
 		}
 
@@ -120,16 +64,9 @@ namespace PlayFab
 		/// Request and result are GameServerRegionsRequest and GameServerRegionsResult, without the Get
 		/// prefix.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GameServerRegionsResult>> GetGameServerRegionsAsync(GameServerRegionsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GameServerRegionsResult>> GetGameServerRegionsAsync(GameServerRegionsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameServerRegionsAsync_Public_Task_1_PlayFabResult_1_GameServerRegionsResult_GameServerRegionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetGameServerRegionsAsync_Public_Task_1_PlayFabResult_1_GameServerRegionsResult_GameServerRegionsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GameServerRegionsResult>>(task);
 		}
 
@@ -137,48 +74,27 @@ namespace PlayFab
 		/// Same calling pattern. The result type is shared with GetFriendLeaderboardAsync, so code that
 		/// handles the result can serve both.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardResult>> GetLeaderboardAsync(GetLeaderboardRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardResult>> GetLeaderboardAsync(GetLeaderboardRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLeaderboardAsync_Public_Task_1_PlayFabResult_1_GetLeaderboardResult_GetLeaderboardRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetLeaderboardAsync_Public_Task_1_PlayFabResult_1_GetLeaderboardResult_GetLeaderboardRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardResult>>(task);
 		}
 
 		/// <summary>
 		/// Same calling pattern, centred on a character rather than a player.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardAroundCharacterResult>> GetLeaderboardAroundCharacterAsync(GetLeaderboardAroundCharacterRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardAroundCharacterResult>> GetLeaderboardAroundCharacterAsync(GetLeaderboardAroundCharacterRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLeaderboardAroundCharacterAsync_Public_Task_1_PlayFabResult_1_GetLeaderboardAroundCharacterResult_GetLeaderboardAroundCharacterRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetLeaderboardAroundCharacterAsync_Public_Task_1_PlayFabResult_1_GetLeaderboardAroundCharacterResult_GetLeaderboardAroundCharacterRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardAroundCharacterResult>>(task);
 		}
 
 		/// <summary>
 		/// Same calling pattern, centred on the player.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardAroundPlayerResult>> GetLeaderboardAroundPlayerAsync(GetLeaderboardAroundPlayerRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardAroundPlayerResult>> GetLeaderboardAroundPlayerAsync(GetLeaderboardAroundPlayerRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLeaderboardAroundPlayerAsync_Public_Task_1_PlayFabResult_1_GetLeaderboardAroundPlayerResult_GetLeaderboardAroundPlayerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetLeaderboardAroundPlayerAsync_Public_Task_1_PlayFabResult_1_GetLeaderboardAroundPlayerResult_GetLeaderboardAroundPlayerRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardAroundPlayerResult>>(task);
 		}
 
@@ -186,16 +102,9 @@ namespace PlayFab
 		/// The method name says UserCharacters, while the request and result types say UsersCharacters.
 		/// Both spellings must stay as written to match the game's types and method info.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardForUsersCharactersResult>> GetLeaderboardForUserCharactersAsync(GetLeaderboardForUsersCharactersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardForUsersCharactersResult>> GetLeaderboardForUserCharactersAsync(GetLeaderboardForUsersCharactersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLeaderboardForUserCharactersAsync_Public_Task_1_PlayFabResult_1_GetLeaderboardForUsersCharactersResult_GetLeaderboardForUsersCharactersRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetLeaderboardForUserCharactersAsync_Public_Task_1_PlayFabResult_1_GetLeaderboardForUsersCharactersResult_GetLeaderboardForUsersCharactersRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetLeaderboardForUsersCharactersResult>>(task);
 		}
 
@@ -203,16 +112,9 @@ namespace PlayFab
 		/// Same calling pattern. The task resolves to a payment token result, so callers should avoid
 		/// logging its contents.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPaymentTokenResult>> GetPaymentTokenAsync(GetPaymentTokenRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPaymentTokenResult>> GetPaymentTokenAsync(GetPaymentTokenRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPaymentTokenAsync_Public_Task_1_PlayFabResult_1_GetPaymentTokenResult_GetPaymentTokenRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPaymentTokenAsync_Public_Task_1_PlayFabResult_1_GetPaymentTokenResult_GetPaymentTokenRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPaymentTokenResult>>(task);
 		}
 
@@ -221,16 +123,9 @@ namespace PlayFab
 		/// native side returns a Task that completes when the backend replies, and this method does
 		/// not wait for that reply.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPhotonAuthenticationTokenResult>> GetPhotonAuthenticationTokenAsync(GetPhotonAuthenticationTokenRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPhotonAuthenticationTokenResult>> GetPhotonAuthenticationTokenAsync(GetPhotonAuthenticationTokenRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPhotonAuthenticationTokenAsync_Public_Task_1_PlayFabResult_1_GetPhotonAuthenticationTokenResult_GetPhotonAuthenticationTokenRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPhotonAuthenticationTokenAsync_Public_Task_1_PlayFabResult_1_GetPhotonAuthenticationTokenResult_GetPhotonAuthenticationTokenRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPhotonAuthenticationTokenResult>>(task);
 		}
 
@@ -239,16 +134,9 @@ namespace PlayFab
 		/// and null rules as the sign-in token call: arguments are packed in order, native
 		/// exceptions are rethrown, and a zero result becomes null.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerCombinedInfoResult>> GetPlayerCombinedInfoAsync(GetPlayerCombinedInfoRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerCombinedInfoResult>> GetPlayerCombinedInfoAsync(GetPlayerCombinedInfoRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerCombinedInfoAsync_Public_Task_1_PlayFabResult_1_GetPlayerCombinedInfoResult_GetPlayerCombinedInfoRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayerCombinedInfoAsync_Public_Task_1_PlayFabResult_1_GetPlayerCombinedInfoResult_GetPlayerCombinedInfoRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerCombinedInfoResult>>(task);
 		}
 
@@ -256,16 +144,9 @@ namespace PlayFab
 		/// Requests the player's profile. It returns null when the native call yields no Task, and
 		/// it throws when the native side raised an exception.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerProfileResult>> GetPlayerProfileAsync(GetPlayerProfileRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerProfileResult>> GetPlayerProfileAsync(GetPlayerProfileRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerProfileAsync_Public_Task_1_PlayFabResult_1_GetPlayerProfileResult_GetPlayerProfileRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayerProfileAsync_Public_Task_1_PlayFabResult_1_GetPlayerProfileResult_GetPlayerProfileRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerProfileResult>>(task);
 		}
 
@@ -273,16 +154,9 @@ namespace PlayFab
 		/// Requests the segments the player belongs to. It uses the same three-slot argument order
 		/// as the other calls in this class.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerSegmentsResult>> GetPlayerSegmentsAsync(GetPlayerSegmentsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerSegmentsResult>> GetPlayerSegmentsAsync(GetPlayerSegmentsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerSegmentsAsync_Public_Task_1_PlayFabResult_1_GetPlayerSegmentsResult_GetPlayerSegmentsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayerSegmentsAsync_Public_Task_1_PlayFabResult_1_GetPlayerSegmentsResult_GetPlayerSegmentsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerSegmentsResult>>(task);
 		}
 
@@ -290,16 +164,9 @@ namespace PlayFab
 		/// Requests the player's statistics. customData and extraHeaders are optional, and passing
 		/// null for them sends null references to the native call.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerStatisticsResult>> GetPlayerStatisticsAsync(GetPlayerStatisticsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerStatisticsResult>> GetPlayerStatisticsAsync(GetPlayerStatisticsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerStatisticsAsync_Public_Task_1_PlayFabResult_1_GetPlayerStatisticsResult_GetPlayerStatisticsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayerStatisticsAsync_Public_Task_1_PlayFabResult_1_GetPlayerStatisticsResult_GetPlayerStatisticsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerStatisticsResult>>(task);
 		}
 
@@ -307,16 +174,9 @@ namespace PlayFab
 		/// Requests the version history of the player's statistics. The result type differs from
 		/// the plain statistics call, so the two method-info pointers must not be swapped.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerStatisticVersionsResult>> GetPlayerStatisticVersionsAsync(GetPlayerStatisticVersionsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerStatisticVersionsResult>> GetPlayerStatisticVersionsAsync(GetPlayerStatisticVersionsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerStatisticVersionsAsync_Public_Task_1_PlayFabResult_1_GetPlayerStatisticVersionsResult_GetPlayerStatisticVersionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayerStatisticVersionsAsync_Public_Task_1_PlayFabResult_1_GetPlayerStatisticVersionsResult_GetPlayerStatisticVersionsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerStatisticVersionsResult>>(task);
 		}
 
@@ -324,16 +184,9 @@ namespace PlayFab
 		/// Requests the tags attached to the player. The call pattern is unchanged: pack the
 		/// arguments, invoke, rethrow any native exception, then wrap the result.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerTagsResult>> GetPlayerTagsAsync(GetPlayerTagsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerTagsResult>> GetPlayerTagsAsync(GetPlayerTagsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerTagsAsync_Public_Task_1_PlayFabResult_1_GetPlayerTagsResult_GetPlayerTagsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayerTagsAsync_Public_Task_1_PlayFabResult_1_GetPlayerTagsResult_GetPlayerTagsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerTagsResult>>(task);
 		}
 
@@ -341,16 +194,9 @@ namespace PlayFab
 		/// Requests the player's trades. Unlike the other calls, this result type is a Response
 		/// rather than a Result, and that type must match the native signature exactly.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerTradesResponse>> GetPlayerTradesAsync(GetPlayerTradesRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerTradesResponse>> GetPlayerTradesAsync(GetPlayerTradesRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerTradesAsync_Public_Task_1_PlayFabResult_1_GetPlayerTradesResponse_GetPlayerTradesRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayerTradesAsync_Public_Task_1_PlayFabResult_1_GetPlayerTradesResponse_GetPlayerTradesRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayerTradesResponse>>(task);
 		}
 
@@ -358,16 +204,9 @@ namespace PlayFab
 		/// Looks up backend player IDs from a list of Facebook IDs. Each call maps one request to
 		/// one pending Task.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromFacebookIDsResult>> GetPlayFabIDsFromFacebookIDsAsync(GetPlayFabIDsFromFacebookIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromFacebookIDsResult>> GetPlayFabIDsFromFacebookIDsAsync(GetPlayFabIDsFromFacebookIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayFabIDsFromFacebookIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromFacebookIDsResult_GetPlayFabIDsFromFacebookIDsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayFabIDsFromFacebookIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromFacebookIDsResult_GetPlayFabIDsFromFacebookIDsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromFacebookIDsResult>>(task);
 		}
 
@@ -375,16 +214,9 @@ namespace PlayFab
 		/// Looks up backend player IDs from Facebook Instant Games IDs. This is a different native
 		/// method from the plain Facebook lookup, with its own request and result types.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromFacebookInstantGamesIdsResult>> GetPlayFabIDsFromFacebookInstantGamesIdsAsync(GetPlayFabIDsFromFacebookInstantGamesIdsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromFacebookInstantGamesIdsResult>> GetPlayFabIDsFromFacebookInstantGamesIdsAsync(GetPlayFabIDsFromFacebookInstantGamesIdsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayFabIDsFromFacebookInstantGamesIdsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromFacebookInstantGamesIdsResult_GetPlayFabIDsFromFacebookInstantGamesIdsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayFabIDsFromFacebookInstantGamesIdsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromFacebookInstantGamesIdsResult_GetPlayFabIDsFromFacebookInstantGamesIdsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromFacebookInstantGamesIdsResult>>(task);
 		}
 
@@ -392,16 +224,9 @@ namespace PlayFab
 		/// Looks up backend player IDs from Game Center IDs. It returns null if the native side
 		/// yields no Task.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromGameCenterIDsResult>> GetPlayFabIDsFromGameCenterIDsAsync(GetPlayFabIDsFromGameCenterIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromGameCenterIDsResult>> GetPlayFabIDsFromGameCenterIDsAsync(GetPlayFabIDsFromGameCenterIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayFabIDsFromGameCenterIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromGameCenterIDsResult_GetPlayFabIDsFromGameCenterIDsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayFabIDsFromGameCenterIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromGameCenterIDsResult_GetPlayFabIDsFromGameCenterIDsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromGameCenterIDsResult>>(task);
 		}
 
@@ -409,16 +234,9 @@ namespace PlayFab
 		/// Looks up backend player IDs from generic service IDs. The same argument order and
 		/// exception handling apply as in every other call in this class.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromGenericIDsResult>> GetPlayFabIDsFromGenericIDsAsync(GetPlayFabIDsFromGenericIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromGenericIDsResult>> GetPlayFabIDsFromGenericIDsAsync(GetPlayFabIDsFromGenericIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayFabIDsFromGenericIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromGenericIDsResult_GetPlayFabIDsFromGenericIDsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayFabIDsFromGenericIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromGenericIDsResult_GetPlayFabIDsFromGenericIDsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromGenericIDsResult>>(task);
 		}
 
@@ -427,214 +245,102 @@ namespace PlayFab
 		/// the game's method by its cached method-info pointer, rethrow any exception, then
 		/// wrap the returned task pointer.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromGoogleIDsResult>> GetPlayFabIDsFromGoogleIDsAsync(GetPlayFabIDsFromGoogleIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromGoogleIDsResult>> GetPlayFabIDsFromGoogleIDsAsync(GetPlayFabIDsFromGoogleIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayFabIDsFromGoogleIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromGoogleIDsResult_GetPlayFabIDsFromGoogleIDsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayFabIDsFromGoogleIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromGoogleIDsResult_GetPlayFabIDsFromGoogleIDsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromGoogleIDsResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromKongregateIDsResult>> GetPlayFabIDsFromKongregateIDsAsync(GetPlayFabIDsFromKongregateIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromKongregateIDsResult>> GetPlayFabIDsFromKongregateIDsAsync(GetPlayFabIDsFromKongregateIDsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayFabIDsFromKongregateIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromKongregateIDsResult_GetPlayFabIDsFromKongregateIDsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayFabIDsFromKongregateIDsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromKongregateIDsResult_GetPlayFabIDsFromKongregateIDsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromKongregateIDsResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromNintendoSwitchDeviceIdsResult>> GetPlayFabIDsFromNintendoSwitchDeviceIdsAsync(GetPlayFabIDsFromNintendoSwitchDeviceIdsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromNintendoSwitchDeviceIdsResult>> GetPlayFabIDsFromNintendoSwitchDeviceIdsAsync(GetPlayFabIDsFromNintendoSwitchDeviceIdsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayFabIDsFromNintendoSwitchDeviceIdsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromNintendoSwitchDeviceIdsResult_GetPlayFabIDsFromNintendoSwitchDeviceIdsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetPlayFabIDsFromNintendoSwitchDeviceIdsAsync_Public_Task_1_PlayFabResult_1_GetPlayFabIDsFromNintendoSwitchDeviceIdsResult_GetPlayFabIDsFromNintendoSwitchDeviceIdsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetPlayFabIDsFromNintendoSwitchDeviceIdsResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetTitlePublicKeyResult>> GetTitlePublicKeyAsync(GetTitlePublicKeyRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetTitlePublicKeyResult>> GetTitlePublicKeyAsync(GetTitlePublicKeyRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTitlePublicKeyAsync_Public_Task_1_PlayFabResult_1_GetTitlePublicKeyResult_GetTitlePublicKeyRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetTitlePublicKeyAsync_Public_Task_1_PlayFabResult_1_GetTitlePublicKeyResult_GetTitlePublicKeyRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetTitlePublicKeyResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetTradeStatusResponse>> GetTradeStatusAsync(GetTradeStatusRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetTradeStatusResponse>> GetTradeStatusAsync(GetTradeStatusRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTradeStatusAsync_Public_Task_1_PlayFabResult_1_GetTradeStatusResponse_GetTradeStatusRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetTradeStatusAsync_Public_Task_1_PlayFabResult_1_GetTradeStatusResponse_GetTradeStatusRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetTradeStatusResponse>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>> GetUserDataAsync(GetUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>> GetUserDataAsync(GetUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserDataAsync_Public_Task_1_PlayFabResult_1_GetUserDataResult_GetUserDataRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetUserDataAsync_Public_Task_1_PlayFabResult_1_GetUserDataResult_GetUserDataRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserInventoryResult>> GetUserInventoryAsync(GetUserInventoryRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserInventoryResult>> GetUserInventoryAsync(GetUserInventoryRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserInventoryAsync_Public_Task_1_PlayFabResult_1_GetUserInventoryResult_GetUserInventoryRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetUserInventoryAsync_Public_Task_1_PlayFabResult_1_GetUserInventoryResult_GetUserInventoryRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserInventoryResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>> GetUserPublisherDataAsync(GetUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>> GetUserPublisherDataAsync(GetUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserPublisherDataAsync_Public_Task_1_PlayFabResult_1_GetUserDataResult_GetUserDataRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetUserPublisherDataAsync_Public_Task_1_PlayFabResult_1_GetUserDataResult_GetUserDataRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>> GetUserPublisherReadOnlyDataAsync(GetUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>> GetUserPublisherReadOnlyDataAsync(GetUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserPublisherReadOnlyDataAsync_Public_Task_1_PlayFabResult_1_GetUserDataResult_GetUserDataRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetUserPublisherReadOnlyDataAsync_Public_Task_1_PlayFabResult_1_GetUserDataResult_GetUserDataRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>> GetUserReadOnlyDataAsync(GetUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>> GetUserReadOnlyDataAsync(GetUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserReadOnlyDataAsync_Public_Task_1_PlayFabResult_1_GetUserDataResult_GetUserDataRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetUserReadOnlyDataAsync_Public_Task_1_PlayFabResult_1_GetUserDataResult_GetUserDataRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetUserDataResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetWindowsHelloChallengeResponse>> GetWindowsHelloChallengeAsync(GetWindowsHelloChallengeRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetWindowsHelloChallengeResponse>> GetWindowsHelloChallengeAsync(GetWindowsHelloChallengeRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWindowsHelloChallengeAsync_Public_Task_1_PlayFabResult_1_GetWindowsHelloChallengeResponse_GetWindowsHelloChallengeRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GetWindowsHelloChallengeAsync_Public_Task_1_PlayFabResult_1_GetWindowsHelloChallengeResponse_GetWindowsHelloChallengeRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GetWindowsHelloChallengeResponse>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GrantCharacterToUserResult>> GrantCharacterToUserAsync(GrantCharacterToUserRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GrantCharacterToUserResult>> GrantCharacterToUserAsync(GrantCharacterToUserRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GrantCharacterToUserAsync_Public_Task_1_PlayFabResult_1_GrantCharacterToUserResult_GrantCharacterToUserRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_GrantCharacterToUserAsync_Public_Task_1_PlayFabResult_1_GrantCharacterToUserResult_GrantCharacterToUserRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<GrantCharacterToUserResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkAndroidDeviceIDResult>> LinkAndroidDeviceIDAsync(LinkAndroidDeviceIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkAndroidDeviceIDResult>> LinkAndroidDeviceIDAsync(LinkAndroidDeviceIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LinkAndroidDeviceIDAsync_Public_Task_1_PlayFabResult_1_LinkAndroidDeviceIDResult_LinkAndroidDeviceIDRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LinkAndroidDeviceIDAsync_Public_Task_1_PlayFabResult_1_LinkAndroidDeviceIDResult_LinkAndroidDeviceIDRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkAndroidDeviceIDResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResult>> LinkAppleAsync(LinkAppleRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResult>> LinkAppleAsync(LinkAppleRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LinkAppleAsync_Public_Task_1_PlayFabResult_1_EmptyResult_LinkAppleRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LinkAppleAsync_Public_Task_1_PlayFabResult_1_EmptyResult_LinkAppleRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkSteamAccountResult>> LinkSteamAccountAsync(LinkSteamAccountRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkSteamAccountResult>> LinkSteamAccountAsync(LinkSteamAccountRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LinkSteamAccountAsync_Public_Task_1_PlayFabResult_1_LinkSteamAccountResult_LinkSteamAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LinkSteamAccountAsync_Public_Task_1_PlayFabResult_1_LinkSteamAccountResult_LinkSteamAccountRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkSteamAccountResult>>(task);
 		}
 
 		/// <summary>
 		/// Links the Twitch account associated with the user's Twitch token to the user's PlayFab account.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkTwitchAccountResult>> LinkTwitchAsync(LinkTwitchAccountRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkTwitchAccountResult>> LinkTwitchAsync(LinkTwitchAccountRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LinkTwitchAsync_Public_Task_1_PlayFabResult_1_LinkTwitchAccountResult_LinkTwitchAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LinkTwitchAsync_Public_Task_1_PlayFabResult_1_LinkTwitchAccountResult_LinkTwitchAccountRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkTwitchAccountResult>>(task);
 		}
 
@@ -642,16 +348,9 @@ namespace PlayFab
 		/// Links the Windows Hello public key to the user's PlayFab account, so they can sign in with
 		/// Windows Hello
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkWindowsHelloAccountResponse>> LinkWindowsHelloAsync(LinkWindowsHelloAccountRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkWindowsHelloAccountResponse>> LinkWindowsHelloAsync(LinkWindowsHelloAccountRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LinkWindowsHelloAsync_Public_Task_1_PlayFabResult_1_LinkWindowsHelloAccountResponse_LinkWindowsHelloAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LinkWindowsHelloAsync_Public_Task_1_PlayFabResult_1_LinkWindowsHelloAccountResponse_LinkWindowsHelloAccountRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkWindowsHelloAccountResponse>>(task);
 		}
 
@@ -659,16 +358,9 @@ namespace PlayFab
 		/// Links the Xbox Live account associated with the provided access code to the user's PlayFab
 		/// account
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkXboxAccountResult>> LinkXboxAccountAsync(LinkXboxAccountRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkXboxAccountResult>> LinkXboxAccountAsync(LinkXboxAccountRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LinkXboxAccountAsync_Public_Task_1_PlayFabResult_1_LinkXboxAccountResult_LinkXboxAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LinkXboxAccountAsync_Public_Task_1_PlayFabResult_1_LinkXboxAccountResult_LinkXboxAccountRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LinkXboxAccountResult>>(task);
 		}
 
@@ -676,68 +368,33 @@ namespace PlayFab
 		/// Signs the user into the PlayFab account, returning a session identifier that can subsequently
 		/// be used for API calls which require an authenticated user.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithAndroidDeviceIDAsync(LoginWithAndroidDeviceIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithAndroidDeviceIDAsync(LoginWithAndroidDeviceIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithAndroidDeviceIDAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithAndroidDeviceIDRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LoginWithAndroidDeviceIDAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithAndroidDeviceIDRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithAppleAsync(LoginWithAppleRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithAppleAsync(LoginWithAppleRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithAppleAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithAppleRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LoginWithAppleAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithAppleRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithCustomIDAsync(LoginWithCustomIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithCustomIDAsync(LoginWithCustomIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithCustomIDAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithCustomIDRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LoginWithCustomIDAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithCustomIDRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithEmailAddressAsync(LoginWithEmailAddressRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithEmailAddressAsync(LoginWithEmailAddressRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithEmailAddressAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithEmailAddressRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LoginWithEmailAddressAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithEmailAddressRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithFacebookAsync(LoginWithFacebookRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithFacebookAsync(LoginWithFacebookRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithFacebookAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithFacebookRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LoginWithFacebookAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithFacebookRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(task);
 		}
 
@@ -745,16 +402,9 @@ namespace PlayFab
 		/// Signs the user into the PlayFab account, returning a session identifier that can subsequently
 		/// be used for API calls which require an authenticated user.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithFacebookInstantGamesIdAsync(LoginWithFacebookInstantGamesIdRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithFacebookInstantGamesIdAsync(LoginWithFacebookInstantGamesIdRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithFacebookInstantGamesIdAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithFacebookInstantGamesIdRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LoginWithFacebookInstantGamesIdAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithFacebookInstantGamesIdRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(task);
 		}
 
@@ -762,159 +412,75 @@ namespace PlayFab
 		/// Signs the user into the PlayFab account, returning a session identifier that can subsequently
 		/// be used for API calls which require an authenticated user.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithGameCenterAsync(LoginWithGameCenterRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> LoginWithGameCenterAsync(LoginWithGameCenterRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithGameCenterAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithGameCenterRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_LoginWithGameCenterAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithGameCenterRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveFriendResult>> RemoveFriendAsync(RemoveFriendRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveFriendResult>> RemoveFriendAsync(RemoveFriendRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFriendAsync_Public_Task_1_PlayFabResult_1_RemoveFriendResult_RemoveFriendRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_RemoveFriendAsync_Public_Task_1_PlayFabResult_1_RemoveFriendResult_RemoveFriendRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveFriendResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveGenericIDResult>> RemoveGenericIDAsync(RemoveGenericIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveGenericIDResult>> RemoveGenericIDAsync(RemoveGenericIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGenericIDAsync_Public_Task_1_PlayFabResult_1_RemoveGenericIDResult_RemoveGenericIDRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_RemoveGenericIDAsync_Public_Task_1_PlayFabResult_1_RemoveGenericIDResult_RemoveGenericIDRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveGenericIDResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveSharedGroupMembersResult>> RemoveSharedGroupMembersAsync(RemoveSharedGroupMembersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveSharedGroupMembersResult>> RemoveSharedGroupMembersAsync(RemoveSharedGroupMembersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveSharedGroupMembersAsync_Public_Task_1_PlayFabResult_1_RemoveSharedGroupMembersResult_RemoveSharedGroupMembersRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_RemoveSharedGroupMembersAsync_Public_Task_1_PlayFabResult_1_RemoveSharedGroupMembersResult_RemoveSharedGroupMembersRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveSharedGroupMembersResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportAdActivityResult>> ReportAdActivityAsync(ReportAdActivityRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportAdActivityResult>> ReportAdActivityAsync(ReportAdActivityRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportAdActivityAsync_Public_Task_1_PlayFabResult_1_ReportAdActivityResult_ReportAdActivityRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_ReportAdActivityAsync_Public_Task_1_PlayFabResult_1_ReportAdActivityResult_ReportAdActivityRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportAdActivityResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> ReportDeviceInfoAsync(DeviceInfoRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> ReportDeviceInfoAsync(DeviceInfoRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDeviceInfoAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeviceInfoRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_ReportDeviceInfoAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeviceInfoRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportPlayerClientResult>> ReportPlayerAsync(ReportPlayerClientRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportPlayerClientResult>> ReportPlayerAsync(ReportPlayerClientRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportPlayerAsync_Public_Task_1_PlayFabResult_1_ReportPlayerClientResult_ReportPlayerClientRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_ReportPlayerAsync_Public_Task_1_PlayFabResult_1_ReportPlayerClientResult_ReportPlayerClientRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportPlayerClientResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RestoreIOSPurchasesResult>> RestoreIOSPurchasesAsync(RestoreIOSPurchasesRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RestoreIOSPurchasesResult>> RestoreIOSPurchasesAsync(RestoreIOSPurchasesRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreIOSPurchasesAsync_Public_Task_1_PlayFabResult_1_RestoreIOSPurchasesResult_RestoreIOSPurchasesRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_RestoreIOSPurchasesAsync_Public_Task_1_PlayFabResult_1_RestoreIOSPurchasesResult_RestoreIOSPurchasesRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RestoreIOSPurchasesResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RewardAdActivityResult>> RewardAdActivityAsync(RewardAdActivityRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RewardAdActivityResult>> RewardAdActivityAsync(RewardAdActivityRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RewardAdActivityAsync_Public_Task_1_PlayFabResult_1_RewardAdActivityResult_RewardAdActivityRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_RewardAdActivityAsync_Public_Task_1_PlayFabResult_1_RewardAdActivityResult_RewardAdActivityRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RewardAdActivityResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<SendAccountRecoveryEmailResult>> SendAccountRecoveryEmailAsync(SendAccountRecoveryEmailRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<SendAccountRecoveryEmailResult>> SendAccountRecoveryEmailAsync(SendAccountRecoveryEmailRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAccountRecoveryEmailAsync_Public_Task_1_PlayFabResult_1_SendAccountRecoveryEmailResult_SendAccountRecoveryEmailRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_SendAccountRecoveryEmailAsync_Public_Task_1_PlayFabResult_1_SendAccountRecoveryEmailResult_SendAccountRecoveryEmailRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<SendAccountRecoveryEmailResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<SetFriendTagsResult>> SetFriendTagsAsync(SetFriendTagsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<SetFriendTagsResult>> SetFriendTagsAsync(SetFriendTagsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFriendTagsAsync_Public_Task_1_PlayFabResult_1_SetFriendTagsResult_SetFriendTagsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_SetFriendTagsAsync_Public_Task_1_PlayFabResult_1_SetFriendTagsResult_SetFriendTagsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<SetFriendTagsResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<SetPlayerSecretResult>> SetPlayerSecretAsync(SetPlayerSecretRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<SetPlayerSecretResult>> SetPlayerSecretAsync(SetPlayerSecretRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlayerSecretAsync_Public_Task_1_PlayFabResult_1_SetPlayerSecretResult_SetPlayerSecretRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_SetPlayerSecretAsync_Public_Task_1_PlayFabResult_1_SetPlayerSecretResult_SetPlayerSecretRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<SetPlayerSecretResult>>(task);
 		}
 
@@ -922,16 +488,9 @@ namespace PlayFab
 		/// The result type is EmptyResponse, so a successful task carries no payload beyond the result
 		/// wrapper itself.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> UpdateAvatarUrlAsync(UpdateAvatarUrlRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> UpdateAvatarUrlAsync(UpdateAvatarUrlRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAvatarUrlAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateAvatarUrlRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_UpdateAvatarUrlAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateAvatarUrlRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(task);
 		}
 
@@ -939,42 +498,21 @@ namespace PlayFab
 		/// Character data and character statistics use separate request types and separate native
 		/// methods, even though their wrappers look identical.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateCharacterDataResult>> UpdateCharacterDataAsync(UpdateCharacterDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateCharacterDataResult>> UpdateCharacterDataAsync(UpdateCharacterDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCharacterDataAsync_Public_Task_1_PlayFabResult_1_UpdateCharacterDataResult_UpdateCharacterDataRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_UpdateCharacterDataAsync_Public_Task_1_PlayFabResult_1_UpdateCharacterDataResult_UpdateCharacterDataRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateCharacterDataResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateCharacterStatisticsResult>> UpdateCharacterStatisticsAsync(UpdateCharacterStatisticsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateCharacterStatisticsResult>> UpdateCharacterStatisticsAsync(UpdateCharacterStatisticsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCharacterStatisticsAsync_Public_Task_1_PlayFabResult_1_UpdateCharacterStatisticsResult_UpdateCharacterStatisticsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_UpdateCharacterStatisticsAsync_Public_Task_1_PlayFabResult_1_UpdateCharacterStatisticsResult_UpdateCharacterStatisticsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateCharacterStatisticsResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdatePlayerStatisticsResult>> UpdatePlayerStatisticsAsync(UpdatePlayerStatisticsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdatePlayerStatisticsResult>> UpdatePlayerStatisticsAsync(UpdatePlayerStatisticsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayerStatisticsAsync_Public_Task_1_PlayFabResult_1_UpdatePlayerStatisticsResult_UpdatePlayerStatisticsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_UpdatePlayerStatisticsAsync_Public_Task_1_PlayFabResult_1_UpdatePlayerStatisticsResult_UpdatePlayerStatisticsRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdatePlayerStatisticsResult>>(task);
 		}
 
@@ -982,29 +520,15 @@ namespace PlayFab
 		/// The shared-group update follows the same null and exception rules as the other wrappers. A
 		/// null request still reaches the native method as a zero pointer.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateSharedGroupDataResult>> UpdateSharedGroupDataAsync(UpdateSharedGroupDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateSharedGroupDataResult>> UpdateSharedGroupDataAsync(UpdateSharedGroupDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSharedGroupDataAsync_Public_Task_1_PlayFabResult_1_UpdateSharedGroupDataResult_UpdateSharedGroupDataRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_UpdateSharedGroupDataAsync_Public_Task_1_PlayFabResult_1_UpdateSharedGroupDataResult_UpdateSharedGroupDataRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateSharedGroupDataResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateUserDataResult>> UpdateUserDataAsync(UpdateUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateUserDataResult>> UpdateUserDataAsync(UpdateUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUserDataAsync_Public_Task_1_PlayFabResult_1_UpdateUserDataResult_UpdateUserDataRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_UpdateUserDataAsync_Public_Task_1_PlayFabResult_1_UpdateUserDataResult_UpdateUserDataRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateUserDataResult>>(task);
 		}
 
@@ -1013,29 +537,15 @@ namespace PlayFab
 		/// only in the native method pointer they invoke, so swapping the pointer names would silently
 		/// write to the other data set.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateUserDataResult>> UpdateUserPublisherDataAsync(UpdateUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateUserDataResult>> UpdateUserPublisherDataAsync(UpdateUserDataRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUserPublisherDataAsync_Public_Task_1_PlayFabResult_1_UpdateUserDataResult_UpdateUserDataRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_UpdateUserPublisherDataAsync_Public_Task_1_PlayFabResult_1_UpdateUserDataResult_UpdateUserDataRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateUserDataResult>>(task);
 		}
 
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateUserTitleDisplayNameResult>> UpdateUserTitleDisplayNameAsync(UpdateUserTitleDisplayNameRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateUserTitleDisplayNameResult>> UpdateUserTitleDisplayNameAsync(UpdateUserTitleDisplayNameRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUserTitleDisplayNameAsync_Public_Task_1_PlayFabResult_1_UpdateUserTitleDisplayNameResult_UpdateUserTitleDisplayNameRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_UpdateUserTitleDisplayNameAsync_Public_Task_1_PlayFabResult_1_UpdateUserTitleDisplayNameResult_UpdateUserTitleDisplayNameRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UpdateUserTitleDisplayNameResult>>(task);
 		}
 
@@ -1043,16 +553,9 @@ namespace PlayFab
 		/// The request and result types here are named ValidateAmazonReceipt..., while the method name
 		/// uses AmazonIAPReceipt. The native pointer follows the method name.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ValidateAmazonReceiptResult>> ValidateAmazonIAPReceiptAsync(ValidateAmazonReceiptRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ValidateAmazonReceiptResult>> ValidateAmazonIAPReceiptAsync(ValidateAmazonReceiptRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateAmazonIAPReceiptAsync_Public_Task_1_PlayFabResult_1_ValidateAmazonReceiptResult_ValidateAmazonReceiptRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_ValidateAmazonIAPReceiptAsync_Public_Task_1_PlayFabResult_1_ValidateAmazonReceiptResult_ValidateAmazonReceiptRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ValidateAmazonReceiptResult>>(task);
 		}
 
@@ -1060,16 +563,9 @@ namespace PlayFab
 		/// Purchase validation runs on the native side, and the returned task completes only when that
 		/// work ends. This wrapper does not wait for it.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ValidateGooglePlayPurchaseResult>> ValidateGooglePlayPurchaseAsync(ValidateGooglePlayPurchaseRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ValidateGooglePlayPurchaseResult>> ValidateGooglePlayPurchaseAsync(ValidateGooglePlayPurchaseRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateGooglePlayPurchaseAsync_Public_Task_1_PlayFabResult_1_ValidateGooglePlayPurchaseResult_ValidateGooglePlayPurchaseRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_ValidateGooglePlayPurchaseAsync_Public_Task_1_PlayFabResult_1_ValidateGooglePlayPurchaseResult_ValidateGooglePlayPurchaseRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ValidateGooglePlayPurchaseResult>>(task);
 		}
 
@@ -1078,16 +574,9 @@ namespace PlayFab
 		/// the native side returns none. Only request, customData and extraHeaders are forwarded, in
 		/// that order.
 		/// </summary>
-		public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ValidateIOSReceiptResult>> ValidateIOSReceiptAsync(ValidateIOSReceiptRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+		public Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ValidateIOSReceiptResult>> ValidateIOSReceiptAsync(ValidateIOSReceiptRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			IntPtr exc;
-			IntPtr task = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIOSReceiptAsync_Public_Task_1_PlayFabResult_1_ValidateIOSReceiptResult_ValidateIOSReceiptRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr task = InvokeNative(NativeMethodInfoPtr_ValidateIOSReceiptAsync_Public_Task_1_PlayFabResult_1_ValidateIOSReceiptResult_ValidateIOSReceiptRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
 			return task == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ValidateIOSReceiptResult>>(task);
 		}
 	}
