@@ -8,6 +8,69 @@ namespace PlayFab
     public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
     {
 		/// <summary>
+		/// Accepts an open trade offered to the signed-in player.
+		/// </summary>
+		public static Il2CppTasks.Task<PlayFabResult<AcceptTradeResponse>> AcceptTradeAsync(AcceptTradeRequest request, Il2CppSystem.Object customData = null, Il2CppGeneric.Dictionary<string, string> extraHeaders = null)
+		{
+			IntPtr result = InvokeNative(NativeMethodInfoPtr_AcceptTradeAsync_Public_Static_Task_1_PlayFabResult_1_AcceptTradeResponse_AcceptTradeRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
+			return result == IntPtr.Zero ? null : new Il2CppTasks.Task<PlayFabResult<AcceptTradeResponse>>(result);
+		}
+
+		/// <summary>
+		/// Adds a friend to the signed-in player's friend list.
+		/// </summary>
+		public static Il2CppTasks.Task<PlayFabResult<AddFriendResult>> AddFriendAsync(AddFriendRequest request, Il2CppSystem.Object customData = null, Il2CppGeneric.Dictionary<string, string> extraHeaders = null)
+		{
+			IntPtr result = InvokeNative(NativeMethodInfoPtr_AddFriendAsync_Public_Static_Task_1_PlayFabResult_1_AddFriendResult_AddFriendRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
+			return result == IntPtr.Zero ? null : new Il2CppTasks.Task<PlayFabResult<AddFriendResult>>(result);
+		}
+
+		/// <summary>
+		/// Adds or updates the signed-in player's contact email.
+		/// </summary>
+		public static Il2CppTasks.Task<PlayFabResult<AddOrUpdateContactEmailResult>> AddOrUpdateContactEmailAsync(AddOrUpdateContactEmailRequest request, Il2CppSystem.Object customData = null, Il2CppGeneric.Dictionary<string, string> extraHeaders = null)
+		{
+			IntPtr result = InvokeNative(NativeMethodInfoPtr_AddOrUpdateContactEmailAsync_Public_Static_Task_1_PlayFabResult_1_AddOrUpdateContactEmailResult_AddOrUpdateContactEmailRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
+			return result == IntPtr.Zero ? null : new Il2CppTasks.Task<PlayFabResult<AddOrUpdateContactEmailResult>>(result);
+		}
+
+		/// <summary>
+		/// Adds players to a shared group.
+		/// </summary>
+		public static Il2CppTasks.Task<PlayFabResult<AddSharedGroupMembersResult>> AddSharedGroupMembersAsync(AddSharedGroupMembersRequest request, Il2CppSystem.Object customData = null, Il2CppGeneric.Dictionary<string, string> extraHeaders = null)
+		{
+			IntPtr result = InvokeNative(NativeMethodInfoPtr_AddSharedGroupMembersAsync_Public_Static_Task_1_PlayFabResult_1_AddSharedGroupMembersResult_AddSharedGroupMembersRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
+			return result == IntPtr.Zero ? null : new Il2CppTasks.Task<PlayFabResult<AddSharedGroupMembersResult>>(result);
+		}
+
+		/// <summary>
+		/// Adds a username and password to the signed-in player's account.
+		/// </summary>
+		public static Il2CppTasks.Task<PlayFabResult<AddUsernamePasswordResult>> AddUsernamePasswordAsync(AddUsernamePasswordRequest request, Il2CppSystem.Object customData = null, Il2CppGeneric.Dictionary<string, string> extraHeaders = null)
+		{
+			IntPtr result = InvokeNative(NativeMethodInfoPtr_AddUsernamePasswordAsync_Public_Static_Task_1_PlayFabResult_1_AddUsernamePasswordResult_AddUsernamePasswordRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
+			return result == IntPtr.Zero ? null : new Il2CppTasks.Task<PlayFabResult<AddUsernamePasswordResult>>(result);
+		}
+
+		/// <summary>
+		/// Adds virtual currency to the signed-in player's balance.
+		/// </summary>
+		public static Il2CppTasks.Task<PlayFabResult<ModifyUserVirtualCurrencyResult>> AddUserVirtualCurrencyAsync(AddUserVirtualCurrencyRequest request, Il2CppSystem.Object customData = null, Il2CppGeneric.Dictionary<string, string> extraHeaders = null)
+		{
+			IntPtr result = InvokeNative(NativeMethodInfoPtr_AddUserVirtualCurrencyAsync_Public_Static_Task_1_PlayFabResult_1_ModifyUserVirtualCurrencyResult_AddUserVirtualCurrencyRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
+			return result == IntPtr.Zero ? null : new Il2CppTasks.Task<PlayFabResult<ModifyUserVirtualCurrencyResult>>(result);
+		}
+
+		/// <summary>
+		/// Registers an Android device for push notifications.
+		/// </summary>
+		public static Il2CppTasks.Task<PlayFabResult<AndroidDevicePushNotificationRegistrationResult>> AndroidDevicePushNotificationRegistrationAsync(AndroidDevicePushNotificationRegistrationRequest request, Il2CppSystem.Object customData = null, Il2CppGeneric.Dictionary<string, string> extraHeaders = null)
+		{
+			IntPtr result = InvokeNative(NativeMethodInfoPtr_AndroidDevicePushNotificationRegistrationAsync_Public_Static_Task_1_PlayFabResult_1_AndroidDevicePushNotificationRegistrationResult_AndroidDevicePushNotificationRegistrationRequest_Object_Dictionary_2_String_String_0, request, customData, extraHeaders);
+			return result == IntPtr.Zero ? null : new Il2CppTasks.Task<PlayFabResult<AndroidDevicePushNotificationRegistrationResult>>(result);
+		}
+
+		/// <summary>
 		/// Links a custom ID to the signed-in player's account.
 		/// </summary>
 		public static Il2CppTasks.Task<PlayFabResult<LinkCustomIDResult>> LinkCustomIDAsync(LinkCustomIDRequest request, Il2CppSystem.Object customData = null, Il2CppGeneric.Dictionary<string, string> extraHeaders = null)

@@ -15,6 +15,20 @@ namespace PlayFab
         /// wrapper, because the runtime checks the argument layout against that handle and nothing
         /// else.
         /// </summary>
+        private static readonly System.IntPtr NativeMethodInfoPtr_AcceptTradeAsync_Public_Static_Task_1_PlayFabResult_1_AcceptTradeResponse_AcceptTradeRequest_Object_Dictionary_2_String_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddFriendAsync_Public_Static_Task_1_PlayFabResult_1_AddFriendResult_AddFriendRequest_Object_Dictionary_2_String_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddOrUpdateContactEmailAsync_Public_Static_Task_1_PlayFabResult_1_AddOrUpdateContactEmailResult_AddOrUpdateContactEmailRequest_Object_Dictionary_2_String_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddSharedGroupMembersAsync_Public_Static_Task_1_PlayFabResult_1_AddSharedGroupMembersResult_AddSharedGroupMembersRequest_Object_Dictionary_2_String_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddUsernamePasswordAsync_Public_Static_Task_1_PlayFabResult_1_AddUsernamePasswordResult_AddUsernamePasswordRequest_Object_Dictionary_2_String_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddUserVirtualCurrencyAsync_Public_Static_Task_1_PlayFabResult_1_ModifyUserVirtualCurrencyResult_AddUserVirtualCurrencyRequest_Object_Dictionary_2_String_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AndroidDevicePushNotificationRegistrationAsync_Public_Static_Task_1_PlayFabResult_1_AndroidDevicePushNotificationRegistrationResult_AndroidDevicePushNotificationRegistrationRequest_Object_Dictionary_2_String_String_0;
+
         private static readonly System.IntPtr NativeMethodInfoPtr_ConsumePSNEntitlementsAsync_Public_Static_Task_1_PlayFabResult_1_ConsumePSNEntitlementsResult_ConsumePSNEntitlementsRequest_Object_Dictionary_2_String_String_0;
 
         private static readonly System.IntPtr NativeMethodInfoPtr_ConsumeXboxEntitlementsAsync_Public_Static_Task_1_PlayFabResult_1_ConsumeXboxEntitlementsResult_ConsumeXboxEntitlementsRequest_Object_Dictionary_2_String_String_0;
@@ -332,6 +346,13 @@ namespace PlayFab
             System.IntPtr classPtr = Il2CppClassPointerStore<PlayFabClientAPI>.NativeClassPtr;
             IL2CPP.il2cpp_runtime_class_init(classPtr);
             // No metadata token of these methods stands in the code, so each is looked up by its name.
+            NativeMethodInfoPtr_AcceptTradeAsync_Public_Static_Task_1_PlayFabResult_1_AcceptTradeResponse_AcceptTradeRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AcceptTradeAsync");
+            NativeMethodInfoPtr_AddFriendAsync_Public_Static_Task_1_PlayFabResult_1_AddFriendResult_AddFriendRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AddFriendAsync");
+            NativeMethodInfoPtr_AddOrUpdateContactEmailAsync_Public_Static_Task_1_PlayFabResult_1_AddOrUpdateContactEmailResult_AddOrUpdateContactEmailRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AddOrUpdateContactEmailAsync");
+            NativeMethodInfoPtr_AddSharedGroupMembersAsync_Public_Static_Task_1_PlayFabResult_1_AddSharedGroupMembersResult_AddSharedGroupMembersRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AddSharedGroupMembersAsync");
+            NativeMethodInfoPtr_AddUsernamePasswordAsync_Public_Static_Task_1_PlayFabResult_1_AddUsernamePasswordResult_AddUsernamePasswordRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AddUsernamePasswordAsync");
+            NativeMethodInfoPtr_AddUserVirtualCurrencyAsync_Public_Static_Task_1_PlayFabResult_1_ModifyUserVirtualCurrencyResult_AddUserVirtualCurrencyRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AddUserVirtualCurrencyAsync");
+            NativeMethodInfoPtr_AndroidDevicePushNotificationRegistrationAsync_Public_Static_Task_1_PlayFabResult_1_AndroidDevicePushNotificationRegistrationResult_AndroidDevicePushNotificationRegistrationRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "AndroidDevicePushNotificationRegistrationAsync");
             NativeMethodInfoPtr_ConsumePSNEntitlementsAsync_Public_Static_Task_1_PlayFabResult_1_ConsumePSNEntitlementsResult_ConsumePSNEntitlementsRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ConsumePSNEntitlementsAsync");
             NativeMethodInfoPtr_ConsumeXboxEntitlementsAsync_Public_Static_Task_1_PlayFabResult_1_ConsumeXboxEntitlementsResult_ConsumeXboxEntitlementsRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "ConsumeXboxEntitlementsAsync");
             NativeMethodInfoPtr_CreateSharedGroupAsync_Public_Static_Task_1_PlayFabResult_1_CreateSharedGroupResult_CreateSharedGroupRequest_Object_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, "CreateSharedGroupAsync");

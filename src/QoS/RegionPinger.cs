@@ -15,9 +15,6 @@ namespace PlayFab.QoS
     /// </summary>
     internal class RegionPinger
     {
-        // The port that an address without one is pinged on (that of the service's QoS servers).
-        private const int DefaultPort = 3075;
-
         private static readonly byte[] Payload = { 0xFF, 0xFF, 0x00, 0x00 };
 
         private readonly string _address;
