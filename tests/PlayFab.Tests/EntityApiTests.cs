@@ -50,15 +50,29 @@ public class EntityApiTests
         On("PlayFabCloudScriptAPI", 100663666, (self, args) =>
         {
             Assert.Equal("Greet", args.Get<ExecuteFunctionRequest>(0)._FunctionName_k__BackingField);
+            function.FunctionResult = Text(args.Get<ExecuteFunctionRequest>(0)._FunctionName_k__BackingField + "ed");
             return Game.Respond(function);
         });
-        On("PlayFabCloudScriptAPI", 100663667, (self, args) => Game.Respond(typed));
-        On("PlayFabCloudScriptAPI", 100663665, (self, args) => Game.Respond(script));
+        On("PlayFabCloudScriptAPI", 100663667, (self, args) =>
+        {
+            typed.FunctionResult = Text(args.Get<ExecuteFunctionRequest>(0)._FunctionName_k__BackingField + "<T>");
+            return Game.Respond(typed);
+        });
+        On("PlayFabCloudScriptAPI", 100663665, (self, args) =>
+        {
+            script.FunctionResult = Text("entity");
+            return Game.Respond(script);
+        });
 
         var request = new ExecuteFunctionRequest { _FunctionName_k__BackingField = "Greet" };
         Assert.Equal(function.Pointer, PlayFabCloudScriptAPI.ExecuteFunctionAsync(request).Result.Result.Pointer);
         Assert.Equal(typed.Pointer, PlayFabCloudScriptAPI.ExecuteFunctionAsync<Il2CppSystem.Object>(request).Result.Result.Pointer);
         Assert.Equal(script.Pointer, PlayFabCloudScriptAPI.ExecuteEntityCloudScriptAsync(new ExecuteEntityCloudScriptRequest()).Result.Result.Pointer);
+        Assert.Equal("Greeted", IL2CPP.Il2CppStringToManaged(PlayFabCloudScriptAPI.ExecuteFunctionAsync(request).Result.Result.FunctionResult.Pointer));
+        Assert.Equal("Greet<T>", IL2CPP.Il2CppStringToManaged(PlayFabCloudScriptAPI.ExecuteFunctionAsync<Il2CppSystem.Object>(request).Result.Result.FunctionResult.Pointer));
+        Assert.Equal("entity", IL2CPP.Il2CppStringToManaged(PlayFabCloudScriptAPI.ExecuteEntityCloudScriptAsync(new ExecuteEntityCloudScriptRequest()).Result.Result.FunctionResult.Pointer));
+
+        static Il2CppSystem.Object Text(string text) => new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp(text));
     }
 
     [Fact]
