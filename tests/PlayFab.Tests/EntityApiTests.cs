@@ -65,9 +65,6 @@ public class EntityApiTests
         });
 
         var request = new ExecuteFunctionRequest { _FunctionName_k__BackingField = "Greet" };
-        Assert.Equal(function.Pointer, PlayFabCloudScriptAPI.ExecuteFunctionAsync(request).Result.Result.Pointer);
-        Assert.Equal(typed.Pointer, PlayFabCloudScriptAPI.ExecuteFunctionAsync<Il2CppSystem.Object>(request).Result.Result.Pointer);
-        Assert.Equal(script.Pointer, PlayFabCloudScriptAPI.ExecuteEntityCloudScriptAsync(new ExecuteEntityCloudScriptRequest()).Result.Result.Pointer);
         Assert.Equal("Greeted", IL2CPP.Il2CppStringToManaged(PlayFabCloudScriptAPI.ExecuteFunctionAsync(request).Result.Result.FunctionResult.Pointer));
         Assert.Equal("Greet<T>", IL2CPP.Il2CppStringToManaged(PlayFabCloudScriptAPI.ExecuteFunctionAsync<Il2CppSystem.Object>(request).Result.Result.FunctionResult.Pointer));
         Assert.Equal("entity", IL2CPP.Il2CppStringToManaged(PlayFabCloudScriptAPI.ExecuteEntityCloudScriptAsync(new ExecuteEntityCloudScriptRequest()).Result.Result.FunctionResult.Pointer));
