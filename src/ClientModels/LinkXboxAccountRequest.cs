@@ -5,10 +5,16 @@ using PlayFab.Internal;
 namespace PlayFab.ClientModels;
 
 /// <summary>
-/// Managed view of the native LinkXboxAccountRequest request; construction and wrapping only, since no line of the code uses a member of its own.
+/// Managed view of the native LinkXboxAccountRequest request; each property reads or writes its native field.
 /// </summary>
 public class LinkXboxAccountRequest : PlayFabRequestCommon
 {
+	private static readonly IntPtr NativeFieldInfoPtr_ForceLink;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PlayFabId;
+
+	private static readonly IntPtr NativeFieldInfoPtr_XboxToken;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
@@ -26,6 +32,9 @@ public class LinkXboxAccountRequest : PlayFabRequestCommon
 	{
 		Il2CppClassPointerStore<LinkXboxAccountRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ClientModels", "LinkXboxAccountRequest");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LinkXboxAccountRequest>.NativeClassPtr);
+		NativeFieldInfoPtr_ForceLink = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LinkXboxAccountRequest>.NativeClassPtr, "ForceLink");
+		NativeFieldInfoPtr_PlayFabId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LinkXboxAccountRequest>.NativeClassPtr, "PlayFabId");
+		NativeFieldInfoPtr_XboxToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LinkXboxAccountRequest>.NativeClassPtr, "XboxToken");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LinkXboxAccountRequest>.NativeClassPtr, ".ctor");
 	}
 
@@ -35,5 +44,45 @@ public class LinkXboxAccountRequest : PlayFabRequestCommon
 	public LinkXboxAccountRequest(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe Il2CppSystem.Nullable<bool> ForceLink
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ForceLink);
+			// Boxes a copy of the inline value; like its namesake, the field has no setter.
+			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, intPtr));
+		}
+	}
+
+	public unsafe string PlayFabId
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The write barrier keeps the collector aware of the new string reference.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string XboxToken
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XboxToken);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The write barrier keeps the collector aware of the new string reference.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XboxToken), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
 	}
 }

@@ -7,8 +7,8 @@ using PlayFab.Internal;
 namespace PlayFab.ClientModels
 {
     /// <summary>
-    /// Request naming the generic service id to remove. That id is a reference to a separate native
-    /// object.
+    /// Request naming the generic service id to remove and the player's PlayFabId. That id is a
+    /// reference to a separate native object.
     /// </summary>
     public class RemoveGenericIDRequest : PlayFabRequestCommon
     {
@@ -47,7 +47,23 @@ namespace PlayFab.ClientModels
             }
         }
 
+        public unsafe string PlayFabId
+        {
+            get
+            {
+                var fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
+            }
+
+            set
+            {
+                var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_GenericId;
+        private static readonly IntPtr NativeFieldInfoPtr_PlayFabId;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         static RemoveGenericIDRequest()
@@ -56,6 +72,7 @@ namespace PlayFab.ClientModels
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RemoveGenericIDRequest>.NativeClassPtr);
             // The field is looked up by name, so it breaks if the native field is renamed.
             NativeFieldInfoPtr_GenericId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RemoveGenericIDRequest>.NativeClassPtr, "GenericId");
+            NativeFieldInfoPtr_PlayFabId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RemoveGenericIDRequest>.NativeClassPtr, "PlayFabId");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RemoveGenericIDRequest>.NativeClassPtr, 100664991);
         }
     }

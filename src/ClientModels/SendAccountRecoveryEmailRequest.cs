@@ -5,10 +5,14 @@ using PlayFab.Internal;
 namespace PlayFab.ClientModels;
 
 /// <summary>
-/// Managed view of the native SendAccountRecoveryEmailRequest request; construction and wrapping only, since no line of the code uses a member of its own.
+/// Managed view of the native SendAccountRecoveryEmailRequest request; each property reads or writes its native field.
 /// </summary>
 public class SendAccountRecoveryEmailRequest : PlayFabRequestCommon
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Email;
+
+	private static readonly IntPtr NativeFieldInfoPtr_EmailTemplateId;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
@@ -26,6 +30,8 @@ public class SendAccountRecoveryEmailRequest : PlayFabRequestCommon
 	{
 		Il2CppClassPointerStore<SendAccountRecoveryEmailRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab.ClientModels", "SendAccountRecoveryEmailRequest");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SendAccountRecoveryEmailRequest>.NativeClassPtr);
+		NativeFieldInfoPtr_Email = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SendAccountRecoveryEmailRequest>.NativeClassPtr, "Email");
+		NativeFieldInfoPtr_EmailTemplateId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SendAccountRecoveryEmailRequest>.NativeClassPtr, "EmailTemplateId");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SendAccountRecoveryEmailRequest>.NativeClassPtr, ".ctor");
 	}
 
@@ -35,5 +41,35 @@ public class SendAccountRecoveryEmailRequest : PlayFabRequestCommon
 	public SendAccountRecoveryEmailRequest(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe string Email
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Email);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The write barrier keeps the collector aware of the new string reference.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Email), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string EmailTemplateId
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EmailTemplateId);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The write barrier keeps the collector aware of the new string reference.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EmailTemplateId), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
 	}
 }

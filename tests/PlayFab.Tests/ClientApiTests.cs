@@ -76,6 +76,10 @@ public class ClientApiTests
     {
         Echo("LinkAndroidDeviceIDAsync", new LinkAndroidDeviceIDRequest(), new LinkAndroidDeviceIDResult(), (r, c) => PlayFabClientAPI.LinkAndroidDeviceIDAsync(r, c));
         Expect("UnlinkCustomIDAsync", new UnlinkCustomIDRequest { CustomId = "c-1" }, r => r.CustomId == "c-1", new UnlinkCustomIDResult(), (r, c) => PlayFabClientAPI.UnlinkCustomIDAsync(r, c));
+        Expect("LinkPSNAccountAsync", new LinkPSNAccountRequest { AuthCode = "psn", RedirectUri = "https://back", PlayFabId = "P1" },
+            r => r.AuthCode == "psn" && r.RedirectUri == "https://back" && r.PlayFabId == "P1", new LinkPSNAccountResult(), (r, c) => PlayFabClientAPI.LinkPSNAccountAsync(r, c));
+        Expect("LinkXboxAccountAsync", new LinkXboxAccountRequest { XboxToken = "xbl", PlayFabId = "P1" }, r => r.XboxToken == "xbl" && r.PlayFabId == "P1",
+            new LinkXboxAccountResult(), (r, c) => PlayFabClientAPI.LinkXboxAccountAsync(r, c));
     }
 
     [Fact]
@@ -83,8 +87,8 @@ public class ClientApiTests
     {
         Echo("GetAccountInfoAsync", new GetAccountInfoRequest(), new GetAccountInfoResult(), (r, c) => PlayFabClientAPI.GetAccountInfoAsync(r, c));
         var profile = Native<PlayerProfileModel>();
-        Assert.Equal(profile.Pointer, Echo("GetPlayerProfileAsync", new GetPlayerProfileRequest(), new GetPlayerProfileResult { PlayerProfile = profile },
-            (r, c) => PlayFabClientAPI.GetPlayerProfileAsync(r, c)).PlayerProfile.Pointer);
+        Assert.Equal(profile.Pointer, Expect("GetPlayerProfileAsync", new GetPlayerProfileRequest { PlayFabId = "P1" }, r => r.PlayFabId == "P1",
+            new GetPlayerProfileResult { PlayerProfile = profile }, (r, c) => PlayFabClientAPI.GetPlayerProfileAsync(r, c)).PlayerProfile.Pointer);
         Echo("RemoveContactEmailAsync", new RemoveContactEmailRequest(), new RemoveContactEmailResult(), (r, c) => PlayFabClientAPI.RemoveContactEmailAsync(r, c));
         Expect("GetPlayFabIDsFromSteamIDsAsync", new GetPlayFabIDsFromSteamIDsRequest { SteamStringIDs = ListOf("s1", "s2") }, r => r.SteamStringIDs[1] == "s2",
             new GetPlayFabIDsFromSteamIDsResult { Data = ListOf(Native<SteamPlayFabIdPair>()) }, (r, c) => PlayFabClientAPI.GetPlayFabIDsFromSteamIDsAsync(r, c));
@@ -156,7 +160,13 @@ public class ClientApiTests
         Expect("SubtractUserVirtualCurrencyAsync", new SubtractUserVirtualCurrencyRequest { Amount = 5, VirtualCurrency = "GC" }, r => r.Amount == 5 && r.VirtualCurrency == "GC",
             Native<ModifyUserVirtualCurrencyResult>(), (r, c) => PlayFabClientAPI.SubtractUserVirtualCurrencyAsync(r, c));
         Echo("UnlockContainerItemAsync", new UnlockContainerItemRequest(), Native<UnlockContainerItemResult>(), (r, c) => PlayFabClientAPI.UnlockContainerItemAsync(r, c));
-        Echo("RedeemCouponAsync", new RedeemCouponRequest(), Native<RedeemCouponResult>(), (r, c) => PlayFabClientAPI.RedeemCouponAsync(r, c));
+        var granted = Native<ItemInstance>();
+        Assert.Equal(granted.Pointer, Call("RedeemCouponAsync", new RedeemCouponRequest { CouponCode = "FREE" }, r =>
+        {
+            var result = Native<RedeemCouponResult>();
+            result.GrantedItems = r.CouponCode == "FREE" ? ListOf(granted) : null;
+            return result;
+        }, (r, c) => PlayFabClientAPI.RedeemCouponAsync(r, c)).GrantedItems[0].Pointer);
     }
 
     [Fact]
@@ -172,8 +182,8 @@ public class ClientApiTests
     public void Friends()
     {
         var friend = Native<FriendInfo>();
-        Assert.Equal(friend.Pointer, Echo("GetFriendsListAsync", new GetFriendsListRequest(), new GetFriendsListResult { Friends = ListOf(friend) },
-            (r, c) => PlayFabClientAPI.GetFriendsListAsync(r, c)).Friends[0].Pointer);
+        Assert.Equal(friend.Pointer, Expect("GetFriendsListAsync", new GetFriendsListRequest { PlayFabId = "P1", XboxToken = "xbl" }, r => r.PlayFabId == "P1" && r.XboxToken == "xbl",
+            new GetFriendsListResult { Friends = ListOf(friend) }, (r, c) => PlayFabClientAPI.GetFriendsListAsync(r, c)).Friends[0].Pointer);
         Expect("RemoveFriendAsync", new RemoveFriendRequest { FriendPlayFabId = "F1" }, r => r.FriendPlayFabId == "F1", new RemoveFriendResult(), (r, c) => PlayFabClientAPI.RemoveFriendAsync(r, c));
     }
 
@@ -216,7 +226,10 @@ public class ClientApiTests
     [Fact]
     public void EventsDeviceInfoAndReports()
     {
-        Expect("WriteTitleEventAsync", new WriteTitleEventRequest { EventName = "boss_down" }, r => r.EventName == "boss_down", Native<WriteEventResponse>(), (r, c) => PlayFabClientAPI.WriteTitleEventAsync(r, c));
+        var written = Native<WriteEventResponse>();
+        written.EventId = "ev-7";
+        Assert.Equal("ev-7", Expect("WriteTitleEventAsync", new WriteTitleEventRequest { EventName = "boss_down" }, r => r.EventName == "boss_down", written,
+            (r, c) => PlayFabClientAPI.WriteTitleEventAsync(r, c)).EventId);
         var info = new Dictionary<string, Il2CppSystem.Object>();
         info.Add("os", new Il2CppSystem.Object());
         Expect("ReportDeviceInfoAsync", new DeviceInfoRequest { Info = info }, r => r.Info.ContainsKey("os"), new EmptyResponse(), (r, c) => PlayFabClientAPI.ReportDeviceInfoAsync(r, c));
