@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using Il2CppStandIn;
 using PlayFab.AdminModels;
 using Xunit;
@@ -17,6 +18,8 @@ public class AdminModelsTests
         // Nullable fields have no setter: the game fills them.
         NativeHost.WriteField(data, "Permission", (UserDataPermission?)(UserDataPermission)1);
         var task = new UpdateTaskRequest { Type = (ScheduledTaskType)2, Identifier = new NameIdentifier { Name = "nightly" } };
+        var table = new RandomResultTable { Nodes = new Il2CppGeneric.List<ResultTableNode>() };
+        table.Nodes.Add(new ResultTableNode(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResultTableNode>.NativeClassPtr)) { ResultItem = "sword", Weight = 3 });
 
         var readData = new UpdateUserDataRequest(data.Pointer);
         Assert.Equal("A1", readData.PlayFabId);
@@ -26,6 +29,8 @@ public class AdminModelsTests
         var readTask = new UpdateTaskRequest(task.Pointer);
         Assert.Equal((ScheduledTaskType)2, readTask.Type);
         Assert.Equal("nightly", readTask.Identifier.Name);
+        var node = new RandomResultTable(table.Pointer).Nodes[0];
+        Assert.Equal(("sword", 3), (node.ResultItem, node.Weight));
     }
 
     [Fact]

@@ -219,15 +219,17 @@ public class EntityApiTests
         });
         On("PlayFabExperimentationInstanceAPI", 100663752, (self, args) =>
         {
+            var entity = args.Get<GetTreatmentAssignmentRequest>(0).Entity;
             var assignment = new TreatmentAssignment { Variables = new Native.List<Variable>() };
-            assignment.Variables.Add(new Variable { Name = "color", Value = started });
+            assignment.Variables.Add(new Variable { Name = "color", Value = started + "@" + entity.Type + "/" + entity.Id });
             return Game.Respond(new GetTreatmentAssignmentResult { TreatmentAssignment = assignment });
         });
 
         var api = new PlayFabExperimentationInstanceAPI(new PlayFabAuthenticationContext());
         _ = api.StartExperimentAsync(new StartExperimentRequest { ExperimentId = "exp1" }).Result;
-        var variable = api.GetTreatmentAssignmentAsync(new GetTreatmentAssignmentRequest()).Result.Result.TreatmentAssignment.Variables[0];
-        Assert.Equal(("color", "exp1"), (variable.Name, variable.Value));
+        var request = new GetTreatmentAssignmentRequest { Entity = new ExperimentationModels.EntityKey { Id = "p1", Type = "title_player_account" } };
+        var variable = api.GetTreatmentAssignmentAsync(request).Result.Result.TreatmentAssignment.Variables[0];
+        Assert.Equal(("color", "exp1@title_player_account/p1"), (variable.Name, variable.Value));
     }
 
     [Fact]
