@@ -120,9 +120,17 @@ public class ClientApiTests
     {
         Expect("UpdatePlayerStatisticsAsync", new UpdatePlayerStatisticsRequest { Statistics = ListOf(new StatisticUpdate { StatisticName = "kills", Value = 7 }) },
             r => r.Statistics[0].StatisticName == "kills" && r.Statistics[0].Value == 7, new UpdatePlayerStatisticsResult(), (r, c) => PlayFabClientAPI.UpdatePlayerStatisticsAsync(r, c));
-        var entry = Native<PlayerLeaderboardEntry>();
-        Assert.Equal(entry.Pointer, Echo("GetLeaderboardAsync", new GetLeaderboardRequest(), new GetLeaderboardResult { Leaderboard = ListOf(entry) },
-            (r, c) => PlayFabClientAPI.GetLeaderboardAsync(r, c)).Leaderboard[0].Pointer);
+        var profile = Native<PlayerProfileModel>();
+        var top = Call("GetLeaderboardAsync", new GetLeaderboardRequest { StatisticName = "kills", StartPosition = 10, MaxResultsCount = 5 }, r =>
+        {
+            var entry = Native<PlayerLeaderboardEntry>();
+            entry.DisplayName = "ann";
+            entry.StatValue = r.StatisticName == "kills" ? 7 : 0;
+            entry.Position = r.StartPosition + r.MaxResultsCount;
+            entry.Profile = profile;
+            return new GetLeaderboardResult { Leaderboard = ListOf(entry) };
+        }, (r, c) => PlayFabClientAPI.GetLeaderboardAsync(r, c)).Leaderboard[0];
+        Assert.Equal(("ann", 7, 15, profile.Pointer), (top.DisplayName, top.StatValue, top.Position, top.Profile.Pointer));
     }
 
     [Fact]
@@ -151,7 +159,13 @@ public class ClientApiTests
         Expect("GetCatalogItemsAsync", new GetCatalogItemsRequest { CatalogVersion = "v2" }, r => r.CatalogVersion == "v2",
             new GetCatalogItemsResult { Catalog = ListOf(Native<CatalogItem>()) }, (r, c) => PlayFabClientAPI.GetCatalogItemsAsync(r, c));
         Expect("GetStoreItemsAsync", new GetStoreItemsRequest { StoreId = "shop" }, r => r.StoreId == "shop", Native<GetStoreItemsResult>(), (r, c) => PlayFabClientAPI.GetStoreItemsAsync(r, c));
-        Echo("GetUserInventoryAsync", new GetUserInventoryRequest(), Native<GetUserInventoryResult>(), (r, c) => PlayFabClientAPI.GetUserInventoryAsync(r, c));
+        var inventory = Native<GetUserInventoryResult>();
+        var item = Native<ItemInstance>();
+        inventory.Inventory = ListOf(item);
+        inventory.VirtualCurrency = new Dictionary<string, int>();
+        inventory.VirtualCurrency.Add("GC", 120);
+        var held = Echo("GetUserInventoryAsync", new GetUserInventoryRequest(), inventory, (r, c) => PlayFabClientAPI.GetUserInventoryAsync(r, c));
+        Assert.Equal((item.Pointer, 120), (held.Inventory[0].Pointer, held.VirtualCurrency["GC"]));
         Expect("StartPurchaseAsync", new StartPurchaseRequest { StoreId = "shop" }, r => r.StoreId == "shop", Native<StartPurchaseResult>(), (r, c) => PlayFabClientAPI.StartPurchaseAsync(r, c));
         Expect("SubtractUserVirtualCurrencyAsync", new SubtractUserVirtualCurrencyRequest { Amount = 5, VirtualCurrency = "GC" }, r => r.Amount == 5 && r.VirtualCurrency == "GC",
             Native<ModifyUserVirtualCurrencyResult>(), (r, c) => PlayFabClientAPI.SubtractUserVirtualCurrencyAsync(r, c));
@@ -189,13 +203,30 @@ public class ClientApiTests
     [Fact]
     public void Characters()
     {
-        Expect("GrantCharacterToUserAsync", new GrantCharacterToUserRequest { CharacterName = "Hero", ItemId = "token" }, r => r.CharacterName == "Hero" && r.ItemId == "token",
-            Native<GrantCharacterToUserResult>(), (r, c) => PlayFabClientAPI.GrantCharacterToUserAsync(r, c));
+        var granted = Native<GrantCharacterToUserResult>();
+        granted.CharacterId = "ch";
+        Assert.Equal("ch", Expect("GrantCharacterToUserAsync", new GrantCharacterToUserRequest { CharacterName = "Hero", ItemId = "token" }, r => r.CharacterName == "Hero" && r.ItemId == "token",
+            granted, (r, c) => PlayFabClientAPI.GrantCharacterToUserAsync(r, c)).CharacterId);
         var data = new Dictionary<string, string>();
         data.Add("hp", "10");
         Assert.Equal(10u, Call("UpdateCharacterDataAsync", new UpdateCharacterDataRequest { CharacterId = "ch", Data = data },
             r => new UpdateCharacterDataResult { DataVersion = r.CharacterId == "ch" ? uint.Parse(r.Data["hp"]) : 0 }, (r, c) => PlayFabClientAPI.UpdateCharacterDataAsync(r, c)).DataVersion);
-        Echo("GetAllUsersCharactersAsync", new ListUsersCharactersRequest(), new ListUsersCharactersResult(), (r, c) => PlayFabClientAPI.GetAllUsersCharactersAsync(r, c));
+        var stats = new Dictionary<string, int>();
+        stats.Add("str", 5);
+        Expect("UpdateCharacterStatisticsAsync", new UpdateCharacterStatisticsRequest { CharacterId = "ch", PlayFabId = "P1", CharacterStatistics = stats },
+            r => r.CharacterId == "ch" && r.PlayFabId == "P1" && r.CharacterStatistics["str"] == 5,
+            new UpdateCharacterStatisticsResult(), (r, c) => PlayFabClientAPI.UpdateCharacterStatisticsAsync(r, c));
+        var hero = Native<CharacterResult>();
+        hero.CharacterId = "ch";
+        hero.CharacterName = "Hero";
+        var mine = Echo("GetAllUsersCharactersAsync", new ListUsersCharactersRequest(), new ListUsersCharactersResult { Characters = ListOf(hero) }, (r, c) => PlayFabClientAPI.GetAllUsersCharactersAsync(r, c)).Characters[0];
+        Assert.Equal(("ch", "Hero"), (mine.CharacterId, mine.CharacterName));
+        var place = Native<CharacterLeaderboardEntry>();
+        place.CharacterName = "Hero";
+        place.StatValue = 5;
+        var ranked = Echo("GetCharacterLeaderboardAsync", new GetCharacterLeaderboardRequest(), new GetCharacterLeaderboardResult { Leaderboard = ListOf(place) },
+            (r, c) => PlayFabClientAPI.GetCharacterLeaderboardAsync(r, c)).Leaderboard[0];
+        Assert.Equal(("Hero", 5), (ranked.CharacterName, ranked.StatValue));
     }
 
     [Fact]
