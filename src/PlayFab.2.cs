@@ -82,7 +82,7 @@ namespace PlayFab
             Tuple<PluginContract, string> tuple = Tuple.Create<PluginContract, string>(contract, instanceName);
             if (!Instance.plugins.ContainsKey(tuple))
             {
-                Instance.CreatePlugin<T>();
+                Instance.SetPluginInternal(Instance.CreatePlugin<T>(), contract, instanceName);
             }
 
             return (T)(object)PluginManager.Instance.GetPluginInternal(contract, instanceName);

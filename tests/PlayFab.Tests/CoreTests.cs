@@ -123,7 +123,7 @@ public class CoreTests
     }
 
     [Fact]
-    public void PluginManagerGivesBackTheSetPluginAndFailsWhenNoneIsSet()
+    public void PluginManagerGivesBackTheSetPluginOrRegistersOneFromTheDefaultConstructor()
     {
         NativeHost.Register(Asm, "PlayFab", "PlayFabException", 100663723, (self, args) =>
         {
@@ -134,7 +134,10 @@ public class CoreTests
         PluginManager.SetPlugin(plugin, PluginContract.PlayFab_Serializer, "tests");
 
         Assert.Same(plugin, PluginManager.GetPlugin<TestPlugin>(PluginContract.PlayFab_Serializer, "tests"));
-        var thrown = Assert.Throws<Il2CppException>(() => PluginManager.GetPlugin<TestPlugin>(PluginContract.PlayFab_Serializer, "unset"));
+        var fallback = PluginManager.GetPlugin<TestPlugin>(PluginContract.PlayFab_Serializer, "unset");
+        Assert.NotSame(plugin, fallback);
+        Assert.Same(fallback, PluginManager.GetPlugin<TestPlugin>(PluginContract.PlayFab_Serializer, "unset"));
+        var thrown = Assert.Throws<Il2CppException>(() => PluginManager.GetPlugin<Guid>(PluginContract.PlayFab_Serializer, "no default constructor"));
         Assert.Equal(PlayFabExceptionCode.PluginNotSet, new PlayFabException(thrown.NativeException).Code);
     }
 
