@@ -33,21 +33,21 @@ namespace PlayFab
                     throw PlayFabHttp.GeneratePlayFabException("/Client/GetTitlePublicKey", (BaseResponse)resultData, customData);
                 }
             }
-            // On a PlayFabError the caller gets a PlayFabResult whose Result is null, and
-            // CustomData is left unset there. Callers must check Result for null rather than
+            // On a PlayFabError the caller gets a PlayFabResult whose Result is null, with
+            // Error and CustomData set. Callers must check Result for null rather than
             // expect an exception.
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<GetTitlePublicKeyResult>();
+                var errorResult = new PlayFabResult<GetTitlePublicKeyResult> { Error = error, CustomData = customData };
                 // The error report is produced here as a side effect. The returned object carries
-                // no link to this error.
+                // this error in its Error field.
                 error.GenerateErrorReport();
                 return errorResult;
             }
             // Both the cast and the plugin hook run inside this try. A throw from either one,
-            // including a throwing ResultHandler plugin, ends in the catch and returns an empty
-            // result instead of propagating.
+            // including a throwing ResultHandler plugin, ends in the catch and returns a result
+            // carrying the error instead of propagating.
             try
             {
                 var output = (GetTitlePublicKeyResult)httpResult;
@@ -73,7 +73,7 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<GetTitlePublicKeyResult>();
+                var errorResult = new PlayFabResult<GetTitlePublicKeyResult> { CustomData = customData };
                 // HttpCode 200 and status "OK" are reported because the HTTP exchange itself
                 // succeeded; the failure happened while the result was being processed on the
                 // client.
@@ -82,10 +82,11 @@ namespace PlayFab
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
@@ -103,7 +104,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<GetTradeStatusResponse>();
+                var errorResult = new PlayFabResult<GetTradeStatusResponse> { Error = error, CustomData = customData };
                 // Every failed call is reported to the device utility as a logout event, before
                 // the error report is generated. Keep that order if other code relies on the
                 // logout state being updated first.
@@ -114,8 +115,8 @@ namespace PlayFab
             try
             {
                 // The cast assumes DoPost returned the response type that matches this endpoint. A
-                // mismatch throws InvalidCastException, which the catch below turns into an empty
-                // result.
+                // mismatch throws InvalidCastException, which the catch below turns into a result
+                // carrying the error.
                 var output = (GetTradeStatusResponse)httpResult;
                 var result = new PlayFabResult<GetTradeStatusResponse>
                 {
@@ -138,7 +139,7 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<GetTradeStatusResponse>();
+                var errorResult = new PlayFabResult<GetTradeStatusResponse> { Result = httpResult as GetTradeStatusResponse, CustomData = customData };
                 // Exceptions during result handling are reported as a logout with
                 // InternalServerError, not with the exception's own details.
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
@@ -147,10 +148,11 @@ namespace PlayFab
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
@@ -170,7 +172,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<GetUserDataResult>();
+                var errorResult = new PlayFabResult<GetUserDataResult> { Error = error, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(error);
                 error.GenerateErrorReport();
                 return errorResult;
@@ -199,17 +201,18 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<GetUserDataResult>();
+                var errorResult = new PlayFabResult<GetUserDataResult> { CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
                 var error = new PlayFabError
                 {
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
@@ -227,7 +230,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<GetUserInventoryResult>();
+                var errorResult = new PlayFabResult<GetUserInventoryResult> { Error = error, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(error);
                 error.GenerateErrorReport();
                 return errorResult;
@@ -254,17 +257,18 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<GetUserInventoryResult>();
+                var errorResult = new PlayFabResult<GetUserInventoryResult> { CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
                 var error = new PlayFabError
                 {
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
@@ -282,7 +286,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<GetUserDataResult>();
+                var errorResult = new PlayFabResult<GetUserDataResult> { Error = error, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(error);
                 error.GenerateErrorReport();
                 return errorResult;
@@ -309,17 +313,18 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<GetUserDataResult>();
+                var errorResult = new PlayFabResult<GetUserDataResult> { CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
                 var error = new PlayFabError
                 {
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
@@ -337,7 +342,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<GetUserDataResult>();
+                var errorResult = new PlayFabResult<GetUserDataResult> { Error = error, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(error);
                 error.GenerateErrorReport();
                 return errorResult;
@@ -364,17 +369,18 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<GetUserDataResult>();
+                var errorResult = new PlayFabResult<GetUserDataResult> { CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
                 var error = new PlayFabError
                 {
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
@@ -391,7 +397,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<GetUserDataResult>();
+                var errorResult = new PlayFabResult<GetUserDataResult> { Error = error, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(error);
                 error.GenerateErrorReport();
                 return errorResult;
@@ -418,17 +424,18 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<GetUserDataResult>();
+                var errorResult = new PlayFabResult<GetUserDataResult> { CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
                 var error = new PlayFabError
                 {
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
@@ -446,7 +453,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<GetWindowsHelloChallengeResponse>();
+                var errorResult = new PlayFabResult<GetWindowsHelloChallengeResponse> { Error = error, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(error);
                 error.GenerateErrorReport();
                 return errorResult;
@@ -473,25 +480,26 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<GetWindowsHelloChallengeResponse>();
+                var errorResult = new PlayFabResult<GetWindowsHelloChallengeResponse> { CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
                 var error = new PlayFabError
                 {
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
 
         /// <summary>
         /// Granting a character changes server state. If the request reached the server, a failure
-        /// during client-side processing, such as a throwing hook, can still return an empty result
-        /// after the grant has happened.
+        /// during client-side processing, such as a throwing hook, returns a result that carries
+        /// both the error and the granted output.
         /// </summary>
         public async Task<PlayFabResult<GrantCharacterToUserResult>> GrantCharacterToUserAsync(GrantCharacterToUserRequest request, object customData = null, Dictionary<string, string> extraHeaders = null)
         {
@@ -502,7 +510,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<GrantCharacterToUserResult>();
+                var errorResult = new PlayFabResult<GrantCharacterToUserResult> { Error = error, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(error);
                 error.GenerateErrorReport();
                 return errorResult;
@@ -529,17 +537,18 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<GrantCharacterToUserResult>();
+                var errorResult = new PlayFabResult<GrantCharacterToUserResult> { Result = httpResult as GrantCharacterToUserResult, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
                 var error = new PlayFabError
                 {
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
@@ -557,7 +566,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<LinkAndroidDeviceIDResult>();
+                var errorResult = new PlayFabResult<LinkAndroidDeviceIDResult> { Error = error, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(error);
                 error.GenerateErrorReport();
                 return errorResult;
@@ -584,17 +593,18 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<LinkAndroidDeviceIDResult>();
+                var errorResult = new PlayFabResult<LinkAndroidDeviceIDResult> { Result = httpResult as LinkAndroidDeviceIDResult, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
                 var error = new PlayFabError
                 {
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
@@ -612,7 +622,7 @@ namespace PlayFab
             if (httpResult is PlayFabError)
             {
                 var error = (PlayFabError)httpResult;
-                var errorResult = new PlayFabResult<EmptyResult>();
+                var errorResult = new PlayFabResult<EmptyResult> { Error = error, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(error);
                 error.GenerateErrorReport();
                 return errorResult;
@@ -643,17 +653,18 @@ namespace PlayFab
             }
             catch (Exception e)
             {
-                var errorResult = new PlayFabResult<EmptyResult>();
+                var errorResult = new PlayFabResult<EmptyResult> { Result = httpResult as EmptyResult, CustomData = customData };
                 PlayFabDeviceUtil.OnPlayFabLogout(new PlayFabError { Error = PlayFabErrorCode.InternalServerError });
                 var error = new PlayFabError
                 {
                     HttpCode = 200,
                     HttpStatus = "OK",
                     Error = PlayFabErrorCode.Unknown,
-                    ErrorMessage = "Unhandled error in result callback",
+                    ErrorMessage = "Unhandled error in result callback: " + e.Message,
                     CustomData = errorResult.CustomData
                 };
                 error.GenerateErrorReport();
+                errorResult.Error = error;
                 return errorResult;
             }
         }
