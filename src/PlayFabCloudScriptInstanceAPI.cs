@@ -21,6 +21,7 @@ namespace PlayFab
 
         public PlayFabCloudScriptInstanceAPI(PlayFabAuthenticationContext context)
         {
+            apiSettings = new PlayFabApiSettings();
             authenticationContext = context;
         }
 
