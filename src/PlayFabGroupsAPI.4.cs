@@ -23,7 +23,7 @@ namespace PlayFab
 #if PLAYFAB_REQUEST_TIMING
             var stopwatch = System.Diagnostics.Stopwatch.StartNew();
 #endif
-            var resultData = new ListGroupBlocksResponse();
+            var resultData = PluginManager.GetPlugin<ISerializerPlugin>(PluginContract.PlayFab_Serializer).DeserializeObject<PlayFabJsonSuccess<ListGroupBlocksResponse>>(resultRawJson).data;
             var resultCost = PlayFabHttp.GetResponseCost(resultRawJson, "Group/ListGroupBlocks");
             var result = new PlayFabResult<ListGroupBlocksResponse>
             {
@@ -53,7 +53,7 @@ namespace PlayFab
 #if PLAYFAB_REQUEST_TIMING
             var stopwatch = System.Diagnostics.Stopwatch.StartNew();
 #endif
-            var resultData = new ListGroupInvitationsResponse();
+            var resultData = PluginManager.GetPlugin<ISerializerPlugin>(PluginContract.PlayFab_Serializer).DeserializeObject<PlayFabJsonSuccess<ListGroupInvitationsResponse>>(resultRawJson).data;
             var resultCost = PlayFabHttp.GetResponseCost(resultRawJson, "Group/ListGroupInvitations");
             var result = new PlayFabResult<ListGroupInvitationsResponse>
             {
