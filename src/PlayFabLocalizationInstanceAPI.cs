@@ -73,7 +73,7 @@ namespace PlayFab
 
             // The entity token is read without a null check, so a null authenticationContext
             // throws here instead of returning a PlayFabError.
-            object httpResult = await PlayFabHttp.DoPost("/Client/GetLanguageList", request, "X-EntityToken", authenticationContext.EntityToken, extraHeaders);
+            object httpResult = await PlayFabHttp.DoPost("/Locale/GetLanguageList", request, "X-EntityToken", authenticationContext.EntityToken, extraHeaders, apiSettings);
             // DoPost yields either a PlayFabError or the raw response string; the cast below
             // relies on nothing else being returned.
             if (httpResult is PlayFabError)
@@ -81,9 +81,10 @@ namespace PlayFab
                 return new PlayFabResult<GetLanguageListResponse> { Error = (PlayFabError)httpResult, CustomData = customData };
             }
 
-            // The body is deserialized as a whole PlayFabResult, so any CustomData already present
-            // in the payload is kept and the caller's value only fills an empty slot.
-            PlayFabResult<GetLanguageListResponse> resultData = PlayFabSimpleJson.DeserializeObject<PlayFabResult<GetLanguageListResponse>>((string)httpResult, PlayFabUtil.ApiSerializerStrategy);
+            // The body is deserialized as the JSON envelope and its data field becomes the Result;
+            // the caller's value fills the empty CustomData slot.
+            PlayFabJsonSuccess<GetLanguageListResponse> envelope = PlayFabSimpleJson.DeserializeObject<PlayFabJsonSuccess<GetLanguageListResponse>>((string)httpResult, PlayFabUtil.ApiSerializerStrategy);
+            PlayFabResult<GetLanguageListResponse> resultData = new PlayFabResult<GetLanguageListResponse> { Result = envelope.data };
             if (resultData.CustomData == null)
             {
                 resultData.CustomData = customData;
