@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using PlayFab.ClientModels;
 using Il2CppInterop.Runtime;
 
-#region csc
-using Il2CSystem = Il2CppSystem;
-#endregion
-
 namespace PlayFab
 {
 #region DOCS
@@ -14,14 +10,14 @@ namespace PlayFab
     /// APIs which match the Game Client SDKs (including for Unity). Not for use in Server/Cloud code.
     /// </summary>
 #endregion
-    public abstract partial class PlayFabClientAPI : Il2CSystem.Object
+    public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
     {
 #region DOCS
         /// <summary>
         /// Redeems a coupon for the user.
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<RedeemCouponResult>> RedeemCouponAsync(RedeemCouponRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RedeemCouponResult>> RedeemCouponAsync(RedeemCouponRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // The slots must follow the native parameter order of request, custom data and extra
             // headers. A reordered or missing slot hands the runtime a pointer of the wrong type.
@@ -48,7 +44,7 @@ namespace PlayFab
             // A zero pointer becomes null, not an empty task, so callers must check for null
             // before awaiting. The wrapper shares the native object and does not copy it. The
             // request is only started here and is never awaited.
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RedeemCouponResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RedeemCouponResult>>(result);
         }
 
 #region DOCS
@@ -57,7 +53,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Authentication/RefreshPSNAuthToken
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> RefreshPSNAuthTokenAsync(RefreshPSNAuthTokenRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> RefreshPSNAuthTokenAsync(RefreshPSNAuthTokenRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // Same three-slot layout as the other calls. The native method behind this one answers
             // with an empty response type, so a completed task carries no payload beyond the
@@ -74,7 +70,7 @@ namespace PlayFab
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A completed task with an empty response still signals success or failure only
             // through the result wrapper.
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(result);
         }
 
 #region DOCS
@@ -83,7 +79,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Server-Side-Push-Notifications/RegisterForIOSPushNotification
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<RegisterForIOSPushNotificationResult>> RegisterForIOSPushNotificationAsync(RegisterForIOSPushNotificationRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RegisterForIOSPushNotificationResult>> RegisterForIOSPushNotificationAsync(RegisterForIOSPushNotificationRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // The request is passed as is. Any device token it holds is carried by the request
             // object, not by an extra argument.
@@ -96,7 +92,7 @@ namespace PlayFab
             // represents the network work.
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterForIOSPushNotificationAsync_Public_Static_Task_1_PlayFabResult_1_RegisterForIOSPushNotificationResult_RegisterForIOSPushNotificationRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RegisterForIOSPushNotificationResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RegisterForIOSPushNotificationResult>>(result);
         }
 
 #region DOCS
@@ -105,7 +101,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Authentication/RegisterPlayFabUser
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<RegisterPlayFabUserResult>> RegisterPlayFabUserAsync(RegisterPlayFabUserRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RegisterPlayFabUserResult>> RegisterPlayFabUserAsync(RegisterPlayFabUserRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // The extra headers dictionary is passed by reference, so changes made to it before
             // the task completes may or may not be seen by the native side.
@@ -118,7 +114,7 @@ namespace PlayFab
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A successful result here does not by itself mean the user is signed in. The caller
             // reads that from the returned result.
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RegisterPlayFabUserResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RegisterPlayFabUserResult>>(result);
         }
 
 #region DOCS
@@ -134,7 +130,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Authentication/RegisterWithWindowsHello
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> RegisterWithWindowsHelloAsync(RegisterWithWindowsHelloRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>> RegisterWithWindowsHelloAsync(RegisterWithWindowsHelloRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // This method returns the same login result type as the sign-in calls, so callers can
             // handle its outcome through the same path.
@@ -148,7 +144,7 @@ namespace PlayFab
             // layout.
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWithWindowsHelloAsync_Public_Static_Task_1_PlayFabResult_1_LoginResult_RegisterWithWindowsHelloRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<LoginResult>>(result);
         }
 
 #region DOCS
@@ -157,7 +153,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Account-Management/RemoveContactEmail
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveContactEmailResult>> RemoveContactEmailAsync(RemoveContactEmailRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveContactEmailResult>> RemoveContactEmailAsync(RemoveContactEmailRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // The request type decides which account is affected. This wrapper adds nothing to it.
             nint* args = stackalloc nint[3];
@@ -169,7 +165,7 @@ namespace PlayFab
             // this class.
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveContactEmailAsync_Public_Static_Task_1_PlayFabResult_1_RemoveContactEmailResult_RemoveContactEmailRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveContactEmailResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveContactEmailResult>>(result);
         }
 
 #region DOCS
@@ -178,7 +174,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Friend-List-Management/RemoveFriend
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveFriendResult>> RemoveFriendAsync(RemoveFriendRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveFriendResult>> RemoveFriendAsync(RemoveFriendRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // Custom data is handed through untouched, and the caller can use it to match a
             // completion to the request that caused it.
@@ -189,7 +185,7 @@ namespace PlayFab
             nint exception;
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFriendAsync_Public_Static_Task_1_PlayFabResult_1_RemoveFriendResult_RemoveFriendRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveFriendResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveFriendResult>>(result);
         }
 
 #region DOCS
@@ -198,7 +194,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Authentication/RemoveGenericID
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveGenericIDResult>> RemoveGenericIDAsync(RemoveGenericIDRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveGenericIDResult>> RemoveGenericIDAsync(RemoveGenericIDRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // The slot order is the same as in the other calls, and the comment at the first call
             // explains the rules.
@@ -209,7 +205,7 @@ namespace PlayFab
             nint exception;
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGenericIDAsync_Public_Static_Task_1_PlayFabResult_1_RemoveGenericIDResult_RemoveGenericIDRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveGenericIDResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveGenericIDResult>>(result);
         }
 
 #region DOCS
@@ -220,7 +216,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Shared-Groups/RemoveSharedGroupMembers
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveSharedGroupMembersResult>> RemoveSharedGroupMembersAsync(RemoveSharedGroupMembersRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveSharedGroupMembersResult>> RemoveSharedGroupMembersAsync(RemoveSharedGroupMembersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // The group call takes no extra arguments beyond the usual three, so membership
             // details must travel inside the request.
@@ -233,7 +229,7 @@ namespace PlayFab
             // non-null task here does not confirm that anything changed.
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveSharedGroupMembersAsync_Public_Static_Task_1_PlayFabResult_1_RemoveSharedGroupMembersResult_RemoveSharedGroupMembersRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RemoveSharedGroupMembersResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RemoveSharedGroupMembersResult>>(result);
         }
 
 #region DOCS
@@ -242,7 +238,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Event-Tracking/ReportAdActivity
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<ReportAdActivityResult>> ReportAdActivityAsync(ReportAdActivityRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportAdActivityResult>> ReportAdActivityAsync(ReportAdActivityRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // Ad activity reporting uses the same three-slot call and no special handling.
             nint* args = stackalloc nint[3];
@@ -252,7 +248,7 @@ namespace PlayFab
             nint exception;
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportAdActivityAsync_Public_Static_Task_1_PlayFabResult_1_ReportAdActivityResult_ReportAdActivityRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<ReportAdActivityResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportAdActivityResult>>(result);
         }
 
 #region DOCS
@@ -260,7 +256,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Event-Tracking/ReportDeviceInfo
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> ReportDeviceInfoAsync(DeviceInfoRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> ReportDeviceInfoAsync(DeviceInfoRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // The request type here is named without the method's verb, unlike the others, and it
             // is still passed in the first slot.
@@ -273,7 +269,7 @@ namespace PlayFab
             // session refresh.
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDeviceInfoAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_DeviceInfoRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(result);
         }
 
 #region DOCS
@@ -283,7 +279,7 @@ namespace PlayFab
         /// https://docs.microsoft.com/rest/api/PlayFab/Client/Event-Tracking/ReportPlayer
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<ReportPlayerClientResult>> ReportPlayerAsync(ReportPlayerClientRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportPlayerClientResult>> ReportPlayerAsync(ReportPlayerClientRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // The report target is carried in the request. The wrapper does not check it before
             // passing it on.
@@ -294,7 +290,7 @@ namespace PlayFab
             nint exception;
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportPlayerAsync_Public_Static_Task_1_PlayFabResult_1_ReportPlayerClientResult_ReportPlayerClientRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<ReportPlayerClientResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ReportPlayerClientResult>>(result);
         }
 
 #region DOCS
@@ -305,7 +301,7 @@ namespace PlayFab
         /// set to PlayStreamIOSIAPPurchaseEvent. Note that this is a different Cloud Script argument than is used for Android.
         /// </summary>
 #endregion
-        public static unsafe Il2CSystem.Threading.Tasks.Task<PlayFabResult<RestoreIOSPurchasesResult>> RestoreIOSPurchasesAsync(RestoreIOSPurchasesRequest request, Il2CSystem.Object customData = null, Il2CSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
+        public static unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RestoreIOSPurchasesResult>> RestoreIOSPurchasesAsync(RestoreIOSPurchasesRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             // Restoring purchases can start further server-side work after the task completes, so
             // finishing the task does not mean every follow-up has run.
@@ -318,7 +314,7 @@ namespace PlayFab
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null return means the runtime produced no task at all, which differs from a task
             // that later faults.
-            return result == 0 ? null : new Il2CSystem.Threading.Tasks.Task<PlayFabResult<RestoreIOSPurchasesResult>>(result);
+            return result == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<RestoreIOSPurchasesResult>>(result);
         }
     }
 }

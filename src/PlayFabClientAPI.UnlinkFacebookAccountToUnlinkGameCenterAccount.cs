@@ -2,15 +2,14 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using PlayFab.ClientModels;
 using System;
-using Il2CppMscorlib = Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Object = Il2CppSystem.Object;
 
 namespace PlayFab
 {
-    public abstract partial class PlayFabClientAPI : Il2CppMscorlib.Object
+    public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
     {
-        public sealed unsafe partial class _UnlinkFacebookAccountAsync_d__136 : Il2CppMscorlib.ValueType
+        public sealed unsafe partial class _UnlinkFacebookAccountAsync_d__136 : Il2CppSystem.ValueType
         {
             /// <summary>
             /// Runs once per type, before any member is used. It finds the nested native type by
@@ -71,7 +70,7 @@ namespace PlayFab
                 }
             }
 
-            public Il2CppMscorlib.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookAccountResult>> __t__builder
+            public Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookAccountResult>> __t__builder
             {
                 get
                 {
@@ -79,7 +78,7 @@ namespace PlayFab
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookAccountAsync_d__136.NativeFieldInfoPtr___t__builder));
                     // Boxing copies the builder. Changes made through the returned wrapper do not
                     // reach the state machine, so this property has no setter.
-                    return new Il2CppMscorlib.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookAccountResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppMscorlib.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookAccountResult>>>.NativeClassPtr, fieldPtr));
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookAccountResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookAccountResult>>>.NativeClassPtr, fieldPtr));
                 }
             }
 
@@ -167,18 +166,18 @@ namespace PlayFab
             /// Like the builder, the awaiter is boxed as a copy, so changes to the returned wrapper
             /// do not write back.
             /// </summary>
-            public Il2CppMscorlib.Runtime.CompilerServices.TaskAwaiter<Object> __u__2
+            public Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object> __u__2
             {
                 get
                 {
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookAccountAsync_d__136.NativeFieldInfoPtr___u__2));
-                    return new Il2CppMscorlib.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppMscorlib.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, fieldPtr));
+                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, fieldPtr));
                 }
             }
         }
 
         [ObfuscatedName("PlayFab.PlayFabClientAPI/<UnlinkFacebookInstantGamesIdAsync>d__137")]
-        public sealed unsafe class _UnlinkFacebookInstantGamesIdAsync_d__137 : Il2CppMscorlib.ValueType
+        public sealed unsafe class _UnlinkFacebookInstantGamesIdAsync_d__137 : Il2CppSystem.ValueType
         {
             /// <summary>
             /// Follows the same setup order as the other state machines. The type is resolved
@@ -246,7 +245,7 @@ namespace PlayFab
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 375785, XrefRangeEnd = 375788, MetadataInitTokenRva = 41137504L, MetadataInitFlagRva = 53621849L)]
-            public void SetStateMachine(Il2CppMscorlib.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            public void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 // Same exception handling as MoveNext.
                 nint exc;
@@ -276,12 +275,12 @@ namespace PlayFab
             /// The builder's result type is specific to this request, so it cannot be shared with
             /// the other state machines.
             /// </summary>
-            public Il2CppMscorlib.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookInstantGamesIdResult>> __t__builder
+            public Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookInstantGamesIdResult>> __t__builder
             {
                 get
                 {
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookInstantGamesIdAsync_d__137.NativeFieldInfoPtr___t__builder));
-                    return new Il2CppMscorlib.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookInstantGamesIdResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppMscorlib.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookInstantGamesIdResult>>>.NativeClassPtr, fieldPtr));
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookInstantGamesIdResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkFacebookInstantGamesIdResult>>>.NativeClassPtr, fieldPtr));
                 }
             }
 
@@ -348,18 +347,18 @@ namespace PlayFab
                 }
             }
 
-            public Il2CppMscorlib.Runtime.CompilerServices.TaskAwaiter<Object> __u__2
+            public Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object> __u__2
             {
                 get
                 {
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookInstantGamesIdAsync_d__137.NativeFieldInfoPtr___u__2));
-                    return new Il2CppMscorlib.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppMscorlib.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, fieldPtr));
+                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, fieldPtr));
                 }
             }
         }
 
         [ObfuscatedName("PlayFab.PlayFabClientAPI/<UnlinkGameCenterAccountAsync>d__138")]
-        public sealed unsafe partial class _UnlinkGameCenterAccountAsync_d__138 : Il2CppMscorlib.ValueType
+        public sealed unsafe partial class _UnlinkGameCenterAccountAsync_d__138 : Il2CppSystem.ValueType
         {
             /// <summary>
             /// These handles are resolved the same way as in the other state machines, once per
