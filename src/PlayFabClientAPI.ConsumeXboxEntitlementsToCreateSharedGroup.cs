@@ -27,10 +27,10 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             // The state machine is a value type, so the native method needs the unboxed field
             // data, not the box header. Steps taken here change the boxed instance this wrapper
             // refers to.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out var ___ExceptionObject);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out var exception);
             // A native exception comes back as an out value rather than unwinding, so it must be
             // rethrown here or the failure would be silently lost.
-            Il2CppException.RaiseExceptionIfNecessary(___ExceptionObject);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -43,8 +43,8 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // A null stateMachine is passed as a zero pointer, because the argument uses the
             // non-throwing pointer conversion. Only the receiver must be non-null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var ___ExceptionObject);
-            Il2CppException.RaiseExceptionIfNecessary(___ExceptionObject);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -264,9 +264,9 @@ public sealed partial class _CreateSharedGroupAsync_d__16 : Il2CppSystem.ValueTy
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 368878, XrefRangeEnd = 368929, MetadataInitTokenRva = 41072032L, MetadataInitFlagRva = 53599368L)]
     public unsafe void MoveNext()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out var ___ExceptionObject);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out var exception);
         // This rethrows any native exception raised during the step.
-        Il2CppException.RaiseExceptionIfNecessary(___ExceptionObject);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -278,8 +278,8 @@ public sealed partial class _CreateSharedGroupAsync_d__16 : Il2CppSystem.ValueTy
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // A null stateMachine is forwarded as zero, while the receiver itself must not be
             // null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var ___ExceptionObject);
-            Il2CppException.RaiseExceptionIfNecessary(___ExceptionObject);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

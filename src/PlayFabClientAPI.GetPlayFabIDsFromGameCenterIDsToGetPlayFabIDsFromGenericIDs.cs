@@ -326,11 +326,11 @@ namespace PlayFab
                 // The instance is a boxed value type, so it is unboxed first to pass the address
                 // of the raw struct data as the method receiver; passing the box itself would make
                 // the native method read the object header as fields.
-                var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out var ___exception);
+                var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out var exception);
                 // A native exception raised inside the step comes back through the out parameter
                 // instead of unwinding; this rethrows it as a managed exception, and any exception
                 // here means the step did not complete normally.
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
@@ -340,12 +340,12 @@ namespace PlayFab
                 // One slot because the native method takes exactly one argument; the slot holds
                 // the object pointer, not a pointer to it, as reference-type arguments are passed
                 // by value.
-                var __a = stackalloc void*[1];
-                *(nint*)__a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                var args = stackalloc void*[1];
+                *(nint*)args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // A null stateMachine is passed as a zero pointer rather than rejected, because
                 // Il2CppObjectBaseToPtr is the variant that allows null.
-                var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__a, out var ___exception);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
+                var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 

@@ -80,11 +80,11 @@ namespace PlayFab
             public unsafe void MoveNext()
             {
                 IntPtr exc = default;
-                void** __args = null;
+                void** args = null;
                 // The native method runs on the unboxed struct data, not on the box header, so the
                 // receiver passed is the address returned by il2cpp_object_unbox. Passing the
                 // boxed pointer would make the method read its state fields at the wrong offsets.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),__args,out exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),args,out exc);
                 // If the native call threw, the exception pointer is non-zero and is raised here
                 // as a managed exception. Without this step a failure inside MoveNext would pass
                 // silently.
@@ -99,12 +99,12 @@ namespace PlayFab
                 IntPtr exc = default;
                 // The single argument slot lives on the stack and is valid only for the length of
                 // this call.
-                void** __args = stackalloc void*[1];
+                void** args = stackalloc void*[1];
                 // A null state machine becomes a null pointer argument, because the non-throwing
                 // conversion is used for the argument. Only the receiver is required to be
                 // non-null.
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),__args,out exc);
+                args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),args,out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -275,10 +275,10 @@ namespace PlayFab
             public unsafe void MoveNext()
             {
                 IntPtr exc = default;
-                void** __args = null;
+                void** args = null;
                 // The receiver is unboxed here for the same reason as in the other tasks: the
                 // native method expects the struct data, not the box.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),__args,out exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),args,out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -288,9 +288,9 @@ namespace PlayFab
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 IntPtr exc = default;
-                void** __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),__args,out exc);
+                void** args = stackalloc void*[1];
+                args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),args,out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

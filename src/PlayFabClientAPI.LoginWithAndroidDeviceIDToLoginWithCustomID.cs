@@ -119,27 +119,27 @@ namespace PlayFab
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372917, XrefRangeEnd = 372985, MetadataInitTokenRva = 41102880L, MetadataInitFlagRva = 53633773L)]
 			public unsafe void MoveNext()
 			{
-				IntPtr value;
+				IntPtr exc;
 				// The native method runs on the struct's data, not on its box, so the instance is
 				// unboxed first. No arguments are passed, and the returned pointer carries nothing
 				// for a void method.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				// Rethrows a native exception as a managed one. When the call succeeded, nothing
 				// happens.
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372985, XrefRangeEnd = 372988, MetadataInitTokenRva = 41102936L, MetadataInitFlagRva = 53633774L)]
 			public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 			{
-				IntPtr arg;
+				IntPtr exc;
 				// A null state machine becomes a zero pointer, because only the instance goes
 				// through the NotNull conversion.
 				IntPtr value = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// The argument block is the address of that single local pointer, so it holds
 				// exactly one argument.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value), out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value), out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			public unsafe int __1__state
 			{
@@ -307,22 +307,22 @@ namespace PlayFab
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372988, XrefRangeEnd = 373056, MetadataInitTokenRva = 41103012L, MetadataInitFlagRva = 53633775L)]
 			public unsafe void MoveNext()
 			{
-				IntPtr value;
+				IntPtr exc;
 				// The call is made on the unboxed struct data. A native exception is rethrown on
 				// the next line instead of being lost.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithCustomIDAsync_d__92.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithCustomIDAsync_d__92.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 373056, XrefRangeEnd = 373059, MetadataInitTokenRva = 41103044L, MetadataInitFlagRva = 53633776L)]
 			public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 			{
-				IntPtr arg;
+				IntPtr exc;
 				IntPtr value = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// A null state machine is passed as a zero pointer inside a one-element argument
 				// block.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithCustomIDAsync_d__92.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value), out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithCustomIDAsync_d__92.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&value), out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
 	}

@@ -57,11 +57,11 @@ public abstract unsafe partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             // A single slot holds the state-machine argument, and a null argument is passed on as
             // a zero pointer.
-            IntPtr* __args = stackalloc IntPtr[1];
-            __args[0] = Il2CppObjectBaseToPtr(stateMachine);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppObjectBaseToPtr(stateMachine);
             // Runs on the unboxed data, like MoveNext, so the stored state machine ends up inside
             // this same box.
-            il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out var exception);
+            il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -53,7 +53,7 @@ public abstract unsafe partial class PlayFabClientAPI : Il2CppSystem.Object
             // The receiver is unboxed first because a value-type method takes a pointer to the
             // struct data, not the box header; passing the box would shift every field the native
             // code reads. A native exception is rethrown as a managed one right after the call.
-            il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), null, out var __exception__); Il2CppException.RaiseExceptionIfNecessary(__exception__);
+            il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), null, out var exception); Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -63,11 +63,11 @@ public abstract unsafe partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             // One pointer-sized slot holds the single argument; a null state machine is passed as
             // a zero pointer rather than rejected here.
-            IntPtr* __args = stackalloc IntPtr[1];
-            __args[0] = Il2CppObjectBaseToPtr(stateMachine);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppObjectBaseToPtr(stateMachine);
             // As with MoveNext, the call runs on the unboxed data so the native code updates the
             // same state machine that the wrappers read.
-            il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out var __exception__); Il2CppException.RaiseExceptionIfNecessary(__exception__);
+            il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exception); Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static _LoginWithPlayFabAsync_d__103()

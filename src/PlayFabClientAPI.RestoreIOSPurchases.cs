@@ -199,12 +199,12 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 375091, XrefRangeEnd = 375142, MetadataInitTokenRva = 41111744L, MetadataInitFlagRva = 53621824L)]
             public unsafe void MoveNext()
             {
-                IntPtr arg;
+                IntPtr exc;
                 // The state machine is a value type, so the method is invoked on the unboxed data
-                // inside this box; a native exception is returned through arg rather than thrown.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RestoreIOSPurchasesAsync_d__125.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
+                // inside this box; a native exception is returned through exc rather than thrown.
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RestoreIOSPurchasesAsync_d__125.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 // Rethrows any native exception as a managed one.
-                Il2CppException.RaiseExceptionIfNecessary(arg);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CallerCount(0)]
@@ -215,10 +215,10 @@ namespace PlayFab
                 // a null argument passes a zero pointer.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-                IntPtr arg;
+                IntPtr exc;
                 // Invoked on the unboxed struct data, like MoveNext.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RestoreIOSPurchasesAsync_d__125.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out arg);
-                Il2CppException.RaiseExceptionIfNecessary(arg);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RestoreIOSPurchasesAsync_d__125.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
     }

@@ -176,12 +176,12 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 375145, XrefRangeEnd = 375196, MetadataInitTokenRva = 41111988L, MetadataInitFlagRva = 53621826L)]
             public unsafe void MoveNext()
             {
-                IntPtr arg;
+                IntPtr exc;
                 // Invoked on the unboxed value data so the native method mutates this instance's
-                // fields; a native exception comes back in arg.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RewardAdActivityAsync_d__126.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
+                // fields; a native exception comes back in exc.
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RewardAdActivityAsync_d__126.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 // Turns a native exception into a managed throw.
-                Il2CppException.RaiseExceptionIfNecessary(arg);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -195,10 +195,10 @@ namespace PlayFab
                 // pointer.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-                IntPtr arg;
+                IntPtr exc;
                 // Target is the unboxed struct data, matching how MoveNext is called.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RewardAdActivityAsync_d__126.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out arg);
-                Il2CppException.RaiseExceptionIfNecessary(arg);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RewardAdActivityAsync_d__126.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>

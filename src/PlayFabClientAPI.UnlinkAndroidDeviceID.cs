@@ -194,14 +194,14 @@ namespace PlayFab
             public unsafe void MoveNext()
             {
                 // MoveNext takes no arguments, so a null argument array is passed.
-                void** obj = default(void**);
-                IntPtr val = default(IntPtr);
+                void** args = default(void**);
+                IntPtr exc = default(IntPtr);
                 // The boxed wrapper is unboxed so the native method runs on the struct's own data
                 // in place and not on a copy; state changes made by the step persist.
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), obj, out val);
-                // A native exception comes back through val and is rethrown here as a managed
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, out exc);
+                // A native exception comes back through exc and is rethrown here as a managed
                 // exception. The void return value is ignored.
-                Il2CppException.RaiseExceptionIfNecessary(val);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CallerCount(0)]
@@ -212,9 +212,9 @@ namespace PlayFab
                 // null is passed as a zero pointer.
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-                IntPtr val = default(IntPtr);
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), intPtr, out val);
-                Il2CppException.RaiseExceptionIfNecessary(val);
+                IntPtr exc = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), intPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>

@@ -45,11 +45,11 @@ namespace PlayFab
             public unsafe void MoveNext()
             {
                 // MoveNext has no parameters, so the argument array stays null.
-                void** obj = default(void**);
-                IntPtr val = default(IntPtr);
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), obj, out val);
-                // Any native exception reported in val is raised here as a managed one.
-                Il2CppException.RaiseExceptionIfNecessary(val);
+                void** args = default(void**);
+                IntPtr exc = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, out exc);
+                // Any native exception reported in exc is raised here as a managed one.
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -62,9 +62,9 @@ namespace PlayFab
             {
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-                IntPtr val = default(IntPtr);
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), intPtr, out val);
-                Il2CppException.RaiseExceptionIfNecessary(val);
+                IntPtr exc = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), intPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>

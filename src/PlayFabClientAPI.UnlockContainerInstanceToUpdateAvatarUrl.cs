@@ -59,10 +59,10 @@ namespace PlayFab
             {
               // One argument slot is enough for the single state machine parameter; a null
               // stateMachine passes a zero pointer.
-              IntPtr* voidPP = stackalloc IntPtr[1];
-              *voidPP = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
+              IntPtr* args = stackalloc IntPtr[1];
+              *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
               IntPtr exc;
-              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) voidPP, out exc);
+              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
               Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -242,10 +242,10 @@ namespace PlayFab
             {
               // Single argument slot for the state machine pointer, zero when stateMachine is
               // null.
-              IntPtr* voidPP = stackalloc IntPtr[1];
-              *voidPP = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
+              IntPtr* args = stackalloc IntPtr[1];
+              *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
               IntPtr exc;
-              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) voidPP, out exc);
+              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
               Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
