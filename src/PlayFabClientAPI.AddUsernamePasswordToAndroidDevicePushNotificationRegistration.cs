@@ -26,8 +26,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
-					result = dictionary;
+					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 				}
 				return result;
 			}
@@ -237,8 +236,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					PlayFab.ClientModels.AddUserVirtualCurrencyRequest addUserVirtualCurrencyRequest = new PlayFab.ClientModels.AddUserVirtualCurrencyRequest(intPtr);
-					result = addUserVirtualCurrencyRequest;
+					result = new PlayFab.ClientModels.AddUserVirtualCurrencyRequest(intPtr);
 				}
 				return result;
 			}
@@ -264,8 +262,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
-					result = dictionary;
+					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 				}
 				return result;
 			}

@@ -30,8 +30,7 @@ namespace PlayFab
                     // Reads the stored reference; a zero pointer means no request and maps to null
                     // instead of a wrapper around address zero.
                     IntPtr intPtr = *(IntPtr*)ptr;
-                    PlayFab.ClientModels.GetLeaderboardAroundPlayerRequest result = (intPtr == IntPtr.Zero) ? null : new PlayFab.ClientModels.GetLeaderboardAroundPlayerRequest(intPtr);
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new PlayFab.ClientModels.GetLeaderboardAroundPlayerRequest(intPtr);
                 }
                 set
                 {
@@ -50,8 +49,7 @@ namespace PlayFab
                     IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr_extraHeaders));
                     // Zero maps to null, so callers must handle missing headers.
                     IntPtr intPtr = *(IntPtr*)ptr;
-                    Il2CppSystem.Collections.Generic.Dictionary<string, string> result = (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
@@ -69,8 +67,7 @@ namespace PlayFab
                     // customData is arbitrary; only the base object wrapper is returned, and
                     // callers must cast it themselves.
                     IntPtr intPtr = *(IntPtr*)ptr;
-                    Il2CppSystem.Object result = (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
                 {
@@ -178,8 +175,7 @@ namespace PlayFab
                     IntPtr intPtr = *(IntPtr*)ptr;
                     // Null when the field is zero; otherwise a new wrapper each call, so reference
                     // equality between calls does not hold.
-                    PlayFab.ClientModels.GetLeaderboardForUsersCharactersRequest result = (intPtr == IntPtr.Zero) ? null : new PlayFab.ClientModels.GetLeaderboardForUsersCharactersRequest(intPtr);
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new PlayFab.ClientModels.GetLeaderboardForUsersCharactersRequest(intPtr);
                 }
                 set
                 {
@@ -197,8 +193,7 @@ namespace PlayFab
                     IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr = *(IntPtr*)ptr;
                     // Zero pointer becomes null, never an empty dictionary.
-                    Il2CppSystem.Collections.Generic.Dictionary<string, string> result = (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
@@ -215,8 +210,7 @@ namespace PlayFab
                     IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr_customData));
                     IntPtr intPtr = *(IntPtr*)ptr;
                     // Returns a base object wrapper, or null when the field is empty.
-                    Il2CppSystem.Object result = (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
                 {

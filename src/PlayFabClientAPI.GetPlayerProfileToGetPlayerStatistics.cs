@@ -138,8 +138,7 @@ namespace PlayFab
         get
         {
           var num1 = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr___1__state));
-          var num2 = *(int*)(void*)num1;
-          return num2;
+          return *(int*)(void*)num1;
         }
         set
         {
@@ -231,8 +230,7 @@ namespace PlayFab
           var num1 = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr___u__1));
           // This is a read by value. Changing the returned struct has no effect until it is
           // written back through the setter.
-          var synchronizationContextRemover = *(PlayFabUtil.SynchronizationContextRemover*) (void*) num1;
-          return synchronizationContextRemover;
+          return *(PlayFabUtil.SynchronizationContextRemover*) (void*) num1;
         }
         set
         {
@@ -330,8 +328,7 @@ namespace PlayFab
         get
         {
           var num1 = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerStatisticsAsync_d__42.NativeFieldInfoPtr___1__state));
-          var num2 = *(int*)(void*)num1;
-          return num2;
+          return *(int*)(void*)num1;
         }
         set
         {

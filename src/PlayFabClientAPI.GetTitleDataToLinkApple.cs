@@ -54,8 +54,7 @@ namespace PlayFab
             // A zero pointer from the runtime means the game method returned null, so the wrapper
             // returns null rather than wrapping an empty handle. Callers must check for null
             // before awaiting or reading the task.
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetTitleDataResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetTitleDataResult>>(result);
         }
         /// <summary>
         /// Wraps GetTitleNewsAsync with the same invoke, rethrow and wrap sequence as above.
@@ -77,8 +76,7 @@ namespace PlayFab
 
             // As in every wrapper here, the generic argument of the wrapped task must match the
             // native method's return type, or reads of the result will misinterpret the object.
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetTitleNewsResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetTitleNewsResult>>(result);
         }
         /// <summary>
         /// Wraps GetTitlePublicKeyAsync with the same sequence.
@@ -98,8 +96,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetTitlePublicKeyResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetTitlePublicKeyResult>>(result);
         }
         /// <summary>
         /// Wraps GetTradeStatusAsync. Its result type is named a response rather than a result, and
@@ -120,8 +117,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetTradeStatusResponse>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetTradeStatusResponse>>(result);
         }
         /// <summary>
         /// Wraps GetUserDataAsync.
@@ -141,8 +137,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserDataResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserDataResult>>(result);
         }
         /// <summary>
         /// Wraps GetUserInventoryAsync.
@@ -162,8 +157,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserInventoryResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserInventoryResult>>(result);
         }
         /// <summary>
         /// Wraps GetUserPublisherDataAsync. It takes the same request type and yields the same
@@ -187,8 +181,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserDataResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserDataResult>>(result);
         }
         /// <summary>
         /// Wraps GetUserPublisherReadOnlyDataAsync, which shares its request and result types with
@@ -210,8 +203,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserDataResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserDataResult>>(result);
         }
         /// <summary>
         /// Wraps GetUserReadOnlyDataAsync, which has the same shared request and result types as
@@ -232,8 +224,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserDataResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetUserDataResult>>(result);
         }
         /// <summary>
         /// Wraps GetWindowsHelloChallengeAsync, which returns a response type rather than a result
@@ -254,8 +245,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetWindowsHelloChallengeResponse>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GetWindowsHelloChallengeResponse>>(result);
         }
         /// <summary>
         /// Wraps GrantCharacterToUserAsync.
@@ -275,8 +265,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GrantCharacterToUserResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.GrantCharacterToUserResult>>(result);
         }
         /// <summary>
         /// Wraps LinkAndroidDeviceIDAsync.
@@ -296,8 +285,7 @@ namespace PlayFab
             var result = IL2CPP.il2cpp_runtime_invoke(il2cpp_method, IntPtr.Zero, (void**) il2cpp_params, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.LinkAndroidDeviceIDResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.LinkAndroidDeviceIDResult>>(result);
         }
         /// <summary>
         /// Wraps LinkAppleAsync, whose result type is EmptyResult. Even on success the payload
@@ -321,8 +309,7 @@ namespace PlayFab
 
             // A non-null task here does not mean the link succeeded; the outcome is known only
             // once the task completes.
-            var returnValue = result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.EmptyResult>>(result);
-            return returnValue;
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.ClientModels.EmptyResult>>(result);
         }
     }
 }

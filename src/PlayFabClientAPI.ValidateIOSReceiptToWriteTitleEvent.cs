@@ -45,8 +45,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 		{
 			// The wrapper holds the native task pointer; awaiting or inspecting it goes through
 			// the IL2CPP object.
-			Task<PlayFabResult<ValidateIOSReceiptResult>> task = new Task<PlayFabResult<ValidateIOSReceiptResult>>(intPtr3);
-			result = task;
+			result = new Task<PlayFabResult<ValidateIOSReceiptResult>>(intPtr3);
 		}
 		else
 		{
@@ -74,8 +73,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 		Task<PlayFabResult<ValidateWindowsReceiptResult>> result;
 		if (!(intPtr2 == (nint)0))
 		{
-			Task<PlayFabResult<ValidateWindowsReceiptResult>> task = new Task<PlayFabResult<ValidateWindowsReceiptResult>>(intPtr3);
-			result = task;
+			result = new Task<PlayFabResult<ValidateWindowsReceiptResult>>(intPtr3);
 		}
 		else
 		{
@@ -103,8 +101,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 		Task<PlayFabResult<WriteEventResponse>> result;
 		if (!(intPtr2 == (nint)0))
 		{
-			Task<PlayFabResult<WriteEventResponse>> task = new Task<PlayFabResult<WriteEventResponse>>(intPtr3);
-			result = task;
+			result = new Task<PlayFabResult<WriteEventResponse>>(intPtr3);
 		}
 		else
 		{
@@ -132,8 +129,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 		Task<PlayFabResult<WriteEventResponse>> result;
 		if (!(intPtr2 == (nint)0))
 		{
-			Task<PlayFabResult<WriteEventResponse>> task = new Task<PlayFabResult<WriteEventResponse>>(intPtr3);
-			result = task;
+			result = new Task<PlayFabResult<WriteEventResponse>>(intPtr3);
 		}
 		else
 		{
@@ -161,8 +157,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 		Task<PlayFabResult<WriteEventResponse>> result;
 		if (!(intPtr2 == (nint)0))
 		{
-			Task<PlayFabResult<WriteEventResponse>> task = new Task<PlayFabResult<WriteEventResponse>>(intPtr3);
-			result = task;
+			result = new Task<PlayFabResult<WriteEventResponse>>(intPtr3);
 		}
 		else
 		{
