@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Net.Http;
 using Il2CppSystem.Runtime.CompilerServices;
-using Object = System.Object;
 
 namespace PlayFab
 {
