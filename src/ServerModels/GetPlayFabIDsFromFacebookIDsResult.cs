@@ -53,10 +53,10 @@ public class GetPlayFabIDsFromFacebookIDsResult : PlayFabResultCommon
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr wbfield = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
+            IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
             // The write barrier keeps the native collector aware of the new list. A null value
             // clears Data.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, wbfield, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
     }
 

@@ -53,10 +53,10 @@ public class GetPlayFabIDsFromFacebookInstantGamesIdsRequest : PlayFabRequestCom
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr wbfield = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookInstantGamesIds));
+            IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookInstantGamesIds));
             // The pointer is stored through the GC write barrier so the list stays reachable from
             // the native side. A null value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, wbfield, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
     }
 

@@ -44,10 +44,10 @@ public class GetPlayerTagsResult : PlayFabResultCommon
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr wbfield = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
+            IntPtr fieldPtr = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A plain pointer write could let it reclaim the string.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, wbfield, IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -76,9 +76,9 @@ public class GetPlayerTagsResult : PlayFabResultCommon
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr wbfield = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags));
+            IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags));
             // A null value writes a null pointer and clears the tags.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, wbfield, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
     }
 

@@ -63,18 +63,18 @@ namespace PlayFab.ServerModels {
         public unsafe Il2CppSystem.Nullable<bool> ForceLink {
             get {
                 // Reads the field in place: object base plus the offset of ForceLink.
-                IntPtr i = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_ForceLink));
+                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_ForceLink));
                 // The nullable is boxed as a copy, so the result is a read-only snapshot. There is
                 // no setter for ForceLink.
-                return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, i));
+                return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, fieldPtr));
             }
         }
 
         public unsafe Il2CppSystem.Nullable<int> IssuerId {
             get {
-                IntPtr i = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_IssuerId));
+                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_IssuerId));
                 // Same boxing as ForceLink. IssuerId is read-only through this wrapper.
-                return new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, i));
+                return new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, fieldPtr));
             }
         }
 

@@ -48,10 +48,10 @@ namespace PlayFab.ServerModels {
         public unsafe Il2CppSystem.Nullable<bool> ForceLink {
             get {
                 // Address of ForceLink equals object start plus field offset.
-                IntPtr i = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkServerCustomIdRequest.NativeFieldInfoPtr_ForceLink));
+                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkServerCustomIdRequest.NativeFieldInfoPtr_ForceLink));
                 // Boxing copies the nullable, so edits to the result do not reach the object. The
                 // property is read-only.
-                return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, i));
+                return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, fieldPtr));
             }
         }
 

@@ -64,10 +64,10 @@ namespace PlayFab.ServerModels {
 
         public unsafe Il2CppSystem.Nullable<LoginIdentityProvider> Platform {
             get {
-                IntPtr i = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_Platform));
+                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_Platform));
                 // Boxing copies the value out of the field, so changing the result leaves the
                 // object unchanged. This property has no setter.
-                return new Il2CppSystem.Nullable<LoginIdentityProvider>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<LoginIdentityProvider>>.NativeClassPtr, i));
+                return new Il2CppSystem.Nullable<LoginIdentityProvider>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<LoginIdentityProvider>>.NativeClassPtr, fieldPtr));
             }
         }
 

@@ -34,8 +34,8 @@ namespace PlayFab.ServerModels
 			// The chained constructor has already allocated the native object, and this call runs
 			// the native constructor on it. Any exception thrown on the native side is rethrown
 			// here as a managed exception.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc_0);
-			Il2CppException.RaiseExceptionIfNecessary(exc_0);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

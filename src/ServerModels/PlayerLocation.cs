@@ -32,8 +32,8 @@ namespace PlayFab.ServerModels
 		{
 			// Runs the native constructor on the newly allocated object, and rethrows any native
 			// exception as a managed one.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc_0);
-			Il2CppException.RaiseExceptionIfNecessary(exc_0);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static PlayerLocation()

@@ -28,10 +28,10 @@ public class ServerCustomIDPlayFabIDPair : Il2CppSystem.Object
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ServerCustomIDPlayFabIDPair() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ServerCustomIDPlayFabIDPair>.NativeClassPtr))
 	{
-		nint b;
-		var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out b);
+		nint exc;
+		var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// Rethrows any exception raised by the native constructor as a managed exception.
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(b);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static unsafe ServerCustomIDPlayFabIDPair()
@@ -55,10 +55,10 @@ public class ServerCustomIDPlayFabIDPair : Il2CppSystem.Object
 		}
 		set
 		{
-			var additionalAttributeParam = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the collector sees the new string
 			// reference.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(additionalAttributeParam, (additionalAttributeParam + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -70,8 +70,8 @@ public class ServerCustomIDPlayFabIDPair : Il2CppSystem.Object
 		}
 		set
 		{
-			var additionalAttributeParam = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(additionalAttributeParam, (additionalAttributeParam + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ServerCustomId)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+			var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ServerCustomId)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }

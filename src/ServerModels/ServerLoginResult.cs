@@ -39,10 +39,10 @@ public class ServerLoginResult : PlayFab.Internal.PlayFabResultCommon
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 22292, RefRangeEnd = 22428, XrefRangeStart = 22292, XrefRangeEnd = 22428, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ServerLoginResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ServerLoginResult>.NativeClassPtr))
 	{
-		nint b;
-		var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out b);
+		nint exc;
+		var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// Rethrows any exception from the native constructor as a managed exception.
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(b);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static unsafe ServerLoginResult()
@@ -85,11 +85,11 @@ public class ServerLoginResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			var additionalAttributeParam = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Il2CppObjectBaseToPtr accepts null, unlike the NotNull form used on this, so
 			// assigning null clears the field. The barrier keeps the GC aware of the stored
 			// reference.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(additionalAttributeParam, (additionalAttributeParam + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntityToken)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntityToken)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -112,8 +112,8 @@ public class ServerLoginResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			var additionalAttributeParam = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(additionalAttributeParam, (additionalAttributeParam + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoResultPayload)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoResultPayload)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -154,8 +154,8 @@ public class ServerLoginResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			var additionalAttributeParam = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(additionalAttributeParam, (additionalAttributeParam + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+			var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -169,9 +169,9 @@ public class ServerLoginResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			var additionalAttributeParam = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Each write allocates a new native string and stores it through the write barrier.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(additionalAttributeParam, (additionalAttributeParam + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SessionTicket)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SessionTicket)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -194,9 +194,9 @@ public class ServerLoginResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			var additionalAttributeParam = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Assigning null writes a zero reference, which later reads back as null.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(additionalAttributeParam, (additionalAttributeParam + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SettingsForUser)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SettingsForUser)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -219,8 +219,8 @@ public class ServerLoginResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			var additionalAttributeParam = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(additionalAttributeParam, (additionalAttributeParam + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TreatmentAssignment)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TreatmentAssignment)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

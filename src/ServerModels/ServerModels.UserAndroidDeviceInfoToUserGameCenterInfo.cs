@@ -64,10 +64,10 @@ public class UserAndroidDeviceInfo : Il2CppSystem.Object
 		{
 			// The field offset counts from the start of the native object, header included, so it
 			// is added to the object pointer itself.
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AndroidDeviceId);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AndroidDeviceId);
 			// The field holds a reference to a native string, which is converted into a managed
 			// string on each read.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)b);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 		}
 		set
 		{
@@ -115,8 +115,8 @@ public class UserAppleIdInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AppleSubjectId);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)b);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AppleSubjectId);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 		}
 		set
 		{
@@ -161,8 +161,8 @@ public class UserCustomIdInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomId);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)b);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomId);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 		}
 		set
 		{
@@ -216,8 +216,8 @@ public class UserDataRecord : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdated);
-			return *(Il2CppSystem.DateTime*)(void*)b;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdated);
+			return *(Il2CppSystem.DateTime*)(void*)fieldPtr;
 		}
 		set
 		{
@@ -235,11 +235,11 @@ public class UserDataRecord : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Permission);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Permission);
 			// The Nullable struct sits inline at the field address. Boxing it gives a wrapper over
 			// a boxed object, not over the field, so no assignment made through the result changes
 			// the record.
-			return new Il2CppSystem.Nullable<UserDataPermission>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<UserDataPermission>>.NativeClassPtr, b));
+			return new Il2CppSystem.Nullable<UserDataPermission>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<UserDataPermission>>.NativeClassPtr, fieldPtr));
 		}
 	}
 
@@ -247,8 +247,8 @@ public class UserDataRecord : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)b);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 		}
 		set
 		{
@@ -295,8 +295,8 @@ public class UserFacebookInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookId);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)b);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookId);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 		}
 		set
 		{
@@ -309,8 +309,8 @@ public class UserFacebookInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FullName);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)b);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FullName);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 		}
 		set
 		{
@@ -355,8 +355,8 @@ public class UserFacebookInstantGamesIdInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookInstantGamesId);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)b);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookInstantGamesId);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 		}
 		set
 		{
@@ -401,8 +401,8 @@ public class UserGameCenterInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr b = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameCenterId);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)b);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameCenterId);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 		}
 		set
 		{

@@ -6,18 +6,18 @@ namespace PlayFab.ServerModels
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 22292, RefRangeEnd = 22428, XrefRangeStart = 22292, XrefRangeEnd = 22428, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public UpdateUserInternalDataRequest() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::PlayFab.ServerModels.UpdateUserInternalDataRequest>.NativeClassPtr))
         {
-            global::System.IntPtr b;
+            global::System.IntPtr exc;
             unsafe
             {
                 // The constructor takes no arguments, so the argument array is null. Any native
-                // exception comes back through b instead of unwinding.
-                global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::PlayFab.ServerModels.UpdateUserInternalDataRequest.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out b);
+                // exception comes back through exc instead of unwinding.
+                global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::PlayFab.ServerModels.UpdateUserInternalDataRequest.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             }
-            // A non-zero b means the native constructor threw. It is rethrown as a managed
+            // A non-zero exc means the native constructor threw. It is rethrown as a managed
             // exception, so callers never get a half-built request.
-            if (b != global::System.IntPtr.Zero)
+            if (exc != global::System.IntPtr.Zero)
             {
-                throw new global::Il2CppInterop.Runtime.Il2CppException(b);
+                throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
         }
 
