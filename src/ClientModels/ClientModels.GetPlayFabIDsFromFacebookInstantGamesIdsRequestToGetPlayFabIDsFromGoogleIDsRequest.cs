@@ -27,9 +27,7 @@ namespace PlayFab.ClientModels
 				// each get builds a fresh proxy over the same native list. Two gets are therefore
 				// never reference-equal, but changes made through either proxy land in the one
 				// native list the request will carry.
-				List<string> obj = (intPtr == IntPtr.Zero) ? null : new List<string>(intPtr);
-
-				return obj;
+				return (intPtr == IntPtr.Zero) ? null : new List<string>(intPtr);
 			}
 			set
 			{
@@ -109,9 +107,7 @@ namespace PlayFab.ClientModels
 				IntPtr intPtr = *(IntPtr*)fieldPtr;
 				// As with the request lists, a zero reference yields null and anything else yields
 				// a new proxy over the shared native list.
-				List<FacebookInstantGamesPlayFabIdPair> obj = (intPtr == IntPtr.Zero) ? null : new List<FacebookInstantGamesPlayFabIdPair>(intPtr);
-
-				return obj;
+				return (intPtr == IntPtr.Zero) ? null : new List<FacebookInstantGamesPlayFabIdPair>(intPtr);
 			}
 			set
 			{
@@ -160,9 +156,7 @@ namespace PlayFab.ClientModels
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromGameCenterIDsRequest.NativeFieldInfoPtr_GameCenterIDs));
 				IntPtr intPtr = *(IntPtr*)fieldPtr;
-				List<string> obj = (intPtr == IntPtr.Zero) ? null : new List<string>(intPtr);
-
-				return obj;
+				return (intPtr == IntPtr.Zero) ? null : new List<string>(intPtr);
 			}
 			set
 			{
@@ -205,9 +199,7 @@ namespace PlayFab.ClientModels
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromGameCenterIDsResult.NativeFieldInfoPtr_Data));
 				IntPtr intPtr = *(IntPtr*)fieldPtr;
-				List<GameCenterPlayFabIdPair> obj = (intPtr == IntPtr.Zero) ? null : new List<GameCenterPlayFabIdPair>(intPtr);
-
-				return obj;
+				return (intPtr == IntPtr.Zero) ? null : new List<GameCenterPlayFabIdPair>(intPtr);
 			}
 			set
 			{
@@ -254,9 +246,7 @@ namespace PlayFab.ClientModels
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromGenericIDsRequest.NativeFieldInfoPtr_GenericIDs));
 				IntPtr intPtr = *(IntPtr*)fieldPtr;
-				List<GenericServiceId> obj = (intPtr == IntPtr.Zero) ? null : new List<GenericServiceId>(intPtr);
-
-				return obj;
+				return (intPtr == IntPtr.Zero) ? null : new List<GenericServiceId>(intPtr);
 			}
 			set
 			{
@@ -300,9 +290,7 @@ namespace PlayFab.ClientModels
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromGenericIDsResult.NativeFieldInfoPtr_Data));
 				IntPtr intPtr = *(IntPtr*)fieldPtr;
-				List<GenericPlayFabIdPair> obj = (intPtr == IntPtr.Zero) ? null : new List<GenericPlayFabIdPair>(intPtr);
-
-				return obj;
+				return (intPtr == IntPtr.Zero) ? null : new List<GenericPlayFabIdPair>(intPtr);
 			}
 			set
 			{
@@ -345,9 +333,7 @@ namespace PlayFab.ClientModels
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromGoogleIDsRequest.NativeFieldInfoPtr_GoogleIDs));
 				IntPtr intPtr = *(IntPtr*)fieldPtr;
-				List<string> obj = (intPtr == IntPtr.Zero) ? null : new List<string>(intPtr);
-
-				return obj;
+				return (intPtr == IntPtr.Zero) ? null : new List<string>(intPtr);
 			}
 			set
 			{

@@ -59,8 +59,7 @@ namespace PlayFab.ClientModels
                     list = new List<GooglePlayFabIdPair>(obj);
                 }
                 
-                List<GooglePlayFabIdPair> fromNative = list;
-                return fromNative;
+                return list;
             }
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromGoogleIDsResult.NativeFieldInfoPtr_Data)), (IntPtr) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }

@@ -60,8 +60,7 @@ namespace PlayFab.ClientModels
                     list = new List<string>(obj);
                 }
                 
-                List<string> fromNative = list;
-                return fromNative;
+                return list;
             }
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A raw write into the slot would skip that.

@@ -58,8 +58,7 @@ namespace PlayFab.ClientModels
                     list = new List<KongregatePlayFabIdPair>(obj);
                 }
                 
-                List<KongregatePlayFabIdPair> fromNative = list;
-                return fromNative;
+                return list;
             }
             // Setting goes through the GC write barrier so the native collector tracks the stored
             // list.

@@ -60,8 +60,7 @@ namespace PlayFab.ClientModels
                     list = new List<string>(obj);
                 }
                 
-                List<string> fromNative = list;
-                return fromNative;
+                return list;
             }
             // The store uses the GC write barrier. A plain pointer write into the slot could leave
             // the native collector unaware of the new list.

@@ -61,8 +61,7 @@ namespace PlayFab.ClientModels
                     list = new List<NintendoSwitchPlayFabIdPair>(obj);
                 }
                 
-                List<NintendoSwitchPlayFabIdPair> fromNative = list;
-                return fromNative;
+                return list;
             }
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromNintendoSwitchDeviceIdsResult.NativeFieldInfoPtr_Data)), (IntPtr) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }

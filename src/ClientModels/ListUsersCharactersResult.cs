@@ -32,8 +32,7 @@ namespace PlayFab.ClientModels
             IntPtr fieldPtr = ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Characters);
             IntPtr obj2 = *(IntPtr*) fieldPtr;
             // A zero field maps to null instead of a wrapper around a zero pointer.
-            Il2CppSystem.Collections.Generic.List<CharacterResult> result = obj2 == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<CharacterResult>(obj2);
-            return result;
+            return obj2 == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<CharacterResult>(obj2);
         }
         set {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -25,8 +25,7 @@ namespace PlayFab.ServerModels
             get
             {
                 var __fieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagValue);
-                var __retval = IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
-                return __retval;
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
             }
             
             set

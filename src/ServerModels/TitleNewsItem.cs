@@ -27,8 +27,7 @@ namespace PlayFab.ServerModels
                 // The field offset is looked up on every access. The native string pointer stored
                 // there is copied into a new managed string on each read.
                 var __fieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Body);
-                var __retval = IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
-                return __retval;
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
             }
             
             set
@@ -46,8 +45,7 @@ namespace PlayFab.ServerModels
             get
             {
                 var __fieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewsId);
-                var __retval = IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
-                return __retval;
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
             }
             
             set
@@ -80,8 +78,7 @@ namespace PlayFab.ServerModels
             get
             {
                 var __fieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
-                var __retval = IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
-                return __retval;
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
             }
             
             set
