@@ -14,27 +14,27 @@ namespace PlayFab.ServerModels
         [CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe TagModel() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TagModel>.NativeClassPtr))
         {
-            void** __params = null;
+            void** args = null;
             
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         public unsafe string TagValue
         {
             get
             {
-                var __fieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagValue);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
+                var fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagValue);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldPtr);
             }
             
             set
             {
-                var __object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var __fieldValue = __object + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagValue);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var fieldPtr = thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagValue);
                 // Stores through the write barrier so the garbage collector sees the new string
                 // reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__object, __fieldValue, IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 

@@ -14,10 +14,10 @@ namespace PlayFab.ServerModels
         [CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe TitleNewsItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TitleNewsItem>.NativeClassPtr))
         {
-            void** __params = null;
+            void** args = null;
             
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         public unsafe string Body
@@ -26,17 +26,17 @@ namespace PlayFab.ServerModels
             {
                 // The field offset is looked up on every access. The native string pointer stored
                 // there is copied into a new managed string on each read.
-                var __fieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Body);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
+                var fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Body);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldPtr);
             }
             
             set
             {
-                var __object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var __fieldValue = __object + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Body);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var fieldPtr = thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Body);
                 // Stores through the write barrier so the garbage collector sees the new string
                 // reference. Title and NewsId follow the same pattern.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__object, __fieldValue, IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         
@@ -44,15 +44,15 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var __fieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewsId);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
+                var fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewsId);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldPtr);
             }
             
             set
             {
-                var __object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var __fieldValue = __object + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewsId);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__object, __fieldValue, IL2CPP.ManagedStringToIl2Cpp(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var fieldPtr = thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewsId);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         
@@ -60,16 +60,16 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var __fieldValue = (Il2CppSystem.DateTime*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
-                return *__fieldValue;
+                var fieldPtr = (Il2CppSystem.DateTime*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
+                return *fieldPtr;
             }
             
             set
             {
                 // DateTime is a value stored inline in the object, so a plain copy writes it.
                 // Unlike the string setters, it holds no reference and needs no write barrier.
-                var __fieldValue = (Il2CppSystem.DateTime*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
-                *__fieldValue = value;
+                var fieldPtr = (Il2CppSystem.DateTime*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
+                *fieldPtr = value;
             }
         }
         
@@ -77,15 +77,15 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                var __fieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) __fieldValue);
+                var fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldPtr);
             }
             
             set
             {
-                var __object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var __fieldValue = __object + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__object, __fieldValue, IL2CPP.ManagedStringToIl2Cpp(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var fieldPtr = thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 

@@ -27,15 +27,15 @@ namespace PlayFab.ServerModels {
                 this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserOpenIdInfo>.NativeClassPtr)) {
             // Allocates a native instance, then runs its parameterless native constructor. No
             // arguments are passed, hence the null argument array.
-            IntPtr* __args = null;
-            IntPtr __exceptionPtr;
-            var __result =
+            IntPtr* args = null;
+            IntPtr exc;
+            var ret =
                     IL2CPP.il2cpp_runtime_invoke(
-                            UserOpenIdInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args,
-                            out __exceptionPtr
+                            UserOpenIdInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args,
+                            out exc
                     );
             // A native exception surfaces here as a managed one.
-            Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe string ConnectionId {
@@ -47,13 +47,13 @@ namespace PlayFab.ServerModels {
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set {
-                var __this_object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the write barrier so the native collector sees the new string
                 // reference, which a plain pointer store could leave unreachable. Null is stored
                 // as a zero pointer.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(
-                        __this_object,
-                        (IntPtr) ((byte*) __this_object + IL2CPP.il2cpp_field_get_offset(
+                        thisPtr,
+                        (IntPtr) ((byte*) thisPtr + IL2CPP.il2cpp_field_get_offset(
                                 NativeFieldInfoPtr_ConnectionId)), value == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -65,10 +65,10 @@ namespace PlayFab.ServerModels {
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set {
-                var __this_object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(
-                        __this_object,
-                        (IntPtr) ((byte*) __this_object + IL2CPP.il2cpp_field_get_offset(
+                        thisPtr,
+                        (IntPtr) ((byte*) thisPtr + IL2CPP.il2cpp_field_get_offset(
                                 NativeFieldInfoPtr_Issuer)), value == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -80,10 +80,10 @@ namespace PlayFab.ServerModels {
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set {
-                var __this_object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(
-                        __this_object,
-                        (IntPtr) ((byte*) __this_object + IL2CPP.il2cpp_field_get_offset(
+                        thisPtr,
+                        (IntPtr) ((byte*) thisPtr + IL2CPP.il2cpp_field_get_offset(
                                 NativeFieldInfoPtr_Subject)), value == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }

@@ -24,14 +24,14 @@ namespace PlayFab.ServerModels {
                 this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserPrivateAccountInfo>.NativeClassPtr)) {
             // Creates a native instance and runs its parameterless constructor. A native exception
             // is rethrown as a managed one below.
-            IntPtr* __args = null;
-            IntPtr __exceptionPtr;
-            var __result =
+            IntPtr* args = null;
+            IntPtr exc;
+            var ret =
                     IL2CPP.il2cpp_runtime_invoke(
-                            UserPrivateAccountInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args,
-                            out __exceptionPtr
+                            UserPrivateAccountInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args,
+                            out exc
                     );
-            Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe string Email {
@@ -41,12 +41,12 @@ namespace PlayFab.ServerModels {
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set {
-                var __this_object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier keeps the native collector aware of the stored string. Null
                 // clears the field with a zero pointer.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(
-                        __this_object,
-                        (IntPtr) ((byte*) __this_object + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Email)),
+                        thisPtr,
+                        (IntPtr) ((byte*) thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Email)),
                         value == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
