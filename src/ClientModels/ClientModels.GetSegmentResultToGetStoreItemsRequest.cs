@@ -19,13 +19,13 @@ namespace PlayFab.ClientModels
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe GetSegmentResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GetSegmentResult>.NativeClassPtr))
         {
-            nint gcHandle;
+            nint exc;
             // The native constructor takes no arguments, so no argument array is passed.
-            nint* __args = null;
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetSegmentResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out gcHandle);
-            // An exception thrown inside the native constructor comes back through the handle and
+            nint* args = null;
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetSegmentResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            // An exception thrown inside the native constructor comes back through exc and
             // is raised here. Without this check a failed construction would go unnoticed.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(gcHandle);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static GetSegmentResult()
         {
@@ -109,10 +109,10 @@ namespace PlayFab.ClientModels
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe GetSharedGroupDataResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GetSharedGroupDataResult>.NativeClassPtr))
         {
-            nint gcHandle;
-            nint* __args = null;
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetSharedGroupDataResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out gcHandle);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(gcHandle);
+            nint exc;
+            nint* args = null;
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetSharedGroupDataResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static GetSharedGroupDataResult()
         {
@@ -197,10 +197,10 @@ namespace PlayFab.ClientModels
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe GetStoreItemsRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GetStoreItemsRequest>.NativeClassPtr))
         {
-            nint gcHandle;
-            nint* __args = null;
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetStoreItemsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out gcHandle);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(gcHandle);
+            nint exc;
+            nint* args = null;
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetStoreItemsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static GetStoreItemsRequest()
         {

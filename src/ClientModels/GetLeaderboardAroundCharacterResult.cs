@@ -34,9 +34,9 @@ public class GetLeaderboardAroundCharacterResult : PlayFab.Internal.PlayFabResul
 	public unsafe GetLeaderboardAroundCharacterResult()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetLeaderboardAroundCharacterResult>.NativeClassPtr))
 	{
-		IntPtr* padding = null;
+		IntPtr* args = null;
 		// The native constructor takes no arguments, so no argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)padding, out IntPtr ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

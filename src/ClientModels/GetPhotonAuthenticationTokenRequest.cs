@@ -47,8 +47,8 @@ public class GetPhotonAuthenticationTokenRequest : PlayFab.Internal.PlayFabReque
         }
         set
         {
-            var base2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(base2, (IntPtr)((byte*)(base2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhotonApplicationId)), IL2CPP.ManagedStringToIl2Cpp(value));
+            var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhotonApplicationId)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

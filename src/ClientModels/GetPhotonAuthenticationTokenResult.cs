@@ -47,8 +47,8 @@ public class GetPhotonAuthenticationTokenResult : PlayFab.Internal.PlayFabResult
         }
         set
         {
-            var base2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(base2, (IntPtr)((byte*)(base2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhotonCustomAuthenticationToken)), IL2CPP.ManagedStringToIl2Cpp(value));
+            var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhotonCustomAuthenticationToken)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

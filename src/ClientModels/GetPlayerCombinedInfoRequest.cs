@@ -59,8 +59,8 @@ public class GetPlayerCombinedInfoRequest : PlayFab.Internal.PlayFabRequestCommo
         }
         set
         {
-            var base2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(base2, (IntPtr)((byte*)(base2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoRequestParameters)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoRequestParameters)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -73,8 +73,8 @@ public class GetPlayerCombinedInfoRequest : PlayFab.Internal.PlayFabRequestCommo
         }
         set
         {
-            var base2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(base2, (IntPtr)((byte*)(base2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)), IL2CPP.ManagedStringToIl2Cpp(value));
+            var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

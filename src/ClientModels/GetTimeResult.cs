@@ -44,10 +44,10 @@ public class GetTimeResult : PlayFabResultCommon
 	{
 		get
 		{
-			IntPtr arg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reads the struct straight from the object's memory at the field offset. The caller
 			// gets a copy, so changing it does not alter the result.
-			return *(Il2CppSystem.DateTime*)((nint)arg + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Time));
+			return *(Il2CppSystem.DateTime*)((nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Time));
 		}
 		set
 		{

@@ -45,8 +45,8 @@ public class GetTitleDataRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			IntPtr arg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = (nint)arg + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Keys);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = (nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Keys);
 			IntPtr intPtr = *(IntPtr*)num;
 			// A zero pointer means no list was set, and null is returned rather than a wrapper
 			// around nothing. Each read builds a new wrapper, so compare contents, not references.

@@ -45,8 +45,8 @@ public class GetTitleDataResult : PlayFabResultCommon
 	{
 		get
 		{
-			IntPtr arg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = (nint)arg + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = (nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
 			IntPtr intPtr = *(IntPtr*)num;
 			// Returns null when no dictionary is stored. Every read wraps the pointer anew, so two
 			// reads give different wrapper objects over the same stored pointer.

@@ -45,9 +45,9 @@ public class GetTitleNewsRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			IntPtr arg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Points at the Nullable stored inline in the object, not at a separate heap object.
-			IntPtr value = (nint)arg + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
+			IntPtr value = (nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
 			// The inline Nullable has to be boxed into a native object before it can be wrapped as
 			// the managed Nullable type.
 			return new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, value));

@@ -45,8 +45,8 @@ public class GetTitleNewsResult : PlayFabResultCommon
 	{
 		get
 		{
-			IntPtr arg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = (nint)arg + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_News);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = (nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_News);
 			IntPtr intPtr = *(IntPtr*)num;
 			// An empty list and a missing list differ: only a zero pointer gives null. Otherwise
 			// each read returns a new wrapper over the stored pointer.

@@ -34,8 +34,8 @@ namespace PlayFab.ClientModels
         public unsafe LinkXboxAccountResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LinkXboxAccountResult>.NativeClassPtr))
         {
             IntPtr ex;
-            IntPtr* __args = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(LinkXboxAccountResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ex);
+            IntPtr* args = null;
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(LinkXboxAccountResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         

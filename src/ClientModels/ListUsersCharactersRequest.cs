@@ -46,8 +46,8 @@ namespace PlayFab.ClientModels
         {
             IntPtr ex;
             // The constructor takes no arguments, so no argument array is passed.
-            IntPtr* __args = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ListUsersCharactersRequest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ex);
+            IntPtr* args = null;
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ListUsersCharactersRequest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         

@@ -48,9 +48,9 @@ namespace PlayFab.ClientModels
         public unsafe ListUsersCharactersResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListUsersCharactersResult>.NativeClassPtr))
         {
             IntPtr ex;
-            IntPtr* __args = null;
+            IntPtr* args = null;
             // No arguments are passed to the parameterless constructor.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ListUsersCharactersResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ex);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ListUsersCharactersResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         

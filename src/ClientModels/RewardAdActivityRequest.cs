@@ -20,8 +20,8 @@ namespace PlayFab.ClientModels
         public unsafe RewardAdActivityRequest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RewardAdActivityRequest>.NativeClassPtr))
         {
             // The native constructor takes no arguments, so a null argument array is passed.
-            var exceptionPtr = IntPtr.Zero;var __0 = ( void** )null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __0, out exceptionPtr);
+            var exceptionPtr = IntPtr.Zero;var args = ( void** )null;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -18,8 +18,8 @@ namespace PlayFab.ClientModels
         [CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe ScriptExecutionError() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScriptExecutionError>.NativeClassPtr))
         {
-            var exceptionPtr = IntPtr.Zero;var __0 = ( void** )null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __0, out exceptionPtr);
+            var exceptionPtr = IntPtr.Zero;var args = ( void** )null;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -20,10 +20,10 @@ namespace PlayFab.ClientModels
         public unsafe UserAndroidDeviceInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserAndroidDeviceInfo>.NativeClassPtr))
         {
             // IL2CPP constructor stub for method: System.Void PlayFab.ClientModels.UserAndroidDeviceInfo::.ctor()
-            var @__unused_exc_param_name = IL2CPP.il2cpp_runtime_invoke(UserAndroidDeviceInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception_local);
+            var ret = IL2CPP.il2cpp_runtime_invoke(UserAndroidDeviceInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             // Turns a fault thrown by the native constructor into a managed exception, so a
             // half-built object is not used silently.
-            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -54,16 +54,16 @@ namespace PlayFab.ClientModels
         { // field
             get
             {
-                var __fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserAndroidDeviceInfo.NativeFieldInfoPtr_AndroidDeviceId));
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __fieldPtr);
+                var fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserAndroidDeviceInfo.NativeFieldInfoPtr_AndroidDeviceId));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A write barrier is required because the field holds a reference. A plain store
                 // could let the native garbage collector miss the new string. Each set allocates a
                 // fresh native string.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(UserAndroidDeviceInfo.NativeFieldInfoPtr_AndroidDeviceId)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(UserAndroidDeviceInfo.NativeFieldInfoPtr_AndroidDeviceId)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_AndroidDeviceId;

@@ -20,8 +20,8 @@ namespace PlayFab.ClientModels
         public unsafe UserAppleIdInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserAppleIdInfo>.NativeClassPtr))
         {
             // IL2CPP constructor stub for method: System.Void PlayFab.ClientModels.UserAppleIdInfo::.ctor()
-            var @__unused_exc_param_name = IL2CPP.il2cpp_runtime_invoke(UserAppleIdInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception_local);
-            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            var ret = IL2CPP.il2cpp_runtime_invoke(UserAppleIdInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -50,17 +50,17 @@ namespace PlayFab.ClientModels
         { // field
             get
             {
-                var __fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserAppleIdInfo.NativeFieldInfoPtr_AppleSubjectId));
+                var fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserAppleIdInfo.NativeFieldInfoPtr_AppleSubjectId));
                 // The native string is converted to a new managed string on every read. Cache the
                 // result if you need it repeatedly.
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __fieldPtr);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the write barrier because the field is a reference. This keeps
                 // the collector aware of the newly allocated native string.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(UserAppleIdInfo.NativeFieldInfoPtr_AppleSubjectId)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(UserAppleIdInfo.NativeFieldInfoPtr_AppleSubjectId)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_AppleSubjectId;

@@ -19,10 +19,10 @@ namespace PlayFab.ClientModels
         public unsafe UserCustomIdInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserCustomIdInfo>.NativeClassPtr))
         {
             // IL2CPP constructor stub for method: System.Void PlayFab.ClientModels.UserCustomIdInfo::.ctor()
-            var @__unused_exc_param_name = IL2CPP.il2cpp_runtime_invoke(UserCustomIdInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception_local);
+            var ret = IL2CPP.il2cpp_runtime_invoke(UserCustomIdInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             // Rethrows any native constructor failure as a managed exception before the new
             // wrapper is returned.
-            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -51,15 +51,15 @@ namespace PlayFab.ClientModels
         { // field
             get
             {
-                var __fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserCustomIdInfo.NativeFieldInfoPtr_CustomId));
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __fieldPtr);
+                var fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserCustomIdInfo.NativeFieldInfoPtr_CustomId));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the GC barrier because the field is a managed reference
                 // in native memory.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(UserCustomIdInfo.NativeFieldInfoPtr_CustomId)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(UserCustomIdInfo.NativeFieldInfoPtr_CustomId)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_CustomId;

@@ -20,8 +20,8 @@ namespace PlayFab.ClientModels
         public unsafe UserDataRecord() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserDataRecord>.NativeClassPtr))
         {
             // IL2CPP constructor stub for method: System.Void PlayFab.ClientModels.UserDataRecord::.ctor()
-            var @__unused_exc_param_name = IL2CPP.il2cpp_runtime_invoke(UserDataRecord.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception_local);
-            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            var ret = IL2CPP.il2cpp_runtime_invoke(UserDataRecord.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -55,8 +55,8 @@ namespace PlayFab.ClientModels
         { // field
             get
             {
-                var __fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserDataRecord.NativeFieldInfoPtr_LastUpdated));
-                return *(Il2CppSystem.DateTime*) __fieldPtr;
+                var fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserDataRecord.NativeFieldInfoPtr_LastUpdated));
+                return *(Il2CppSystem.DateTime*) fieldPtr;
             }
             // No write barrier is needed here. The field holds no reference, just the inline
             // DateTime bits.
@@ -74,10 +74,10 @@ namespace PlayFab.ClientModels
         { // field
             get
             {
-                var __fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserDataRecord.NativeFieldInfoPtr_Permission));
+                var fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserDataRecord.NativeFieldInfoPtr_Permission));
                 // Boxing copies the field's current bytes into a new native object, and the
                 // wrapper is built over that copy.
-                return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<UserDataPermission>>.NativeClassPtr, __fieldPtr));
+                return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<UserDataPermission>>.NativeClassPtr, fieldPtr));
             }
         }
 
@@ -85,15 +85,15 @@ namespace PlayFab.ClientModels
         { // field
             get
             {
-                var __fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserDataRecord.NativeFieldInfoPtr_Value));
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __fieldPtr);
+                var fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserDataRecord.NativeFieldInfoPtr_Value));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Value is a reference field, so the write goes through the GC barrier. Each set
                 // allocates a new native string.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(UserDataRecord.NativeFieldInfoPtr_Value)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(UserDataRecord.NativeFieldInfoPtr_Value)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 

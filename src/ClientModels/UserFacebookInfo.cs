@@ -20,9 +20,9 @@ namespace PlayFab.ClientModels
         public unsafe UserFacebookInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserFacebookInfo>.NativeClassPtr))
         {
             // IL2CPP constructor stub for method: System.Void PlayFab.ClientModels.UserFacebookInfo::.ctor()
-            var @__unused_exc_param_name = IL2CPP.il2cpp_runtime_invoke(UserFacebookInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception_local);
+            var ret = IL2CPP.il2cpp_runtime_invoke(UserFacebookInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             // Any exception from the native constructor surfaces here as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -53,17 +53,17 @@ namespace PlayFab.ClientModels
         { // field
             get
             {
-                var __fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInfo.NativeFieldInfoPtr_FacebookId));
+                var fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInfo.NativeFieldInfoPtr_FacebookId));
                 // Each read converts the native string into a new managed string. Repeated reads
                 // do not share one instance.
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __fieldPtr);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier keeps the native collector informed of the new reference
                 // stored in the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInfo.NativeFieldInfoPtr_FacebookId)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInfo.NativeFieldInfoPtr_FacebookId)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -71,17 +71,17 @@ namespace PlayFab.ClientModels
         { // field
             get
             {
-                var __fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInfo.NativeFieldInfoPtr_FullName));
+                var fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInfo.NativeFieldInfoPtr_FullName));
                 // The field offset is looked up on every access rather than cached. It stays
                 // constant for the loaded class.
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __fieldPtr);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same barrier rule as FacebookId. Both fields hold references, so both need
                 // barriered stores.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInfo.NativeFieldInfoPtr_FullName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInfo.NativeFieldInfoPtr_FullName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_FacebookId;

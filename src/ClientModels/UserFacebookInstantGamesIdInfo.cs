@@ -20,10 +20,10 @@ namespace PlayFab.ClientModels
         public unsafe UserFacebookInstantGamesIdInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserFacebookInstantGamesIdInfo>.NativeClassPtr))
         {
             // IL2CPP constructor stub for method: System.Void PlayFab.ClientModels.UserFacebookInstantGamesIdInfo::.ctor()
-            var @__unused_exc_param_name = IL2CPP.il2cpp_runtime_invoke(UserFacebookInstantGamesIdInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception_local);
+            var ret = IL2CPP.il2cpp_runtime_invoke(UserFacebookInstantGamesIdInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             // Raises a managed exception if the native constructor threw, so the failure is not
             // lost.
-            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -54,17 +54,17 @@ namespace PlayFab.ClientModels
         { // field
             get
             {
-                var __fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInstantGamesIdInfo.NativeFieldInfoPtr_FacebookInstantGamesId));
+                var fieldPtr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInstantGamesIdInfo.NativeFieldInfoPtr_FacebookInstantGamesId));
                 // Converts the native string to a managed copy. Later native changes are not
                 // reflected in a string already returned.
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __fieldPtr);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A barriered store is required because the field holds a reference into the
                 // native heap.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInstantGamesIdInfo.NativeFieldInfoPtr_FacebookInstantGamesId)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(UserFacebookInstantGamesIdInfo.NativeFieldInfoPtr_FacebookInstantGamesId)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_FacebookInstantGamesId;
