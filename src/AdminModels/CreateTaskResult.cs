@@ -30,10 +30,10 @@ public class CreateTaskResult : PlayFabResultCommon
 		}
 		set
 		{
-			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stored through the write barrier so the native collector tracks the new string
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBaseToPtrNotNull, (IntPtr)((byte*)(void*)il2CppObjectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TaskId)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TaskId)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

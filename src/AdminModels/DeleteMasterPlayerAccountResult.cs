@@ -30,8 +30,8 @@ public class DeleteMasterPlayerAccountResult : PlayFabResultCommon
 		}
 		set
 		{
-			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBaseToPtrNotNull, (IntPtr)((byte*)(void*)il2CppObjectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JobReceiptId)), IL2CPP.ManagedStringToIl2Cpp(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JobReceiptId)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -59,10 +59,10 @@ public class DeleteMasterPlayerAccountResult : PlayFabResultCommon
 		}
 		set
 		{
-			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the conversion that accepts null, so assigning null stores a zero pointer and
 			// clears the list.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBaseToPtrNotNull, (IntPtr)((byte*)(void*)il2CppObjectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TitleIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TitleIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

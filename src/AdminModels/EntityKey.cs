@@ -35,12 +35,12 @@ namespace PlayFab.AdminModels
                 // Checked before the value is converted, so a missing native object is caught
                 // before any native string is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var value4 = IL2CPP.ManagedStringToIl2Cpp(value);
+                var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
                 var il2cppException = default(IntPtr);
                 // The native call takes one argument slot, holding the pointer to the native
                 // string.
                 var array = stackalloc IntPtr[1]
-                {   value4, };
+                {   nativeString, };
 
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -66,10 +66,10 @@ namespace PlayFab.AdminModels
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var value5 = IL2CPP.ManagedStringToIl2Cpp(value);
+                var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
                 var il2cppException = default(IntPtr);
                 var array = stackalloc IntPtr[1]
-                {   value5, };
+                {   nativeString, };
 
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Type_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);

@@ -64,13 +64,13 @@ public class GetCatalogItemsResult : PlayFabResultCommon
 	[CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe GetCatalogItemsResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetCatalogItemsResult>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exc;
 		IntPtr* param = null;
 		// This runs the native parameterless constructor on the object just allocated. param is
 		// null because no arguments are passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// If the native constructor throws, the exception is raised here as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static GetCatalogItemsResult()

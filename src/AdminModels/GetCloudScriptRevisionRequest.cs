@@ -57,12 +57,12 @@ public class GetCloudScriptRevisionRequest : PlayFabRequestCommon
 	[CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe GetCloudScriptRevisionRequest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetCloudScriptRevisionRequest>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exc;
 		IntPtr* param = null;
 		// The native constructor takes no arguments. Any exception it throws is raised on the next
 		// line.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static GetCloudScriptRevisionRequest()

@@ -131,12 +131,12 @@ public class GetCloudScriptRevisionResult : PlayFabResultCommon
 	[CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe GetCloudScriptRevisionResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetCloudScriptRevisionResult>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exc;
 		IntPtr* param = null;
 		// The native constructor is invoked on the new object with no arguments. Its exception, if
 		// any, is raised on the next line.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static GetCloudScriptRevisionResult()

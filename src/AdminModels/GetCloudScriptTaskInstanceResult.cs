@@ -88,12 +88,12 @@ public class GetCloudScriptTaskInstanceResult : PlayFabResultCommon
 	[CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe GetCloudScriptTaskInstanceResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetCloudScriptTaskInstanceResult>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exc;
 		IntPtr* param = null;
 		// The native parameterless constructor runs on the freshly allocated object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// A native exception from that constructor surfaces here as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static GetCloudScriptTaskInstanceResult()

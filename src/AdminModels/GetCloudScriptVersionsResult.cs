@@ -61,12 +61,12 @@ public class GetCloudScriptVersionsResult : PlayFabResultCommon
 	[CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe GetCloudScriptVersionsResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetCloudScriptVersionsResult>.NativeClassPtr))
 	{
-		IntPtr arg;
+		IntPtr exc;
 		IntPtr* param = null;
 		// The native constructor runs on the newly allocated object. Its exception, if any, is
 		// raised next.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static GetCloudScriptVersionsResult()

@@ -35,10 +35,10 @@ public class GetPlayerSegmentsResult : PlayFab.Internal.PlayFabResultCommon
     public unsafe GetPlayerSegmentsResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GetPlayerSegmentsResult>.NativeClassPtr))
     {
         nint exception;
-        nint* __args = null;
+        nint* args = null;
         // il2cpp_object_new only allocates, so the native parameterless constructor is run here.
         // It takes no arguments, hence the null argument array.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)__args, out exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
