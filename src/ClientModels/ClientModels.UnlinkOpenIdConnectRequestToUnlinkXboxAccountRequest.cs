@@ -57,7 +57,7 @@ namespace PlayFab.ClientModels
             {
                 // The field address is the object's base address plus the field's offset in the
                 // native layout. This call throws if the wrapper holds no native object.
-                IntPtr intPtr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnlinkOpenIdConnectRequest.NativeFieldInfoPtr_ConnectionId)));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnlinkOpenIdConnectRequest.NativeFieldInfoPtr_ConnectionId);
                 // Reads the native string reference stored at that address and converts it into a
                 // new managed string on each get.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
@@ -71,7 +71,7 @@ namespace PlayFab.ClientModels
                 // write barrier so the native collector records the new reference. A raw pointer
                 // write here could let that string be collected while the field still points to
                 // it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnlinkOpenIdConnectRequest.NativeFieldInfoPtr_ConnectionId)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnlinkOpenIdConnectRequest.NativeFieldInfoPtr_ConnectionId), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }
@@ -219,7 +219,7 @@ namespace PlayFab.ClientModels
             {
                 // Base address plus the native field offset. Both are read on every access, and
                 // the offset is looked up each time.
-                IntPtr intPtr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnlinkTwitchAccountRequest.NativeFieldInfoPtr_AccessToken)));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnlinkTwitchAccountRequest.NativeFieldInfoPtr_AccessToken);
                 // Returns a new managed copy, so changing it never changes the native field.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
@@ -228,7 +228,7 @@ namespace PlayFab.ClientModels
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the write barrier so the native GC keeps the newly created string
                 // alive.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnlinkTwitchAccountRequest.NativeFieldInfoPtr_AccessToken)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnlinkTwitchAccountRequest.NativeFieldInfoPtr_AccessToken), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }
@@ -288,7 +288,7 @@ namespace PlayFab.ClientModels
         {
             get
             {
-                IntPtr intPtr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnlinkWindowsHelloAccountRequest.NativeFieldInfoPtr_PublicKeyHint)));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnlinkWindowsHelloAccountRequest.NativeFieldInfoPtr_PublicKeyHint);
                 // Converts the native string reference at the field address into a managed string.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
@@ -297,7 +297,7 @@ namespace PlayFab.ClientModels
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier keeps the native collector aware of the stored string
                 // reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnlinkWindowsHelloAccountRequest.NativeFieldInfoPtr_PublicKeyHint)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnlinkWindowsHelloAccountRequest.NativeFieldInfoPtr_PublicKeyHint), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }
@@ -359,7 +359,7 @@ namespace PlayFab.ClientModels
         {
             get
             {
-                IntPtr intPtr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnlinkXboxAccountRequest.NativeFieldInfoPtr_XboxToken)));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UnlinkXboxAccountRequest.NativeFieldInfoPtr_XboxToken);
                 // Reads the native reference and returns a fresh managed string.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
@@ -368,7 +368,7 @@ namespace PlayFab.ClientModels
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The value is converted to a native string and stored through the GC write
                 // barrier. A plain write could leave a reference the collector does not track.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnlinkXboxAccountRequest.NativeFieldInfoPtr_XboxToken)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(UnlinkXboxAccountRequest.NativeFieldInfoPtr_XboxToken), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }

@@ -38,7 +38,7 @@ public class CurrentGamesRequest : PlayFabRequestCommon
 		void** param = null;
 		// The object was allocated by the chained constructor but not yet initialized; this call
 		// runs the native constructor on it with no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		// Turns a native exception into a managed one, so a failed constructor never returns
 		// quietly.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

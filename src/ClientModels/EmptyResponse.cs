@@ -25,7 +25,7 @@ public class EmptyResponse : PlayFabResultCommon
 		IntPtr exc = default(IntPtr);
 		void** param = null;
 		// Runs the native constructor; a native exception surfaces as a managed one just below.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

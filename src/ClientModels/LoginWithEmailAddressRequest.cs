@@ -15,7 +15,7 @@ namespace PlayFab.ClientModels
             IntPtr exc;
             // Runs the native parameterless constructor on the newly allocated object. The
             // argument pointer is null because it takes no arguments.
-            IL2CPP.il2cpp_runtime_invoke(LoginWithEmailAddressRequest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
+            IL2CPP.il2cpp_runtime_invoke(LoginWithEmailAddressRequest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exc);
             // An exception thrown by the native constructor is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -27,7 +27,7 @@ namespace PlayFab.ClientModels
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)(void*)((ValidateIOSReceiptResult)this).Pointer;
+				System.IntPtr intPtr = (System.IntPtr)(void*)this.Pointer;
 				// The field offset is fetched from the runtime on each access rather than cached.
 				intPtr = (System.IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateIOSReceiptResult.NativeFieldInfoPtr_Fulfillments));
 				System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
@@ -38,7 +38,7 @@ namespace PlayFab.ClientModels
 				{
 					// Each read builds a new wrapper over the same native list. Edits through it
 					// show in the object, but two reads never give the same managed instance.
-					result = new Il2CppSystem.Collections.Generic.List<PurchaseReceiptFulfillment>((System.IntPtr)intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<PurchaseReceiptFulfillment>(intPtr2);
 				}
 				else
 				{
@@ -48,7 +48,7 @@ namespace PlayFab.ClientModels
 			}
 			set
 			{
-				System.IntPtr intPtr = ((ValidateIOSReceiptResult)this).Pointer;
+				System.IntPtr intPtr = this.Pointer;
 				// The write barrier lets the native garbage collector see the new reference.
 				// Assigning null stores zero.
 				IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)(void*)intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateIOSReceiptResult.NativeFieldInfoPtr_Fulfillments)), (value != null) ? ((Il2CppObjectBase)value).Pointer : System.IntPtr.Zero);

@@ -32,7 +32,7 @@ namespace PlayFab.ClientModels
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)(void*)((ValidateWindowsReceiptRequest)this).Pointer;
+				System.IntPtr intPtr = (System.IntPtr)(void*)this.Pointer;
 				intPtr = (System.IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptRequest.NativeFieldInfoPtr_CatalogVersion));
 				// Copies the native string into a new managed string, so changing the returned
 				// value does not change the request. Assign the property instead.
@@ -40,7 +40,7 @@ namespace PlayFab.ClientModels
 			}
 			set
 			{
-				System.IntPtr intPtr = ((ValidateWindowsReceiptRequest)this).Pointer;
+				System.IntPtr intPtr = this.Pointer;
 				// Converts the value to a new native string and stores it through the write
 				// barrier, so the native garbage collector keeps it alive.
 				IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)(void*)intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptRequest.NativeFieldInfoPtr_CatalogVersion)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -51,14 +51,14 @@ namespace PlayFab.ClientModels
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)(void*)((ValidateWindowsReceiptRequest)this).Pointer;
+				System.IntPtr intPtr = (System.IntPtr)(void*)this.Pointer;
 				intPtr = (System.IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptRequest.NativeFieldInfoPtr_CurrencyCode));
 				// Also a copy: each read returns a separate managed string.
 				return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
 			}
 			set
 			{
-				System.IntPtr intPtr = ((ValidateWindowsReceiptRequest)this).Pointer;
+				System.IntPtr intPtr = this.Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)(void*)intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptRequest.NativeFieldInfoPtr_CurrencyCode)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
@@ -67,7 +67,7 @@ namespace PlayFab.ClientModels
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)(void*)((ValidateWindowsReceiptRequest)this).Pointer;
+				System.IntPtr intPtr = (System.IntPtr)(void*)this.Pointer;
 				intPtr = (System.IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptRequest.NativeFieldInfoPtr_PurchasePrice));
 				return *(uint*)(void*)intPtr;
 			}
@@ -75,7 +75,7 @@ namespace PlayFab.ClientModels
 			{
 				// A plain number, so it is written in place without a write barrier; only stored
 				// references need one.
-				System.IntPtr intPtr = ((ValidateWindowsReceiptRequest)this).Pointer;
+				System.IntPtr intPtr = this.Pointer;
 				*(uint*)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptRequest.NativeFieldInfoPtr_PurchasePrice)) = value;
 			}
 		}
@@ -84,13 +84,13 @@ namespace PlayFab.ClientModels
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)(void*)((ValidateWindowsReceiptRequest)this).Pointer;
+				System.IntPtr intPtr = (System.IntPtr)(void*)this.Pointer;
 				intPtr = (System.IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptRequest.NativeFieldInfoPtr_Receipt));
 				return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
 			}
 			set
 			{
-				System.IntPtr intPtr = ((ValidateWindowsReceiptRequest)this).Pointer;
+				System.IntPtr intPtr = this.Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)(void*)intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptRequest.NativeFieldInfoPtr_Receipt)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}

@@ -27,7 +27,7 @@ namespace PlayFab.ClientModels
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)(void*)((ValidateWindowsReceiptResult)this).Pointer;
+				System.IntPtr intPtr = (System.IntPtr)(void*)this.Pointer;
 				intPtr = (System.IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptResult.NativeFieldInfoPtr_Fulfillments));
 				System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
 				Il2CppSystem.Collections.Generic.List<PurchaseReceiptFulfillment> result;
@@ -36,7 +36,7 @@ namespace PlayFab.ClientModels
 				{
 					// A fresh wrapper per read. It shares the native list, so changes made through
 					// it persist, but two reads are separate managed objects.
-					result = new Il2CppSystem.Collections.Generic.List<PurchaseReceiptFulfillment>((System.IntPtr)intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<PurchaseReceiptFulfillment>(intPtr2);
 				}
 				else
 				{
@@ -46,7 +46,7 @@ namespace PlayFab.ClientModels
 			}
 			set
 			{
-				System.IntPtr intPtr = ((ValidateWindowsReceiptResult)this).Pointer;
+				System.IntPtr intPtr = this.Pointer;
 				// The write barrier keeps the native collector aware of the stored list. Assigning
 				// null clears the field to zero.
 				IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)(void*)intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptResult.NativeFieldInfoPtr_Fulfillments)), (value != null) ? ((Il2CppObjectBase)value).Pointer : System.IntPtr.Zero);

@@ -27,7 +27,7 @@ namespace PlayFab.ClientModels
         {
             nint exc = default(nint);
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             // Turns an exception thrown by the native constructor into a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -46,7 +46,7 @@ namespace PlayFab.ServerModels
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ModifyItemUsesRequest.NativeFieldInfoPtr_ItemInstanceId));
+				IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ModifyItemUsesRequest.NativeFieldInfoPtr_ItemInstanceId));
 				// Converts the stored native string into a new managed string on every read.
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
@@ -63,7 +63,7 @@ namespace PlayFab.ServerModels
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ModifyItemUsesRequest.NativeFieldInfoPtr_PlayFabId));
+				IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ModifyItemUsesRequest.NativeFieldInfoPtr_PlayFabId));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
@@ -77,7 +77,7 @@ namespace PlayFab.ServerModels
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ModifyItemUsesRequest.NativeFieldInfoPtr_UsesToAdd));
+				IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ModifyItemUsesRequest.NativeFieldInfoPtr_UsesToAdd));
 				return *(int*)intPtr;
 			}
 			set
@@ -85,7 +85,7 @@ namespace PlayFab.ServerModels
 				IntPtr pointer = base.Pointer;
 				// UsesToAdd is a plain 32-bit value with no object reference, so it is written
 				// straight into the field without a barrier.
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)pointer) + (int)IL2CPP.il2cpp_field_get_offset(ModifyItemUsesRequest.NativeFieldInfoPtr_UsesToAdd));
+				IntPtr intPtr = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ModifyItemUsesRequest.NativeFieldInfoPtr_UsesToAdd));
 				*(int*)intPtr = value;
 			}
 		}
