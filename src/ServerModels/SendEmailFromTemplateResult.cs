@@ -17,11 +17,11 @@ public class SendEmailFromTemplateResult : PlayFabResultCommon
     public unsafe SendEmailFromTemplateResult()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SendEmailFromTemplateResult>.NativeClassPtr))
     {
-        nint result = default(nint);
+        nint exc = default(nint);
         // The chained constructor has already allocated the native object. This runs its native
-        // constructor, and any native exception comes back in result and is rethrown here.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        // constructor, and any native exception comes back in exc and is rethrown here.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -21,9 +21,9 @@ public class SendPushNotificationFromTemplateRequest : PlayFabRequestCommon
     public unsafe SendPushNotificationFromTemplateRequest()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SendPushNotificationFromTemplateRequest>.NativeClassPtr))
     {
-        nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        nint exc = default(nint);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static SendPushNotificationFromTemplateRequest()

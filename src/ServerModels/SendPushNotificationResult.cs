@@ -17,11 +17,11 @@ public class SendPushNotificationResult : PlayFabResultCommon
     public unsafe SendPushNotificationResult()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SendPushNotificationResult>.NativeClassPtr))
     {
-        nint result = default(nint);
+        nint exc = default(nint);
         // Runs the native constructor on the object just allocated. A native exception surfaces
-        // through result.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        // through exc.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
