@@ -34,7 +34,7 @@ namespace PlayFab.ClientModels
         public unsafe UnlinkNintendoSwitchAccountRequest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnlinkNintendoSwitchAccountRequest>.NativeClassPtr))
         {
             IntPtr ptr;
-            IntPtr* exc = null;
+            IntPtr* args = null;
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Native constructor failures surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
