@@ -32,8 +32,7 @@ namespace PlayFab.ClientModels
             IntPtr fieldPtr = ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Characters);
             IntPtr obj2 = *(IntPtr*) fieldPtr;
             // A zero field maps to null instead of a wrapper around a zero pointer.
-            Il2CppSystem.Collections.Generic.List<CharacterResult> result = obj2 == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<CharacterResult>(obj2);
-            return result;
+            return obj2 == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<CharacterResult>(obj2);
         }
         set {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -49,9 +48,9 @@ namespace PlayFab.ClientModels
         public unsafe ListUsersCharactersResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListUsersCharactersResult>.NativeClassPtr))
         {
             IntPtr ex;
-            IntPtr* __args = null;
+            IntPtr* args = null;
             // No arguments are passed to the parameterless constructor.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ListUsersCharactersResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ex);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ListUsersCharactersResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         
