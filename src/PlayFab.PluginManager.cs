@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Runtime.Remoting;
-using Bclnet = System.Net;
+using SystemNet = System.Net;
 using WebRequest = System.Net.WebRequest;
 using HttpWebRequest = System.Net.HttpWebRequest;
 using System.Net;

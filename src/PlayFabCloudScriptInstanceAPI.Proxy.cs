@@ -49,11 +49,11 @@ namespace PlayFab
 		public unsafe PlayFabCloudScriptInstanceAPI(PlayFabAuthenticationContext context) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.PlayFabCloudScriptInstanceAPI>.NativeClassPtr))
 		{
 			System.IntPtr exc = default;
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[1];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
+			System.IntPtr* args = stackalloc nint[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
 			// The argument array must hold one slot per native parameter in declaration order; a
 			// missing or reordered slot would pass the wrong object to the native constructor.
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// Any exception thrown on the native side comes back through exc rather than unwinding
 			// into managed code, and is rethrown here before the constructor finishes.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -69,12 +69,12 @@ namespace PlayFab
 			System.IntPtr exc = default;
 			// Two slots, settings then context, matching the order of the native constructor's
 			// parameters.
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[2];
+			System.IntPtr* args = stackalloc nint[2];
 			// A null settings or context is passed as a zero pointer rather than rejected, leaving
 			// the native constructor to decide how to treat it.
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(settings);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(settings);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -91,8 +91,8 @@ namespace PlayFab
 
 			// The native method takes no parameters, so no argument array is built and a null
 			// pointer is passed instead.
-			System.IntPtr* Il2CppStructArray__ = null;
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = null;
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the bool boxed as an IL2CPP object, so it is unboxed and
 			// read through a pointer instead of being cast.
@@ -110,8 +110,8 @@ namespace PlayFab
 			System.IntPtr exc = default;
 
 			// No parameters, so a null argument array is passed.
-			System.IntPtr* Il2CppStructArray__ = null;
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = null;
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// Native exceptions are rethrown as managed ones here; there is no return value to
 			// read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -130,13 +130,13 @@ namespace PlayFab
 			System.IntPtr exc = default;
 
 			// Three slots in the native parameter order: request, custom data, extra headers.
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
 			// customData and extraHeaders default to null and are then passed as zero pointers,
 			// which the native method receives as null arguments.
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEntityCloudScriptAsync_Public_Task_1_PlayFabResult_1_ExecuteCloudScriptResult_ExecuteEntityCloudScriptRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEntityCloudScriptAsync_Public_Task_1_PlayFabResult_1_ExecuteCloudScriptResult_ExecuteEntityCloudScriptRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// The exception check must come before ret is read, because ret is not meaningful when
 			// the native call threw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -158,11 +158,11 @@ namespace PlayFab
 
 			// Slot order request, custom data, extra headers must match the native signature of
 			// ExecuteFunctionAsync.
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteFunctionAsync_Public_Task_1_PlayFabResult_1_ExecuteFunctionResult_ExecuteFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteFunctionAsync_Public_Task_1_PlayFabResult_1_ExecuteFunctionResult_ExecuteFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from native code becomes null rather than a task wrapper.
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.ExecuteFunctionResult>>(ret);
@@ -180,11 +180,11 @@ namespace PlayFab
 
 			// Slot order request, custom data, extra headers must match the native signature of
 			// ListFunctionsAsync.
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListFunctionsAsync_Public_Task_1_PlayFabResult_1_ListFunctionsResult_ListFunctionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListFunctionsAsync_Public_Task_1_PlayFabResult_1_ListFunctionsResult_ListFunctionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from native code becomes null rather than a task wrapper.
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.ListFunctionsResult>>(ret);
@@ -202,11 +202,11 @@ namespace PlayFab
 
 			// Slot order request, custom data, extra headers must match the native signature of
 			// ListHttpFunctionsAsync.
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListHttpFunctionsAsync_Public_Task_1_PlayFabResult_1_ListHttpFunctionsResult_ListFunctionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListHttpFunctionsAsync_Public_Task_1_PlayFabResult_1_ListHttpFunctionsResult_ListFunctionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from native code becomes null rather than a task wrapper.
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.ListHttpFunctionsResult>>(ret);
@@ -224,11 +224,11 @@ namespace PlayFab
 
 			// Slot order request, custom data, extra headers must match the native signature of
 			// ListQueuedFunctionsAsync.
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListQueuedFunctionsAsync_Public_Task_1_PlayFabResult_1_ListQueuedFunctionsResult_ListFunctionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListQueuedFunctionsAsync_Public_Task_1_PlayFabResult_1_ListQueuedFunctionsResult_ListFunctionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from native code becomes null rather than a task wrapper.
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.ListQueuedFunctionsResult>>(ret);
@@ -246,11 +246,11 @@ namespace PlayFab
 
 			// Slot order request, custom data, extra headers must match the native signature of
 			// this post call.
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostFunctionResultForEntityTriggeredActionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForEntityTriggeredActionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostFunctionResultForEntityTriggeredActionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForEntityTriggeredActionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from native code becomes null rather than a task wrapper.
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
@@ -268,11 +268,11 @@ namespace PlayFab
 
 			// Slot order request, custom data, extra headers must match the native signature of
 			// this post call.
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostFunctionResultForFunctionExecutionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForFunctionExecutionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostFunctionResultForFunctionExecutionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForFunctionExecutionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from native code becomes null rather than a task wrapper.
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
@@ -290,11 +290,11 @@ namespace PlayFab
 
 			// Slot order request, custom data, extra headers must match the native signature of
 			// this post call.
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostFunctionResultForPlayerTriggeredActionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForPlayerTriggeredActionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostFunctionResultForPlayerTriggeredActionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForPlayerTriggeredActionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from native code becomes null rather than a task wrapper.
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
@@ -309,11 +309,11 @@ namespace PlayFab
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default;
 
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostFunctionResultForScheduledTaskAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForScheduledTaskRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostFunctionResultForScheduledTaskAsync_Public_Task_1_PlayFabResult_1_EmptyResult_PostFunctionResultForScheduledTaskRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
 		}
@@ -326,11 +326,11 @@ namespace PlayFab
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default;
 
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterHttpFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterHttpFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterHttpFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterHttpFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
 		}
@@ -343,11 +343,11 @@ namespace PlayFab
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default;
 
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterQueuedFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterQueuedFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterQueuedFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_RegisterQueuedFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
 		}
@@ -360,11 +360,11 @@ namespace PlayFab
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default;
 
-			System.IntPtr* Il2CppStructArray__ = stackalloc nint[3];
-			Il2CppStructArray__[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
-			Il2CppStructArray__[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
-			Il2CppStructArray__[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_UnregisterFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Il2CppStructArray__, out exc);
+			System.IntPtr* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+			System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterFunctionAsync_Public_Task_1_PlayFabResult_1_EmptyResult_UnregisterFunctionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(ret);
 		}

@@ -139,7 +139,7 @@ namespace PlayFab
             // Each slot holds the native pointer for one argument, in the order the native
             // constructor declares. A null context becomes a zero pointer here rather than an
             // exception, so any null check is left to the native side.
-            var __args = stackalloc IntPtr[1]
+            var args = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) context)
             };
@@ -147,7 +147,7 @@ namespace PlayFab
             // allocated. Until this returns, the native fields behind apiSettings and
             // authenticationContext are not set up, so no other member should run on the instance
             // before it.
-            IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             // A managed exception thrown inside the native runtime comes back through the out
             // parameter, not as a thrown exception. This line rethrows it on the managed side; if
             // it were removed, a failed construction would pass silently and leave a half-built
@@ -169,14 +169,14 @@ namespace PlayFab
             // The order of the two slots must match the native signature, settings first and then
             // context. Swapping them would hand each object to the wrong parameter, and no
             // compile-time check would catch it.
-            var __args = stackalloc IntPtr[2]
+            var args = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) settings),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) context)
             };
             // This runs the two-argument native constructor. Both arguments may be zero pointers,
             // and what a null settings or context means is decided natively, not here.
-            IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -189,10 +189,10 @@ namespace PlayFab
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // The native method takes no parameters, so no argument array is built and a null
             // array is passed.
-            var __args = (void**)null;
+            var args = (void**)null;
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(
                 PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out IntPtr exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boolean comes back boxed as a native object, so it has to be unboxed and read
             // through a pointer. A zero return pointer would fault here, and nothing in this
@@ -213,8 +213,8 @@ namespace PlayFab
             // This fails fast on a detached wrapper. The call has no return value, so only the
             // exception check follows the invoke.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            var __args = (void**)null;
-            IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out IntPtr exception);
+            var args = (void**)null;
+            IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
             // A failure inside the native credential reset surfaces here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -233,13 +233,13 @@ namespace PlayFab
             // The three slots always follow the native order: request, customData, extraHeaders.
             // The optional arguments that default to null go across as zero pointers, which the
             // native method reads as "not supplied".
-            var __args = stackalloc IntPtr[3]
+            var args = stackalloc IntPtr[3]
             {
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
             };
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AcceptGroupApplicationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupApplicationRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr exception);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AcceptGroupApplicationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupApplicationRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             // This must run before the return pointer is read. When the native call throws, the
             // value in num1 is not a usable task.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -276,13 +276,13 @@ namespace PlayFab
             // These slots use the same request, customData, extraHeaders order as the other
             // request wrappers. A null request is passed through unchanged, and rejecting it is
             // left to the native method.
-            var __args = stackalloc IntPtr[3]
+            var args = stackalloc IntPtr[3]
             {
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
             };
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AcceptGroupInvitationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupInvitationRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr exception);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AcceptGroupInvitationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupInvitationRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num2 = num1;
             Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> task1;
@@ -314,13 +314,13 @@ namespace PlayFab
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // The argument order is the same as the other wrappers. Changing it would feed the
             // headers dictionary into the customData slot without any compile-time error.
-            var __args = stackalloc IntPtr[3]
+            var args = stackalloc IntPtr[3]
             {
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
             };
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AddMembersAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AddMembersRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr exception);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AddMembersAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AddMembersRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num2 = num1;
             Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> task1;
@@ -351,13 +351,13 @@ namespace PlayFab
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // This method returns a typed ApplyToGroupResponse result. The argument layout is
             // still the same three slots.
-            var __args = stackalloc IntPtr[3]
+            var args = stackalloc IntPtr[3]
             {
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
             };
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ApplyToGroupAsync_Public_Task_1_PlayFabResult_1_ApplyToGroupResponse_ApplyToGroupRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr exception);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ApplyToGroupAsync_Public_Task_1_PlayFabResult_1_ApplyToGroupResponse_ApplyToGroupRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num2 = num1;
             Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ApplyToGroupResponse>> task1;
@@ -389,13 +389,13 @@ namespace PlayFab
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // The slot order is the same as the other request wrappers.
-            var __args = stackalloc IntPtr[3]
+            var args = stackalloc IntPtr[3]
             {
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
             };
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_BlockEntityAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_BlockEntityRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr exception);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_BlockEntityAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_BlockEntityRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num2 = num1;
             Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> task1;
@@ -425,13 +425,13 @@ namespace PlayFab
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // The slot order is the same as the other request wrappers.
-            var __args = stackalloc IntPtr[3]
+            var args = stackalloc IntPtr[3]
             {
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
             };
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ChangeMemberRoleAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_ChangeMemberRoleRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr exception);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ChangeMemberRoleAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_ChangeMemberRoleRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num2 = num1;
             Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> task1;
@@ -462,13 +462,13 @@ namespace PlayFab
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // The slot order is the same as the other request wrappers. A null customData or
             // extraHeaders goes across as a zero pointer.
-            var __args = stackalloc IntPtr[3]
+            var args = stackalloc IntPtr[3]
             {
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
                 IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
             };
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_CreateGroupAsync_Public_Task_1_PlayFabResult_1_CreateGroupResponse_CreateGroupRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out IntPtr exception);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_CreateGroupAsync_Public_Task_1_PlayFabResult_1_CreateGroupResponse_CreateGroupRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num2 = num1;
             Il2CppSystem.Threading.Tasks.Task<PlayFabResult<CreateGroupResponse>> task1;

@@ -70,15 +70,15 @@ namespace PlayFab
                     nint intPtr2;
                     nint intPtr3;
                     Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateMatchmakingTicketResult>> result4;
-                    nint arg0_5;
+                    nint boxed;
                     // The builder is a value type, so the read works on the bytes at the field's
                     // address.
                     intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     intPtr3 = (nint) (((byte*)((byte*)intPtr2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___t__builder))));
                     // Boxing copies the builder out of the field, so the returned wrapper is a
                     // snapshot. Changes made through it do not reach this state machine.
-                    arg0_5 = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateMatchmakingTicketResult>>>.NativeClassPtr, intPtr3);
-                    result4 = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateMatchmakingTicketResult>>(arg0_5);
+                    boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateMatchmakingTicketResult>>>.NativeClassPtr, intPtr3);
+                    result4 = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateMatchmakingTicketResult>>(boxed);
                     return result4;
                 }
             }
@@ -234,14 +234,14 @@ namespace PlayFab
                     nint intPtr24;
                     nint intPtr25;
                     Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result26;
-                    nint arg0_7;
+                    nint boxed;
                     intPtr24 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     intPtr25 = (nint) (((byte*)((byte*)intPtr24 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__2))));
                     // Like the builder, the awaiter is boxed from the field, so the result is a
                     // copy. There is no setter, so this field cannot be changed through this
                     // wrapper.
-                    arg0_7 = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, intPtr25);
-                    result26 = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(arg0_7);
+                    boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, intPtr25);
+                    result26 = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(boxed);
                     return result26;
                 }
             }
@@ -328,13 +328,13 @@ namespace PlayFab
                     nint intPtr30;
                     nint intPtr31;
                     Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateRemoteUserResponse>> result32;
-                    nint arg0_9;
+                    nint boxed;
                     intPtr30 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     intPtr31 = (nint) (((byte*)((byte*)intPtr30 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___t__builder))));
                     // Boxing copies the builder, so completing the task through this wrapper does
                     // not act on the live field.
-                    arg0_9 = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateRemoteUserResponse>>>.NativeClassPtr, intPtr31);
-                    result32 = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateRemoteUserResponse>>(arg0_9);
+                    boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateRemoteUserResponse>>>.NativeClassPtr, intPtr31);
+                    result32 = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateRemoteUserResponse>>(boxed);
                     return result32;
                 }
             }
@@ -431,32 +431,32 @@ namespace PlayFab
             {
                 // Receives any native exception pointer from the invoke and stays zero when the
                 // call succeeds.
-                var __arg1 = (nint) 0;
+                var exc = (nint) 0;
                 // MoveNext takes no arguments, so the argument array is empty.
-                var __args = stackalloc nint[0];
+                var args = stackalloc nint[0];
                 // The receiver is unboxed so the native method works on this object's field
                 // storage in place. A copy would leave state changes unseen by the fields above.
-                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __arg1);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 // A native exception is rethrown as a managed one, so failures inside MoveNext
                 // surface to the caller.
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg1);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405969, XrefRangeEnd = 405972, MetadataInitTokenRva = 41071576, MetadataInitFlagRva = 53614014)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                var __arg1 = (nint) 0;
+                var exc = (nint) 0;
                 // One slot holds the single argument.
-                var __args = stackalloc nint[1];
+                var args = stackalloc nint[1];
                 // This uses the conversion that allows a null argument, unlike the receiver, which
                 // must be non-null.
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // As with MoveNext, the call acts on the unboxed storage so that the result lands
                 // in this object's fields.
-                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __arg1);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 // Any native exception from SetStateMachine is rethrown here.
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg1);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
         }
