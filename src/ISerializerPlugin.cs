@@ -100,8 +100,7 @@ public class ISerializerPlugin : Il2CppObjectBase
 		}
 		else
 		{
-			Object obj = new Object(intPtr3);
-			result = obj;
+			result = new Object(intPtr3);
 		}
 		return result;
 	}

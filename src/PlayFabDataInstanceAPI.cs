@@ -410,8 +410,7 @@ namespace PlayFab
 					// value never reach the state machine, and there is no setter.
 					IntPtr NativeFieldInfoPtr___t__builder = _AbortFileUploadsAsync_d__6.NativeFieldInfoPtr___t__builder;
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.AbortFileUploadsResponse>> result = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.AbortFileUploadsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.AbortFileUploadsResponse>>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.AbortFileUploadsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.AbortFileUploadsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -545,8 +544,7 @@ namespace PlayFab
 					// The awaiter is boxed as a copy, like the builder, and is read-only here.
 					IntPtr NativeFieldInfoPtr___u__ = _AbortFileUploadsAsync_d__6.NativeFieldInfoPtr___u__2;
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
-					Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -643,8 +641,7 @@ namespace PlayFab
 					IntPtr NativeFieldInfoPtr___t__builder = _DeleteFilesAsync_d__7.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.DeleteFilesResponse>> result = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.DeleteFilesResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.DeleteFilesResponse>>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.DeleteFilesResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.DeleteFilesResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -771,8 +768,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _DeleteFilesAsync_d__7.NativeFieldInfoPtr___u__2;
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
-					Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -864,8 +860,7 @@ namespace PlayFab
 					IntPtr NativeFieldInfoPtr___t__builder = _FinalizeFileUploadsAsync_d__8.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.FinalizeFileUploadsResponse>> result = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.FinalizeFileUploadsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.FinalizeFileUploadsResponse>>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.FinalizeFileUploadsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.FinalizeFileUploadsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -992,8 +987,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _FinalizeFileUploadsAsync_d__8.NativeFieldInfoPtr___u__2;
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
-					Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -1085,8 +1079,7 @@ namespace PlayFab
 					IntPtr NativeFieldInfoPtr___t__builder = _GetFilesAsync_d__9.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetFilesResponse>> result = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetFilesResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetFilesResponse>>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetFilesResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetFilesResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -1213,8 +1206,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _GetFilesAsync_d__9.NativeFieldInfoPtr___u__2;
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
-					Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -1306,8 +1298,7 @@ namespace PlayFab
 					IntPtr NativeFieldInfoPtr___t__builder = _GetObjectsAsync_d__10.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetObjectsResponse>> result = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetObjectsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetObjectsResponse>>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetObjectsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetObjectsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -1434,8 +1425,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _GetObjectsAsync_d__10.NativeFieldInfoPtr___u__2;
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
-					Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -1527,8 +1517,7 @@ namespace PlayFab
 					IntPtr NativeFieldInfoPtr___t__builder = _InitiateFileUploadsAsync_d__11.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.InitiateFileUploadsResponse>> result = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.InitiateFileUploadsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.InitiateFileUploadsResponse>>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.InitiateFileUploadsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.InitiateFileUploadsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -1655,8 +1644,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _InitiateFileUploadsAsync_d__11.NativeFieldInfoPtr___u__2;
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
-					Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -1748,8 +1736,7 @@ namespace PlayFab
 					IntPtr NativeFieldInfoPtr___t__builder = _SetObjectsAsync_d__12.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.SetObjectsResponse>> result = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.SetObjectsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.SetObjectsResponse>>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.SetObjectsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.SetObjectsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 
@@ -1876,8 +1863,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _SetObjectsAsync_d__12.NativeFieldInfoPtr___u__2;
 					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
-					Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
-					return result;
+					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 

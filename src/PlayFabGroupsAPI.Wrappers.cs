@@ -18,8 +18,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGroupAsync_Public_Static_Task_1_PlayFabResult_1_GetGroupResponse_GetGroupRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.GetGroupResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.GetGroupResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.InviteToGroupResponse>> InviteToGroupAsync(PlayFab.GroupsModels.InviteToGroupRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -33,8 +32,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InviteToGroupAsync_Public_Static_Task_1_PlayFabResult_1_InviteToGroupResponse_InviteToGroupRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.InviteToGroupResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.InviteToGroupResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.IsMemberResponse>> IsMemberAsync(PlayFab.GroupsModels.IsMemberRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -48,8 +46,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMemberAsync_Public_Static_Task_1_PlayFabResult_1_IsMemberResponse_IsMemberRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.IsMemberResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.IsMemberResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupApplicationsResponse>> ListGroupApplicationsAsync(PlayFab.GroupsModels.ListGroupApplicationsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -63,8 +60,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListGroupApplicationsAsync_Public_Static_Task_1_PlayFabResult_1_ListGroupApplicationsResponse_ListGroupApplicationsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupApplicationsResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupApplicationsResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupBlocksResponse>> ListGroupBlocksAsync(PlayFab.GroupsModels.ListGroupBlocksRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -78,8 +74,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListGroupBlocksAsync_Public_Static_Task_1_PlayFabResult_1_ListGroupBlocksResponse_ListGroupBlocksRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupBlocksResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupBlocksResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupInvitationsResponse>> ListGroupInvitationsAsync(PlayFab.GroupsModels.ListGroupInvitationsRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -93,8 +88,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListGroupInvitationsAsync_Public_Static_Task_1_PlayFabResult_1_ListGroupInvitationsResponse_ListGroupInvitationsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupInvitationsResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupInvitationsResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupMembersResponse>> ListGroupMembersAsync(PlayFab.GroupsModels.ListGroupMembersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -108,8 +102,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListGroupMembersAsync_Public_Static_Task_1_PlayFabResult_1_ListGroupMembersResponse_ListGroupMembersRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupMembersResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListGroupMembersResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListMembershipResponse>> ListMembershipAsync(PlayFab.GroupsModels.ListMembershipRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -123,8 +116,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListMembershipAsync_Public_Static_Task_1_PlayFabResult_1_ListMembershipResponse_ListMembershipRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListMembershipResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListMembershipResponse>>(ret);
         }
 
         /// <summary>
@@ -144,8 +136,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListMembershipOpportunitiesAsync_Public_Static_Task_1_PlayFabResult_1_ListMembershipOpportunitiesResponse_ListMembershipOpportunitiesRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListMembershipOpportunitiesResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ListMembershipOpportunitiesResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>> RemoveGroupApplicationAsync(PlayFab.GroupsModels.RemoveGroupApplicationRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -159,8 +150,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGroupApplicationAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_RemoveGroupApplicationRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>> RemoveGroupInvitationAsync(PlayFab.GroupsModels.RemoveGroupInvitationRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -174,8 +164,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveGroupInvitationAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_RemoveGroupInvitationRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>> RemoveMembersAsync(PlayFab.GroupsModels.RemoveMembersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -189,8 +178,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveMembersAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_RemoveMembersRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>> UnblockEntityAsync(PlayFab.GroupsModels.UnblockEntityRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -204,8 +192,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnblockEntityAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_UnblockEntityRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.UpdateGroupResponse>> UpdateGroupAsync(PlayFab.GroupsModels.UpdateGroupRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -219,8 +206,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGroupAsync_Public_Static_Task_1_PlayFabResult_1_UpdateGroupResponse_UpdateGroupRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.UpdateGroupResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.UpdateGroupResponse>>(ret);
         }
 
         public unsafe static Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.UpdateGroupRoleResponse>> UpdateRoleAsync(PlayFab.GroupsModels.UpdateGroupRoleRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
@@ -234,8 +220,7 @@ namespace PlayFab
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRoleAsync_Public_Static_Task_1_PlayFabResult_1_UpdateGroupRoleResponse_UpdateGroupRoleRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.UpdateGroupRoleResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.UpdateGroupRoleResponse>>(ret);
         }
     }
 }

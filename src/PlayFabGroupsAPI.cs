@@ -148,8 +148,7 @@ namespace PlayFab
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero return maps to a null Task instead of a wrapper around a zero pointer.
             // Callers must null-check before awaiting.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         /// <summary>
@@ -171,8 +170,7 @@ namespace PlayFab
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcceptGroupInvitationAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupInvitationRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This can return null when the native call yields no Task object.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         /// <summary>
@@ -193,8 +191,7 @@ namespace PlayFab
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMembersAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_AddMembersRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This can return null when the native call yields no Task object.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         /// <summary>
@@ -218,8 +215,7 @@ namespace PlayFab
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The wrapper type must stay in step with the ApplyToGroupResponse named in the method
             // handle.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ApplyToGroupResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.ApplyToGroupResponse>>(ret);
         }
 
         /// <summary>
@@ -241,8 +237,7 @@ namespace PlayFab
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BlockEntityAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_BlockEntityRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This can return null when the native call yields no Task object.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         /// <summary>
@@ -264,8 +259,7 @@ namespace PlayFab
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeMemberRoleAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_ChangeMemberRoleRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This can return null when the native call yields no Task object.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         /// <summary>
@@ -288,8 +282,7 @@ namespace PlayFab
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The wrapper type must stay in step with the CreateGroupResponse named in the method
             // handle.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.CreateGroupResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.CreateGroupResponse>>(ret);
         }
 
         /// <summary>
@@ -313,8 +306,7 @@ namespace PlayFab
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The wrapper type must stay in step with the CreateGroupRoleResponse named in the
             // method handle.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.CreateGroupRoleResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.CreateGroupRoleResponse>>(ret);
         }
 
         /// <summary>
@@ -336,8 +328,7 @@ namespace PlayFab
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteGroupAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_DeleteGroupRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This can return null when the native call yields no Task object.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
 
         /// <summary>
@@ -358,8 +349,7 @@ namespace PlayFab
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteRoleAsync_Public_Static_Task_1_PlayFabResult_1_EmptyResponse_DeleteRoleRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This can return null when the native call yields no Task object.
-            var __result = ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
-            return __result;
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.GroupsModels.EmptyResponse>>(ret);
         }
     }
 }

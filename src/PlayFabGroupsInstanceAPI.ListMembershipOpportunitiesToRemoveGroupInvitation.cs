@@ -17,8 +17,7 @@ namespace PlayFab
                     // base.Pointer plus the runtime-reported offset; a zero slot yields null
                     // rather than a wrapper around address zero.
                     IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-                    Il2CppSystem.Collections.Generic.Dictionary<string, string> pointer = (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
-                    return pointer;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
@@ -37,8 +36,7 @@ namespace PlayFab
                     // Any custom data object comes back typed only as Il2CppSystem.Object; callers
                     // must cast it themselves, and a zero slot gives null.
                     IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-                    Il2CppSystem.Object pointer = (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
-                    return pointer;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
                 {
@@ -192,8 +190,7 @@ namespace PlayFab
                     // A zero slot means no request is stored and the getter returns null instead
                     // of a wrapper.
                     IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
-                    RemoveGroupApplicationRequest pointer = (intPtr == IntPtr.Zero) ? null : new RemoveGroupApplicationRequest(intPtr);
-                    return pointer;
+                    return (intPtr == IntPtr.Zero) ? null : new RemoveGroupApplicationRequest(intPtr);
                 }
                 set
                 {
@@ -210,8 +207,7 @@ namespace PlayFab
                 {
                     // This is the API instance that started the call; a zero slot gives null.
                     IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    PlayFabGroupsInstanceAPI pointer = (intPtr == IntPtr.Zero) ? null : new PlayFabGroupsInstanceAPI(intPtr);
-                    return pointer;
+                    return (intPtr == IntPtr.Zero) ? null : new PlayFabGroupsInstanceAPI(intPtr);
                 }
                 set
                 {
@@ -229,8 +225,7 @@ namespace PlayFab
                     // The extra headers sent with the call; an absent dictionary reads as null,
                     // not as an empty one.
                     IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-                    Il2CppSystem.Collections.Generic.Dictionary<string, string> pointer = (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
-                    return pointer;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
@@ -245,8 +240,7 @@ namespace PlayFab
                 {
                     // Custom data is handed back untyped, and a zero slot reads as null.
                     IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-                    Il2CppSystem.Object pointer = (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
-                    return pointer;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
                 {

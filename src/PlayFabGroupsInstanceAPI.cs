@@ -256,8 +256,7 @@ namespace PlayFab
                 IntPtr obj = num2;
                 // This wraps the existing native task without copying it. Its completion and
                 // result are still driven by the native runtime.
-                var task2 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
-                task1 = task2;
+                task1 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
             }
             return task1;
         }
@@ -295,8 +294,7 @@ namespace PlayFab
             else
             {
                 IntPtr obj = num2;
-                var task2 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
-                task1 = task2;
+                task1 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
             }
             return task1;
         }
@@ -332,8 +330,7 @@ namespace PlayFab
             else
             {
                 IntPtr obj = num2;
-                var task2 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
-                task1 = task2;
+                task1 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
             }
             return task1;
         }
@@ -371,8 +368,7 @@ namespace PlayFab
                 // The generic argument must match the native task type that the method handle
                 // returns. The pointer is wrapped without any type check, so a mismatch would only
                 // show up later, when the result is read.
-                var task2 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ApplyToGroupResponse>>(obj);
-                task1 = task2;
+                task1 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ApplyToGroupResponse>>(obj);
             }
             return task1;
         }
@@ -407,8 +403,7 @@ namespace PlayFab
             else
             {
                 IntPtr obj = num2;
-                var task2 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
-                task1 = task2;
+                task1 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
             }
             return task1;
         }
@@ -443,8 +438,7 @@ namespace PlayFab
             else
             {
                 IntPtr obj = num2;
-                var task2 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
-                task1 = task2;
+                task1 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(obj);
             }
             return task1;
         }
@@ -481,8 +475,7 @@ namespace PlayFab
             else
             {
                 IntPtr obj = num2;
-                var task2 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<CreateGroupResponse>>(obj);
-                task1 = task2;
+                task1 = new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<CreateGroupResponse>>(obj);
             }
             return task1;
         }

@@ -173,8 +173,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					PlayFabMultiplayerInstanceAPI playFabMultiplayerInstanceAPI = new PlayFabMultiplayerInstanceAPI(intPtr2);
-					result = playFabMultiplayerInstanceAPI;
+					result = new PlayFabMultiplayerInstanceAPI(intPtr2);
 				}
 				return result;
 			}
@@ -198,8 +197,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
-					result = dictionary;
+					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
 				}
 				return result;
 			}

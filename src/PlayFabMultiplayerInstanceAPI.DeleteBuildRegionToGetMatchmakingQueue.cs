@@ -47,8 +47,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.EmptyResponse>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -81,8 +80,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.EmptyResponse>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -113,8 +111,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.EmptyResponse>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -144,8 +141,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.EmptyResponse>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -176,8 +172,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.EnableMultiplayerServersForTitleResponse>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -207,8 +202,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.GetAssetUploadUrlResponse>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -238,8 +232,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.GetBuildResponse>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -268,8 +261,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.BuildAliasDetailsResponse>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -299,8 +291,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.GetContainerRegistryCredentialsResponse>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -330,8 +321,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.GetMatchResult>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -361,8 +351,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.GetMatchmakingQueueResult>> val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}

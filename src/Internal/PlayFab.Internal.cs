@@ -49,8 +49,7 @@ public class PlayFabRequestCommon : Il2CppSystem.Object
 				// Every read builds a fresh wrapper, so two reads of the same native object give
 				// distinct managed objects. Compare their Pointer values rather than the
 				// references.
-				PlayFabAuthenticationContext playFabAuthenticationContext = new PlayFabAuthenticationContext(intPtr);
-				result = playFabAuthenticationContext;
+				result = new PlayFabAuthenticationContext(intPtr);
 			}
 			return result;
 		}
@@ -142,8 +141,7 @@ public class PlayFabLoginResultCommon : PlayFabResultCommon
 			else
 			{
 				// As with requests, each read wraps the native pointer in a new managed object.
-				PlayFabAuthenticationContext playFabAuthenticationContext = new PlayFabAuthenticationContext(intPtr);
-				result = playFabAuthenticationContext;
+				result = new PlayFabAuthenticationContext(intPtr);
 			}
 			return result;
 		}
