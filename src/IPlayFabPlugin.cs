@@ -20,6 +20,6 @@ public class IPlayFabPlugin : Il2CppObjectBase
 	static IPlayFabPlugin()
 	{
 		// Resolves the native class once, before any instance is wrapped.
-		Il2CppClassPointerStore<IPlayFabPlugin>.NativeClassPtr = (nint)IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab", "IPlayFabPlugin");
+		Il2CppClassPointerStore<IPlayFabPlugin>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab", "IPlayFabPlugin");
 	}
 }

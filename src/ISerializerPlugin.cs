@@ -134,11 +134,11 @@ public class ISerializerPlugin : Il2CppObjectBase
 	static ISerializerPlugin()
 	{
 		// Must come first, because every method lookup below reads this class pointer.
-		Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr = (nint)IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab", "ISerializerPlugin");
-		NativeMethodInfoPtr_DeserializeObject_Public_Abstract_Virtual_New_T_String_0 = (nint)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663297);
-		NativeMethodInfoPtr_DeserializeObject_Public_Abstract_Virtual_New_T_String_Object_0 = (nint)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663298);
-		NativeMethodInfoPtr_DeserializeObject_Public_Abstract_Virtual_New_Object_String_0 = (nint)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663299);
-		NativeMethodInfoPtr_SerializeObject_Public_Abstract_Virtual_New_String_Object_0 = (nint)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663300);
-		NativeMethodInfoPtr_SerializeObject_Public_Abstract_Virtual_New_String_Object_Object_0 = (nint)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663301);
+		Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr = IL2CPP.GetIl2CppClass("PlayFab-ASM.dll", "PlayFab", "ISerializerPlugin");
+		NativeMethodInfoPtr_DeserializeObject_Public_Abstract_Virtual_New_T_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663297);
+		NativeMethodInfoPtr_DeserializeObject_Public_Abstract_Virtual_New_T_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663298);
+		NativeMethodInfoPtr_DeserializeObject_Public_Abstract_Virtual_New_Object_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663299);
+		NativeMethodInfoPtr_SerializeObject_Public_Abstract_Virtual_New_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663300);
+		NativeMethodInfoPtr_SerializeObject_Public_Abstract_Virtual_New_String_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISerializerPlugin>.NativeClassPtr, 100663301);
 	}
 }

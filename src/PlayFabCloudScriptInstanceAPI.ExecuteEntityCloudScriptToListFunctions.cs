@@ -57,7 +57,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 				// point at the same native object.
 				IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				PlayFab.CloudScriptModels.ExecuteEntityCloudScriptRequest result;
-				if (!((System.IntPtr)value == System.IntPtr.Zero))
+				if (!(value == System.IntPtr.Zero))
 				{
 					result = new PlayFab.CloudScriptModels.ExecuteEntityCloudScriptRequest(value);
 					return result;
@@ -82,7 +82,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				PlayFabCloudScriptInstanceAPI result;
-				if (!((System.IntPtr)value == System.IntPtr.Zero))
+				if (!(value == System.IntPtr.Zero))
 				{
 					result = new PlayFabCloudScriptInstanceAPI(value);
 					return result;
@@ -103,7 +103,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-				if (!((System.IntPtr)value == System.IntPtr.Zero))
+				if (!(value == System.IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(value);
 					return result;
@@ -124,7 +124,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				Il2CppSystem.Object result;
-				if (!((System.IntPtr)value == System.IntPtr.Zero))
+				if (!(value == System.IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(value);
 					return result;
@@ -296,7 +296,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				PlayFab.CloudScriptModels.ExecuteFunctionRequest result;
-				if (!((System.IntPtr)value == System.IntPtr.Zero))
+				if (!(value == System.IntPtr.Zero))
 				{
 					result = new PlayFab.CloudScriptModels.ExecuteFunctionRequest(value);
 					return result;
@@ -319,7 +319,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				PlayFabCloudScriptInstanceAPI result;
-				if (!((System.IntPtr)value == System.IntPtr.Zero))
+				if (!(value == System.IntPtr.Zero))
 				{
 					result = new PlayFabCloudScriptInstanceAPI(value);
 					return result;
@@ -340,7 +340,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-				if (!((System.IntPtr)value == System.IntPtr.Zero))
+				if (!(value == System.IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(value);
 					return result;
@@ -361,7 +361,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				Il2CppSystem.Object result;
-				if (!((System.IntPtr)value == System.IntPtr.Zero))
+				if (!(value == System.IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(value);
 					return result;

@@ -39,12 +39,12 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___1__state));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___1__state));
 				return *(int*)pointer;
 			}
 			set
 			{
-				void* pointer = (void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___1__state));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___1__state));
 				*(int*)pointer = value;
 			}
 		}
@@ -57,7 +57,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				var ptr = (void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) +
+				var ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) +
 				                  (nint)IL2CPP.il2cpp_field_get_offset(
 					                  NativeFieldInfoPtr___t__builder));
 				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(
@@ -75,7 +75,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr_request));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr_request));
 				IntPtr intPtr = *(nint*)pointer;
 				return (intPtr == IntPtr.Zero) ? null : new RegisterHttpFunctionRequest(intPtr);
 			}
@@ -93,7 +93,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___4__this));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___4__this));
 				IntPtr intPtr = *(nint*)pointer;
 				return (intPtr == IntPtr.Zero) ? null : new PlayFabCloudScriptInstanceAPI(intPtr);
 			}

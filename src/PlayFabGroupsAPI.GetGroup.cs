@@ -81,12 +81,12 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(int*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(int*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -100,7 +100,7 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return new AsyncTaskMethodBuilder<PlayFabResult<PlayFab.GroupsModels.GetGroupResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<PlayFab.GroupsModels.GetGroupResponse>>>.NativeClassPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+                    return new AsyncTaskMethodBuilder<PlayFabResult<PlayFab.GroupsModels.GetGroupResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<PlayFab.GroupsModels.GetGroupResponse>>>.NativeClassPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
                 }
             }
 
@@ -113,7 +113,7 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     return (intPtr2 != System.IntPtr.Zero) ? new PlayFab.GroupsModels.GetGroupRequest(intPtr2) : null;
                 }
                 set
@@ -123,7 +123,7 @@ namespace PlayFab
                     System.IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                     // Writes go through the garbage collector's write barrier so the collector
                     // sees the new reference; a plain pointer store would skip it.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), intPtr2);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), intPtr2);
                 }
             }
 
@@ -132,14 +132,14 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     return (intPtr2 != System.IntPtr.Zero) ? new Dictionary<string, string>(intPtr2) : null;
                 }
                 set
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), intPtr2);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), intPtr2);
                 }
             }
 
@@ -148,14 +148,14 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     return (intPtr2 != System.IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
                 }
                 set
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), intPtr2);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), intPtr2);
                 }
             }
 
@@ -168,12 +168,12 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 }
                 set
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -186,7 +186,7 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2))));
+                    return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2))));
                 }
             }
         }

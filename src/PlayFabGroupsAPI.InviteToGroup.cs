@@ -143,12 +143,12 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(int*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(int*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -161,7 +161,7 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return new AsyncTaskMethodBuilder<PlayFabResult<PlayFab.GroupsModels.InviteToGroupResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<PlayFab.GroupsModels.InviteToGroupResponse>>>.NativeClassPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+                    return new AsyncTaskMethodBuilder<PlayFabResult<PlayFab.GroupsModels.InviteToGroupResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<PlayFab.GroupsModels.InviteToGroupResponse>>>.NativeClassPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
                 }
             }
 
@@ -173,7 +173,7 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     return (intPtr2 != System.IntPtr.Zero) ? new PlayFab.GroupsModels.InviteToGroupRequest(intPtr2) : null;
                 }
                 set
@@ -182,7 +182,7 @@ namespace PlayFab
                     // Null is stored as a zero pointer.
                     System.IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                     // The write barrier keeps the collector informed of the new reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), intPtr2);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), intPtr2);
                 }
             }
 
@@ -194,14 +194,14 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     return (intPtr2 != System.IntPtr.Zero) ? new Dictionary<string, string>(intPtr2) : null;
                 }
                 set
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), intPtr2);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), intPtr2);
                 }
             }
 
@@ -213,14 +213,14 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    System.IntPtr intPtr2 = *(System.IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     return (intPtr2 != System.IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
                 }
                 set
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), intPtr2);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), intPtr2);
                 }
             }
 
@@ -232,12 +232,12 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 }
                 set
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -249,7 +249,7 @@ namespace PlayFab
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2))));
+                    return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2))));
                 }
             }
         }

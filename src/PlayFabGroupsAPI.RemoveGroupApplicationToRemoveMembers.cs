@@ -38,7 +38,7 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reads the raw object pointer stored in the field; zero means the native field is
 				// null.
-				nint fieldValue = *(nint*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+				nint fieldValue = *(nint*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				PlayFab.GroupsModels.RemoveGroupApplicationRequest result;
 				// A zero pointer maps to null so callers never get a wrapper around address zero.
 				if (fieldValue != 0)
@@ -65,7 +65,7 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 			{
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reads the stored dictionary pointer, where zero stands for no extra headers.
-				nint fieldValue = *(nint*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+				nint fieldValue = *(nint*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
 				if (fieldValue != 0)
 				{
@@ -89,7 +89,7 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 			get
 			{
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint fieldValue = *(nint*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+				nint fieldValue = *(nint*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				Il2CppSystem.Object result;
 				if (fieldValue != 0)
 				{
@@ -115,12 +115,12 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The remover is copied by value straight from the field's bytes, so the managed
 				// struct layout must match the native one exactly.
-				return *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				return *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 			}
 			set
 			{
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+				*(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
 			}
 		}
 
@@ -168,12 +168,12 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The raw async state number is read in place; changing it through the setter
 				// changes which step the next MoveNext resumes at.
-				return *(int*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -194,7 +194,7 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 			{
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Zero means no request has been stored yet.
-				nint fieldValue = *(nint*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+				nint fieldValue = *(nint*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				PlayFab.GroupsModels.RemoveGroupInvitationRequest result;
 				if (fieldValue != 0)
 				{
@@ -217,7 +217,7 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 			get
 			{
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint fieldValue = *(nint*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+				nint fieldValue = *(nint*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
 				if (fieldValue != 0)
 				{
@@ -241,7 +241,7 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 			get
 			{
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint fieldValue = *(nint*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+				nint fieldValue = *(nint*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				Il2CppSystem.Object result;
 				if (fieldValue != 0)
 				{
@@ -265,12 +265,12 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 			{
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Raw struct copy; the managed layout has to match the native one.
-				return *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				return *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 			}
 			set
 			{
 				nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(nint)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+				*(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
 			}
 		}
 
@@ -305,7 +305,7 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 			// rather than rejected, unlike this instance, which must not be null.
 			void** arguments = stackalloc void*[1];
 			*arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out var exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -378,7 +378,7 @@ public abstract partial class PlayFabGroupsAPI : Il2CppSystem.Object
 			// One argument slot; a null stateMachine is sent as a zero pointer.
 			void** arguments = stackalloc void*[1];
 			*arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out var exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -95,7 +95,7 @@ namespace PlayFab
                 nint ptr;
                 // One slot for the single argument, holding the native pointer of the state
                 // machine, or zero when it is null because the non-throwing conversion is used.
-                nint* intPtr = stackalloc nint[(int)1];
+                nint* intPtr = stackalloc nint[1];
                 *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // As in MoveNext, the call targets the unboxed storage, so whatever the native
                 // method records lands in this boxed instance.
@@ -301,7 +301,7 @@ namespace PlayFab
                 nint ptr;
                 // Single argument slot, the native pointer of the given state machine, or zero
                 // when it is null.
-                nint* intPtr = stackalloc nint[(int)1];
+                nint* intPtr = stackalloc nint[1];
                 *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 nint intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI._ListGroupInvitationsAsync_d__21.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -16,7 +16,7 @@ namespace PlayFab
                     // The field holds an object reference, so its slot is read directly from
                     // base.Pointer plus the runtime-reported offset; a zero slot yields null
                     // rather than a wrapper around address zero.
-                    IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = *(IntPtr*)(void*)(base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
@@ -35,7 +35,7 @@ namespace PlayFab
                 {
                     // Any custom data object comes back typed only as Il2CppSystem.Object; callers
                     // must cast it themselves, and a zero slot gives null.
-                    IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = *(IntPtr*)(void*)(base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
@@ -189,7 +189,7 @@ namespace PlayFab
                 {
                     // A zero slot means no request is stored and the getter returns null instead
                     // of a wrapper.
-                    IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                    IntPtr intPtr = *(IntPtr*)(void*)(base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     return (intPtr == IntPtr.Zero) ? null : new RemoveGroupApplicationRequest(intPtr);
                 }
                 set
@@ -206,7 +206,7 @@ namespace PlayFab
                 get
                 {
                     // This is the API instance that started the call; a zero slot gives null.
-                    IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = *(IntPtr*)(void*)(base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     return (intPtr == IntPtr.Zero) ? null : new PlayFabGroupsInstanceAPI(intPtr);
                 }
                 set
@@ -224,7 +224,7 @@ namespace PlayFab
                 {
                     // The extra headers sent with the call; an absent dictionary reads as null,
                     // not as an empty one.
-                    IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = *(IntPtr*)(void*)(base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
@@ -239,7 +239,7 @@ namespace PlayFab
                 get
                 {
                     // Custom data is handed back untyped, and a zero slot reads as null.
-                    IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = *(IntPtr*)(void*)(base.Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set

@@ -270,7 +270,7 @@ namespace PlayFab
             {
                 IntPtr exc;
                 // One stack slot holds the single argument, which is passed as an object pointer.
-                IntPtr* ptr = stackalloc IntPtr[(int)1];
+                IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // Passing null for the state machine passes a zero pointer on to the native
                 // method.

@@ -308,7 +308,7 @@ namespace PlayFab
 				*ptr = (void*)((stateMachine != null) ? IL2CPP.Il2CppObjectBaseToPtr(stateMachine) : IntPtr.Zero);
 				// The receiver is unboxed for the same reason as in MoveNext. A null stateMachine
 				// is sent as a zero pointer.
-				IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI._UnblockEntityAsync_d__28.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI._UnblockEntityAsync_d__28.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -403,7 +403,7 @@ namespace PlayFab
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)((stateMachine != null) ? IL2CPP.Il2CppObjectBaseToPtr(stateMachine) : IntPtr.Zero);
 				// Called on the unboxed struct data, as with MoveNext.
-				IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI._UpdateGroupAsync_d__29.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI._UpdateGroupAsync_d__29.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

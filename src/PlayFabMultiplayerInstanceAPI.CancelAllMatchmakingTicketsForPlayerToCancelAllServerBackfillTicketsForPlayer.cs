@@ -135,7 +135,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			{
 				// This computes the address of the embedded builder struct inside this object, not
 				// a pointer stored in a field.
-				IntPtr value = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CancelAllMatchmakingTicketsForPlayerAsync_d__6.NativeFieldInfoPtr___t__builder);
+				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CancelAllMatchmakingTicketsForPlayerAsync_d__6.NativeFieldInfoPtr___t__builder);
 				// Boxing copies the struct, so changes made through the returned builder never
 				// reach this state machine. That is why the property has no setter.
 				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<CancelAllMatchmakingTicketsForPlayerResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<CancelAllMatchmakingTicketsForPlayerResult>>>.NativeClassPtr, value));
@@ -270,7 +270,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			{
 				// Like the builder, this awaiter is embedded by value. The getter boxes a copy, so
 				// it only reflects the state at the moment of the read.
-				IntPtr value = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CancelAllMatchmakingTicketsForPlayerAsync_d__6.NativeFieldInfoPtr___u__2);
+				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CancelAllMatchmakingTicketsForPlayerAsync_d__6.NativeFieldInfoPtr___u__2);
 				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, value));
 			}
 		}

@@ -47,7 +47,7 @@ namespace PlayFab
                     // field's offset to it, so reads and writes go straight to the native object's
                     // storage.
                     intPtr0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr0 = (nint) (((byte*)((byte*)intPtr0 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___1__state))));
+                    intPtr0 = (nint) ((((byte*)intPtr0 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___1__state))));
                     // The int is read in place. A new value written natively shows up on the next
                     // read, and nothing is cached on the managed side.
                     result2 = *(int*)intPtr0;
@@ -57,7 +57,7 @@ namespace PlayFab
                 {
                     nint intPtr1;
                     intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr1 = (nint) (((byte*)((byte*)intPtr1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___1__state))));
+                    intPtr1 = (nint) ((((byte*)intPtr1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___1__state))));
                     *(int*)intPtr1 = value;
                     return;
                 }
@@ -74,7 +74,7 @@ namespace PlayFab
                     // The builder is a value type, so the read works on the bytes at the field's
                     // address.
                     intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr3 = (nint) (((byte*)((byte*)intPtr2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___t__builder))));
+                    intPtr3 = (nint) ((((byte*)intPtr2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___t__builder))));
                     // Boxing copies the builder out of the field, so the returned wrapper is a
                     // snapshot. Changes made through it do not reach this state machine.
                     boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateMatchmakingTicketResult>>>.NativeClassPtr, intPtr3);
@@ -92,7 +92,7 @@ namespace PlayFab
                     PlayFab.MultiplayerModels.CreateMatchmakingTicketRequest result6;
                     nint intPtr7;
                     intPtr4 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr5 = (nint) (((byte*)((byte*)intPtr4 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_request))));
+                    intPtr5 = (nint) ((((byte*)intPtr4 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_request))));
                     // The field holds an object reference. A stored zero is returned as null
                     // instead of being wrapped.
                     intPtr7 = *(nint*)intPtr5;
@@ -109,7 +109,7 @@ namespace PlayFab
                     nint intPtr7;
                     // The receiver must not be null. The value assigned below may be null.
                     intPtr6 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr7 = (nint) (((byte*)((byte*)intPtr6 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_request))));
+                    intPtr7 = (nint) ((((byte*)intPtr6 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_request))));
                     // Reference fields are set through the GC write barrier so the collector sees
                     // the new reference. A raw pointer store here could leave the new object
                     // untracked.
@@ -127,7 +127,7 @@ namespace PlayFab
                     PlayFabMultiplayerInstanceAPI result10;
                     nint intPtr11;
                     intPtr8 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr9 = (nint) (((byte*)((byte*)intPtr8 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___4__this))));
+                    intPtr9 = (nint) ((((byte*)intPtr8 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___4__this))));
                     intPtr11 = *(nint*)intPtr9;
                     if (intPtr11 == 0) return null;
                     // As with request, every read gives a fresh wrapper around the same native
@@ -140,7 +140,7 @@ namespace PlayFab
                     nint intPtr10;
                     nint intPtr11;
                     intPtr10 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr11 = (nint) (((byte*)((byte*)intPtr10 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___4__this))));
+                    intPtr11 = (nint) ((((byte*)intPtr10 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___4__this))));
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr10, intPtr11, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     return;
                 }
@@ -155,7 +155,7 @@ namespace PlayFab
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result14;
                     nint intPtr15;
                     intPtr12 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr13 = (nint) (((byte*)((byte*)intPtr12 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_extraHeaders))));
+                    intPtr13 = (nint) ((((byte*)intPtr12 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_extraHeaders))));
                     intPtr15 = *(nint*)intPtr13;
                     if (intPtr15 == 0) return null;
                     // Null means the native field was never set. An empty dictionary is returned
@@ -168,7 +168,7 @@ namespace PlayFab
                     nint intPtr14;
                     nint intPtr15;
                     intPtr14 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr15 = (nint) (((byte*)((byte*)intPtr14 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_extraHeaders))));
+                    intPtr15 = (nint) ((((byte*)intPtr14 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_extraHeaders))));
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr14, intPtr15, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     return;
                 }
@@ -183,7 +183,7 @@ namespace PlayFab
                     Il2CppSystem.Object result18;
                     nint intPtr19;
                     intPtr16 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr17 = (nint) (((byte*)((byte*)intPtr16 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_customData))));
+                    intPtr17 = (nint) ((((byte*)intPtr16 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_customData))));
                     intPtr19 = *(nint*)intPtr17;
                     if (intPtr19 == 0) return null;
                     // The value is exposed only as a plain object. The caller must know its real
@@ -196,7 +196,7 @@ namespace PlayFab
                     nint intPtr18;
                     nint intPtr19;
                     intPtr18 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr19 = (nint) (((byte*)((byte*)intPtr18 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_customData))));
+                    intPtr19 = (nint) ((((byte*)intPtr18 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_customData))));
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr18, intPtr19, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     return;
                 }
@@ -210,7 +210,7 @@ namespace PlayFab
                     nint intPtr21;
                     PlayFabUtil.SynchronizationContextRemover result22;
                     intPtr20 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr21 = (nint) (((byte*)((byte*)intPtr20 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__1))));
+                    intPtr21 = (nint) ((((byte*)intPtr20 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__1))));
                     // The value is copied out by dereferencing the field's address, with no
                     // boxing, so the caller gets a copy and not a view.
                     result22 = *(PlayFabUtil.SynchronizationContextRemover*)intPtr21;
@@ -221,7 +221,7 @@ namespace PlayFab
                     nint intPtr22;
                     nint intPtr23;
                     intPtr22 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr23 = (nint) (((byte*)((byte*)intPtr22 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__1))));
+                    intPtr23 = (nint) ((((byte*)intPtr22 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__1))));
                     *(PlayFabUtil.SynchronizationContextRemover*)intPtr23 = value;
                     return;
                 }
@@ -236,7 +236,7 @@ namespace PlayFab
                     Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result26;
                     nint boxed;
                     intPtr24 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr25 = (nint) (((byte*)((byte*)intPtr24 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__2))));
+                    intPtr25 = (nint) ((((byte*)intPtr24 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__2))));
                     // Like the builder, the awaiter is boxed from the field, so the result is a
                     // copy. There is no setter, so this field cannot be changed through this
                     // wrapper.
@@ -304,7 +304,7 @@ namespace PlayFab
                     nint intPtr27;
                     int result28;
                     intPtr26 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr27 = (nint) (((byte*)((byte*)intPtr26 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___1__state))));
+                    intPtr27 = (nint) ((((byte*)intPtr26 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___1__state))));
                     // The progress state is read in place, so it can change between reads while
                     // the operation runs.
                     result28 = *(int*)intPtr27;
@@ -315,7 +315,7 @@ namespace PlayFab
                     nint intPtr28;
                     nint intPtr29;
                     intPtr28 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr29 = (nint) (((byte*)((byte*)intPtr28 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___1__state))));
+                    intPtr29 = (nint) ((((byte*)intPtr28 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___1__state))));
                     *(int*)intPtr29 = value;
                     return;
                 }
@@ -330,7 +330,7 @@ namespace PlayFab
                     Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateRemoteUserResponse>> result32;
                     nint boxed;
                     intPtr30 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr31 = (nint) (((byte*)((byte*)intPtr30 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___t__builder))));
+                    intPtr31 = (nint) ((((byte*)intPtr30 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___t__builder))));
                     // Boxing copies the builder, so completing the task through this wrapper does
                     // not act on the live field.
                     boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateRemoteUserResponse>>>.NativeClassPtr, intPtr31);
@@ -348,7 +348,7 @@ namespace PlayFab
                     PlayFab.MultiplayerModels.CreateRemoteUserRequest result34;
                     nint intPtr35;
                     intPtr32 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr33 = (nint) (((byte*)((byte*)intPtr32 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_request))));
+                    intPtr33 = (nint) ((((byte*)intPtr32 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_request))));
                     // A zero reference is returned as null and not wrapped.
                     intPtr35 = *(nint*)intPtr33;
                     if (intPtr35 == 0) return null;
@@ -360,7 +360,7 @@ namespace PlayFab
                     nint intPtr34;
                     nint intPtr35;
                     intPtr34 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr35 = (nint) (((byte*)((byte*)intPtr34 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_request))));
+                    intPtr35 = (nint) ((((byte*)intPtr34 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_request))));
                     // A write barrier keeps the collector aware of the new request reference.
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr34, intPtr35, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     return;
@@ -376,7 +376,7 @@ namespace PlayFab
                     PlayFabMultiplayerInstanceAPI result38;
                     nint intPtr39;
                     intPtr36 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr37 = (nint) (((byte*)((byte*)intPtr36 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___4__this))));
+                    intPtr37 = (nint) ((((byte*)intPtr36 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___4__this))));
                     intPtr39 = *(nint*)intPtr37;
                     if (intPtr39 == 0) return null;
                     // Every read gives a new wrapper around the same native owner.
@@ -388,7 +388,7 @@ namespace PlayFab
                     nint intPtr38;
                     nint intPtr39;
                     intPtr38 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr39 = (nint) (((byte*)((byte*)intPtr38 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___4__this))));
+                    intPtr39 = (nint) ((((byte*)intPtr38 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___4__this))));
                     // The owner reference is stored through the write barrier, like the other
                     // reference fields.
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr38, intPtr39, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
@@ -405,7 +405,7 @@ namespace PlayFab
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result42;
                     nint intPtr43;
                     intPtr40 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr41 = (nint) (((byte*)((byte*)intPtr40 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_extraHeaders))));
+                    intPtr41 = (nint) ((((byte*)intPtr40 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_extraHeaders))));
                     intPtr43 = *(nint*)intPtr41;
                     // A null result means no headers dictionary is attached.
                     if (intPtr43 == 0) return null;
@@ -417,7 +417,7 @@ namespace PlayFab
                     nint intPtr42;
                     nint intPtr43;
                     intPtr42 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    intPtr43 = (nint) (((byte*)((byte*)intPtr42 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_extraHeaders))));
+                    intPtr43 = (nint) ((((byte*)intPtr42 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_extraHeaders))));
                     // Null is accepted here and clears the reference. Only the receiver is
                     // required to be non-null.
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr42, intPtr43, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));

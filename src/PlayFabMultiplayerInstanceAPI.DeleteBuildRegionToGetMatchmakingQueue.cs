@@ -31,7 +31,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The runtime reports a native exception through exc rather than throwing, so the returned
 		// pointer is meaningless until exc has been checked.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRegionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRegionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		// Must run before the result is wrapped. Otherwise a failed call could be handed back as a
 		// null task and the error would be lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -68,7 +68,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The method-info pointer selects this overload. Pairing it with another method's argument
 		// layout would pass mismatched objects.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteCertificateRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteCertificateRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.EmptyResponse>> result;
@@ -99,7 +99,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// Only the native method differs from the other delete wrappers. The argument layout is
 		// identical.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteContainerImageRepositoryAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteContainerImageRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteContainerImageRepositoryAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteContainerImageRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		// Rethrows a native failure before any result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -129,7 +129,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
 		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteRemoteUserAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteRemoteUserRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteRemoteUserAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteRemoteUserRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		// Errors raised during the native call surface here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -161,7 +161,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The response type is EnableMultiplayerServersForTitleResponse, unlike the EmptyResponse
 		// of the delete calls, so the wrapper type below must match it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableMultiplayerServersForTitleAsync_Public_Task_1_PlayFabResult_1_EnableMultiplayerServersForTitleResponse_EnableMultiplayerServersForTitleRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableMultiplayerServersForTitleAsync_Public_Task_1_PlayFabResult_1_EnableMultiplayerServersForTitleResponse_EnableMultiplayerServersForTitleRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.EnableMultiplayerServersForTitleResponse>> result;
@@ -190,7 +190,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The native method returns a task whose result carries the upload URL. This wrapper does
 		// not inspect it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssetUploadUrlAsync_Public_Task_1_PlayFabResult_1_GetAssetUploadUrlResponse_GetAssetUploadUrlRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssetUploadUrlAsync_Public_Task_1_PlayFabResult_1_GetAssetUploadUrlResponse_GetAssetUploadUrlRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		// Must precede the wrap so a native error is not masked as a null task.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -220,7 +220,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The argument order must stay request, customData, extraHeaders to match the native
 		// GetBuild method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuildAsync_Public_Task_1_PlayFabResult_1_GetBuildResponse_GetBuildRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuildAsync_Public_Task_1_PlayFabResult_1_GetBuildResponse_GetBuildRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		// Raises any native exception before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -250,7 +250,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The response type is BuildAliasDetailsResponse rather than a Get-prefixed name. The
 		// wrapper type below must use the same generic argument.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_GetBuildAliasRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_GetBuildAliasRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Threading.Tasks.Task<PlayFabResult<PlayFab.MultiplayerModels.BuildAliasDetailsResponse>> result;
@@ -279,7 +279,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The result holds registry credentials, but this code only forwards the task handle and
 		// never touches its contents.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContainerRegistryCredentialsAsync_Public_Task_1_PlayFabResult_1_GetContainerRegistryCredentialsResponse_GetContainerRegistryCredentialsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContainerRegistryCredentialsAsync_Public_Task_1_PlayFabResult_1_GetContainerRegistryCredentialsResponse_GetContainerRegistryCredentialsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		// Native errors are rethrown before the pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -309,7 +309,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// GetMatchResult and GetMatchRequest select the native overload. The slot layout matches
 		// the other wrappers.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMatchAsync_Public_Task_1_PlayFabResult_1_GetMatchResult_GetMatchRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMatchAsync_Public_Task_1_PlayFabResult_1_GetMatchResult_GetMatchRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		// Rethrows any native failure first.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -339,7 +339,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The native call for the queue lookup uses the same three-slot layout as the other
 		// wrappers.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_GetMatchmakingQueueResult_GetMatchmakingQueueRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMatchmakingQueueAsync_Public_Task_1_PlayFabResult_1_GetMatchmakingQueueResult_GetMatchmakingQueueRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
 		// The exception check must come before wrapping the result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;

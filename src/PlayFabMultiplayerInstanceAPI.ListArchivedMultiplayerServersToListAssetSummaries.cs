@@ -345,8 +345,8 @@ namespace PlayFab
                 IntPtr exception;
                 // One slot holds the single IAsyncStateMachine argument. Stack allocation keeps
                 // the array alive for the whole invoke without pinning.
-                IntPtr* parameters = stackalloc IntPtr[(int)1];
-                *(IntPtr*)parameters = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr* parameters = stackalloc IntPtr[1];
+                *parameters = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // The target is unboxed for the same reason as in MoveNext: the method expects a
                 // pointer to the struct's fields.
                 IL2CPP.il2cpp_runtime_invoke(PlayFabMultiplayerInstanceAPI._ListAssetSummariesAsync_d__42.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out exception);

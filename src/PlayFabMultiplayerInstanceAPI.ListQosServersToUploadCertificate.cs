@@ -359,7 +359,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
 		ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
 		ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBuildRegionAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<MultiplayerModels.EmptyResponse>>(intPtr);
 	}
@@ -373,7 +373,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
 		ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
 		ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBuildRegionsAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBuildRegionsAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UpdateBuildRegionsRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<MultiplayerModels.EmptyResponse>>(intPtr);
 	}
@@ -387,7 +387,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
 		ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
 		ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UploadCertificateRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadCertificateAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UploadCertificateRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<MultiplayerModels.EmptyResponse>>(intPtr);
 	}

@@ -27,7 +27,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
             // The constructor's return value is not used; only the out exception pointer matters
             // here.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             // Any exception thrown on the native side comes back only through the out pointer.
             // This check rethrows it as a managed exception, so it must run before the constructed
             // object is used.
@@ -52,7 +52,7 @@ namespace PlayFab
             // the NotNull variant, so a null context is forwarded to the native constructor as a
             // zero pointer.
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayFabApiSettings_PlayFabAuthenticationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             // Rethrows any native constructor exception. Without this check, a failed construction
             // would leave a managed wrapper around a half-initialised native object.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -71,7 +71,7 @@ namespace PlayFab
             IntPtr ptr;
             // The method takes no arguments, so a null argument array is passed to the runtime.
             void** ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEntityLoggedIn_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The runtime invoke hands back a boxed Boolean even for a value-type return. The
             // value is read by unboxing it and dereferencing the raw pointer. If the native
@@ -92,7 +92,7 @@ namespace PlayFab
             IntPtr ptr;
             // A null argument array is passed because the native method takes no parameters.
             void** ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -113,7 +113,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAllMatchmakingTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllMatchmakingTicketsForPlayerResult_CancelAllMatchmakingTicketsForPlayerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAllMatchmakingTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllMatchmakingTicketsForPlayerResult_CancelAllMatchmakingTicketsForPlayerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             // Native exceptions are rethrown before the result pointer is examined, so a failed
             // call never yields a task.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -150,7 +150,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAllServerBackfillTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllServerBackfillTicketsForPlayerResult_CancelAllServerBackfillTicketsForPlayerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAllServerBackfillTicketsForPlayerAsync_Public_Task_1_PlayFabResult_1_CancelAllServerBackfillTicketsForPlayerResult_CancelAllServerBackfillTicketsForPlayerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr intPtr2 = intPtr;
             Task<PlayFabResult<CancelAllServerBackfillTicketsForPlayerResult>> result;
@@ -183,7 +183,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CancelMatchmakingTicketResult_CancelMatchmakingTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CancelMatchmakingTicketResult_CancelMatchmakingTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr intPtr2 = intPtr;
             Task<PlayFabResult<CancelMatchmakingTicketResult>> result;
@@ -208,7 +208,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CancelServerBackfillTicketResult_CancelServerBackfillTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CancelServerBackfillTicketResult_CancelServerBackfillTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CancelServerBackfillTicketResult>>(intPtr);
         }
@@ -222,7 +222,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_CreateBuildAliasRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuildAliasAsync_Public_Task_1_PlayFabResult_1_BuildAliasDetailsResponse_CreateBuildAliasRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<BuildAliasDetailsResponse>>(intPtr);
         }
@@ -236,7 +236,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuildWithCustomContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithCustomContainerResponse_CreateBuildWithCustomContainerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuildWithCustomContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithCustomContainerResponse_CreateBuildWithCustomContainerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateBuildWithCustomContainerResponse>>(intPtr);
         }
@@ -250,7 +250,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuildWithManagedContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithManagedContainerResponse_CreateBuildWithManagedContainerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuildWithManagedContainerAsync_Public_Task_1_PlayFabResult_1_CreateBuildWithManagedContainerResponse_CreateBuildWithManagedContainerRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateBuildWithManagedContainerResponse>>(intPtr);
         }
@@ -264,7 +264,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateMatchmakingTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateMatchmakingTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateMatchmakingTicketResult>>(intPtr);
         }
@@ -278,7 +278,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRemoteUserAsync_Public_Task_1_PlayFabResult_1_CreateRemoteUserResponse_CreateRemoteUserRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRemoteUserAsync_Public_Task_1_PlayFabResult_1_CreateRemoteUserResponse_CreateRemoteUserRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateRemoteUserResponse>>(intPtr);
         }
@@ -292,7 +292,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CreateServerBackfillTicketResult_CreateServerBackfillTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateServerBackfillTicketAsync_Public_Task_1_PlayFabResult_1_CreateServerBackfillTicketResult_CreateServerBackfillTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateServerBackfillTicketResult>>(intPtr);
         }
@@ -306,7 +306,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateServerMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateServerMatchmakingTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateServerMatchmakingTicketAsync_Public_Task_1_PlayFabResult_1_CreateMatchmakingTicketResult_CreateServerMatchmakingTicketRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<CreateMatchmakingTicketResult>>(intPtr);
         }
@@ -320,7 +320,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteAssetAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteAssetRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteAssetAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteAssetRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<EmptyResponse>>(intPtr);
         }
@@ -334,7 +334,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteBuildAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteBuildAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<EmptyResponse>>(intPtr);
         }
@@ -348,7 +348,7 @@ namespace PlayFab
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
             ptr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteBuildAliasAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildAliasRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteBuildAliasAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_DeleteBuildAliasRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return intPtr == IntPtr.Zero ? null : new Task<PlayFabResult<EmptyResponse>>(intPtr);
         }

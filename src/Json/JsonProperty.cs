@@ -53,7 +53,7 @@ namespace PlayFab.Json
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(JsonProperty.NativeFieldInfoPtr_PropertyName));
+                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(JsonProperty.NativeFieldInfoPtr_PropertyName));
                 return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
             }
             set
@@ -61,7 +61,7 @@ namespace PlayFab.Json
                 System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field holds a reference, so the store goes through the write barrier so the
                 // native garbage collector sees the new string.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(JsonProperty.NativeFieldInfoPtr_PropertyName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(JsonProperty.NativeFieldInfoPtr_PropertyName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -69,13 +69,13 @@ namespace PlayFab.Json
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(JsonProperty.NativeFieldInfoPtr_NullValueHandling));
+                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(JsonProperty.NativeFieldInfoPtr_NullValueHandling));
                 return *(NullValueHandling*)(void*)intPtr;
             }
             // The enum is stored inline as a value, so a direct write needs no barrier.
             set
             {
-                *(NullValueHandling*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(JsonProperty.NativeFieldInfoPtr_NullValueHandling)) = value;
+                *(NullValueHandling*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(JsonProperty.NativeFieldInfoPtr_NullValueHandling)) = value;
             }
         }
     }
