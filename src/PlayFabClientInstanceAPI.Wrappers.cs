@@ -7,7 +7,7 @@ namespace PlayFab
 	/// <summary>
 	/// Proxy-form wrappers for the calls whose only other copies in this project are written in
 	/// the plain form (against an HTTP runtime this library does not hold), or that no other piece
-	/// offers. Each forwards through InvokeNative (PlayFabClientInstanceAPI.3.cs) to the native
+	/// offers. Each forwards through InvokeNative (PlayFabClientInstanceAPI.GetPlayFabIDsFromPSNAccountIDsToGetTitleNews.cs) to the native
 	/// method whose handle the static constructor resolves, like every other wrapper.
 	/// </summary>
 	public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
