@@ -23,16 +23,16 @@ namespace PlayFab
             {
                 // One slot for the single argument. Il2CppObjectBaseToPtr is the variant that
                 // accepts null, so a null state machine is passed through as a null pointer.
-                void** __args = stackalloc void*[1];
-                __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                global::System.IntPtr __exception;
+                void** args = stackalloc void*[1];
+                args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                global::System.IntPtr exc;
                 // Invoked on the unboxed payload, not the box, so the native method sees the
                 // struct fields directly, the same layout the property offsets below are taken
                 // from.
-                global::System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**)__args, out __exception);
-                // Any exception thrown on the native side comes back through __exception and is
+                global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**)args, out exc);
+                // Any exception thrown on the native side comes back through exc and is
                 // rethrown here, so a failing native call never returns normally.
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             static _GetFriendsListAsync_d__37()
@@ -237,26 +237,26 @@ namespace PlayFab
             public unsafe void MoveNext()
             {
                 // MoveNext takes no arguments, so a null argument array is passed.
-                void** __args = null;
-                global::System.IntPtr __exception;
+                void** args = null;
+                global::System.IntPtr exc;
                 // The call runs on the unboxed struct, so any state the native step changes stays
                 // in this object's memory and the accessors below can read it.
-                global::System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**)__args, out __exception);
+                global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**)args, out exc);
                 // Native exceptions raised while stepping the machine come back to the caller
                 // here.
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 381190, XrefRangeEnd = 381193, MetadataInitTokenRva = 41086496L, MetadataInitFlagRva = 53621048L)]
             public unsafe void SetStateMachine(global::Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                void** __args = stackalloc void*[1];
+                void** args = stackalloc void*[1];
                 // A null stateMachine becomes a null pointer instead of throwing.
-                __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                global::System.IntPtr __exception;
-                global::System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**)__args, out __exception);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+                args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                global::System.IntPtr exc;
+                global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**)args, out exc);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             static _GetGameServerRegionsAsync_d__38()

@@ -113,9 +113,9 @@ namespace PlayFab
                 // A value-type method expects a pointer to the unboxed data, so the boxed object
                 // is unboxed before the invoke. State changes then land in the boxed instance
                 // itself.
-                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var ___exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
                 // Turns a native exception raised during the step into a managed exception.
-                Il2CppException.RaiseExceptionIfNecessary(___exception);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 384806, XrefRangeEnd = 384809, MetadataInitTokenRva = 41103940, MetadataInitFlagRva = 53625701)]
@@ -123,13 +123,13 @@ namespace PlayFab
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 // One argument slot on the stack. Nothing is allocated on the heap for the call.
-                var __args = stackalloc IntPtr[1];
+                var args = stackalloc IntPtr[1];
                 // A null state machine is passed as a zero pointer.
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // Invoked on the unboxed data, like MoveNext, so any stored state machine
                 // reference goes into this boxed instance.
-                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out var ___exception);
-                Il2CppException.RaiseExceptionIfNecessary(___exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
     }

@@ -26,8 +26,8 @@ namespace PlayFab
             {
                 get
                 {
-                    int* ptr_1 = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *ptr_1;
+                    int* ptr = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *ptr;
                 }
                 set
                 {
@@ -45,8 +45,8 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr_1 = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                    return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.LoginResult>>>.NativeClassPtr, ptr_1));
+                    IntPtr ptr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                    return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.LoginResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.LoginResult>>>.NativeClassPtr, ptr));
                 }
             }
 
@@ -60,15 +60,15 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
-                    return *ptr_1 != IntPtr.Zero ? new global::PlayFab.ClientModels.LoginWithPSNRequest(*ptr_1) : null;
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                    return *ptr != IntPtr.Zero ? new global::PlayFab.ClientModels.LoginWithPSNRequest(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The write barrier keeps the garbage collector aware of the new request
                     // reference; writing null stores a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -82,13 +82,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    return *ptr_1 != IntPtr.Zero ? new global::PlayFab.PlayFabClientInstanceAPI(*ptr_1) : null;
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    return *ptr != IntPtr.Zero ? new global::PlayFab.PlayFabClientInstanceAPI(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -101,13 +101,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-                    return *ptr_1 != IntPtr.Zero ? new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(*ptr_1) : null;
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    return *ptr != IntPtr.Zero ? new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -121,13 +121,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-                    return *ptr_1 != IntPtr.Zero ? new global::Il2CppSystem.Object(*ptr_1) : null;
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    return *ptr != IntPtr.Zero ? new global::Il2CppSystem.Object(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -140,13 +140,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2));
-                    return *ptr_1 != IntPtr.Zero ? new global::PlayFab.ClientModels.LoginResult(*ptr_1) : null;
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2));
+                    return *ptr != IntPtr.Zero ? new global::PlayFab.ClientModels.LoginResult(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -159,8 +159,8 @@ namespace PlayFab
             {
                 get
                 {
-                    global::PlayFab.PlayFabUtil.SynchronizationContextRemover* ptr_1 = (global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-                    return *ptr_1;
+                    global::PlayFab.PlayFabUtil.SynchronizationContextRemover* ptr = (global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    return *ptr;
                 }
                 set
                 {
@@ -181,11 +181,11 @@ namespace PlayFab
             {
                 IntPtr intPtr;
                 IntPtr ret;
-                IntPtr* intPtr_1 = null;
+                IntPtr* args = null;
                 // The boxed struct is unboxed so the native method runs on the struct's own bytes,
                 // and its state changes stay in this box. No arguments are passed, hence the null
                 // argument array.
-                ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr_1, out intPtr);
+                ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr);
                 // A managed exception raised in native code is rethrown here, so failures surface
                 // to the caller rather than being lost.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -198,10 +198,10 @@ namespace PlayFab
                 IntPtr intPtr;
                 // One argument slot, holding the native pointer of the state machine, or zero when
                 // it is null.
-                IntPtr* intPtr_1 = stackalloc IntPtr[1];
-                *(intPtr_1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr* args = stackalloc IntPtr[1];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr ret;
-                ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr_1, out intPtr);
+                ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

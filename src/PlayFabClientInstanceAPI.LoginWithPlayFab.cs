@@ -19,19 +19,19 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     // A zero pointer in the native field comes back as null; any other value is
                     // wrapped in a fresh managed proxy on every read, so two reads give distinct
                     // wrapper objects.
-                    return *ptr_1 != IntPtr.Zero ? new global::PlayFab.ClientModels.LoginWithPlayFabRequest(*ptr_1) : null;
+                    return *ptr != IntPtr.Zero ? new global::PlayFab.ClientModels.LoginWithPlayFabRequest(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Stores go through the write barrier so the IL2CPP garbage collector sees the
                     // new reference; a raw pointer write here could let the target be collected
                     // while still referenced.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -42,13 +42,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    return *ptr_1 != IntPtr.Zero ? new global::PlayFab.PlayFabClientInstanceAPI(*ptr_1) : null;
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    return *ptr != IntPtr.Zero ? new global::PlayFab.PlayFabClientInstanceAPI(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -59,13 +59,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-                    return *ptr_1 != IntPtr.Zero ? new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(*ptr_1) : null;
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    return *ptr != IntPtr.Zero ? new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -73,13 +73,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-                    return *ptr_1 != IntPtr.Zero ? new global::Il2CppSystem.Object(*ptr_1) : null;
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    return *ptr != IntPtr.Zero ? new global::Il2CppSystem.Object(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -90,13 +90,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr* ptr_1 = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2));
-                    return *ptr_1 != IntPtr.Zero ? new global::PlayFab.ClientModels.LoginResult(*ptr_1) : null;
+                    IntPtr* ptr = (IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2));
+                    return *ptr != IntPtr.Zero ? new global::PlayFab.ClientModels.LoginResult(*ptr) : null;
                 }
                 set
                 {
-                    IntPtr ptr_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr_1, (IntPtr)((byte*)ptr_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -108,8 +108,8 @@ namespace PlayFab
             {
                 get
                 {
-                    global::PlayFab.PlayFabUtil.SynchronizationContextRemover* ptr_1 = (global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-                    return *ptr_1;
+                    global::PlayFab.PlayFabUtil.SynchronizationContextRemover* ptr = (global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    return *ptr;
                 }
                 set
                 {
@@ -125,8 +125,8 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr_1 = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
-                    return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr, ptr_1));
+                    IntPtr ptr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                    return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr, ptr));
                 }
             }
 
@@ -138,8 +138,8 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr_1 = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__3));
-                    return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>>.NativeClassPtr, ptr_1));
+                    IntPtr ptr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__3));
+                    return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.AttributeInstallResult>>>.NativeClassPtr, ptr));
                 }
             }
         }

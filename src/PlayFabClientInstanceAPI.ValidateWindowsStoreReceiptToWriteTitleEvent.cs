@@ -13,19 +13,19 @@ namespace PlayFab
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native invoke takes an array of pointers, one per parameter in declaration
             // order; the three slots must match request, customData and extraHeaders exactly.
-            var __args = stackalloc void*[3];
-            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            var args = stackalloc void*[3];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
             // Null optional arguments become a zero pointer, which the native method receives as a
             // plain null rather than a marshalling failure.
-            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
-            __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateWindowsStoreReceiptAsync_Public_Task_1_PlayFabResult_1_ValidateWindowsReceiptResult_ValidateWindowsReceiptRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
-            // A managed exception thrown inside the native method comes back through __exception
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateWindowsStoreReceiptAsync_Public_Task_1_PlayFabResult_1_ValidateWindowsReceiptResult_ValidateWindowsReceiptRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            // A managed exception thrown inside the native method comes back through exc
             // and is rethrown here, so no task is built after a failure.
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero return means the native method handed back null; otherwise the pointer is
             // wrapped so callers await the native task's PlayFab result.
-            return __ret == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.ValidateWindowsReceiptResult>>(__ret);
+            return result == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.ValidateWindowsReceiptResult>>(result);
         }
 
         /// <summary>
@@ -39,13 +39,13 @@ namespace PlayFab
             // This runs before the request is read, so a dead instance fails first even when the
             // request is valid.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[3];
-            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
-            __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteCharacterEventAsync_Public_Task_1_PlayFabResult_1_WriteEventResponse_WriteClientCharacterEventRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __ret == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(__ret);
+            var args = stackalloc void*[3];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteCharacterEventAsync_Public_Task_1_PlayFabResult_1_WriteEventResponse_WriteClientCharacterEventRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(result);
         }
 
         /// <summary>
@@ -57,13 +57,13 @@ namespace PlayFab
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>> WritePlayerEventAsync(PlayFab.ClientModels.WriteClientPlayerEventRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[3];
-            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
-            __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WritePlayerEventAsync_Public_Task_1_PlayFabResult_1_WriteEventResponse_WriteClientPlayerEventRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __ret == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(__ret);
+            var args = stackalloc void*[3];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WritePlayerEventAsync_Public_Task_1_PlayFabResult_1_WriteEventResponse_WriteClientPlayerEventRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(result);
         }
 
         /// <summary>
@@ -75,15 +75,15 @@ namespace PlayFab
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>> WriteTitleEventAsync(PlayFab.ClientModels.WriteTitleEventRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[3];
-            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
-            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
-            __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+            var args = stackalloc void*[3];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(request);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customData);
+            args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             // The method pointer must be the one registered for this exact signature; pairing it
             // with another request type would pass a wrong object to native code.
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteTitleEventAsync_Public_Task_1_PlayFabResult_1_WriteEventResponse_WriteTitleEventRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __ret == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(__ret);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteTitleEventAsync_Public_Task_1_PlayFabResult_1_WriteEventResponse_WriteTitleEventRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == global::System.IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<PlayFab.PlayFabResult<PlayFab.ClientModels.WriteEventResponse>>(result);
         }
     }
 }
