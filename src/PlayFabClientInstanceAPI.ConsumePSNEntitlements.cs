@@ -22,7 +22,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-				IntPtr value2 = *(IntPtr*)(void*)(IntPtr)value;
+				IntPtr value2 = *(IntPtr*)(void*)value;
 				Il2CppSystem.Object result;
 				// A zero field pointer comes back as null instead of a wrapper around an empty
 				// address.
@@ -53,7 +53,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 				// This struct is copied out by value, so changing the returned copy leaves the
 				// native field unchanged.
-				return *(PlayFabUtil.SynchronizationContextRemover*)(void*)(IntPtr)value;
+				return *(PlayFabUtil.SynchronizationContextRemover*)(void*)value;
 			}
 			set
 			{

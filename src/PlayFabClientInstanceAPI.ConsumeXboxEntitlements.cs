@@ -64,7 +64,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 				// The int is read and written in place, so a change takes effect on the native
 				// object at once.
-				return *(int*)(void*)(IntPtr)value;
+				return *(int*)(void*)value;
 			}
 			set
 			{
@@ -97,7 +97,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
-				IntPtr value2 = *(IntPtr*)(void*)(IntPtr)value;
+				IntPtr value2 = *(IntPtr*)(void*)value;
 				ConsumeXboxEntitlementsRequest result;
 				if (value2 == (IntPtr)0)
 				{
@@ -127,7 +127,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr value2 = *(IntPtr*)(void*)(IntPtr)value;
+				IntPtr value2 = *(IntPtr*)(void*)value;
 				PlayFabClientInstanceAPI result;
 				if (value2 == (IntPtr)0)
 				{
@@ -156,7 +156,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-				IntPtr value2 = *(IntPtr*)(void*)(IntPtr)value;
+				IntPtr value2 = *(IntPtr*)(void*)value;
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
 				if (value2 == (IntPtr)0)
 				{
@@ -182,7 +182,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-				IntPtr value2 = *(IntPtr*)(void*)(IntPtr)value;
+				IntPtr value2 = *(IntPtr*)(void*)value;
 				Il2CppSystem.Object result;
 				if (value2 == (IntPtr)0)
 				{
@@ -211,7 +211,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-				return *(PlayFabUtil.SynchronizationContextRemover*)(void*)(IntPtr)value;
+				return *(PlayFabUtil.SynchronizationContextRemover*)(void*)value;
 			}
 			set
 			{

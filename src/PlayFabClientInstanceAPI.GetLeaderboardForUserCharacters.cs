@@ -56,7 +56,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				// A zero pointer in the field means the native reference is null, so null is
 				// returned instead of a wrapper around address zero.
 				nint num = *(nint*)(void*)intPtr;
-				return (num != 0L) ? new GetLeaderboardForUsersCharactersRequest((IntPtr)num) : null;
+				return (num != 0L) ? new GetLeaderboardForUsersCharactersRequest(num) : null;
 			}
 			set
 			{
@@ -74,7 +74,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				nint num = *(nint*)(void*)intPtr;
-				return (num != 0L) ? new PlayFabClientInstanceAPI((IntPtr)num) : null;
+				return (num != 0L) ? new PlayFabClientInstanceAPI(num) : null;
 			}
 			set
 			{
@@ -89,7 +89,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
 				nint num = *(nint*)(void*)intPtr;
-				return (num != 0L) ? new Dictionary<string, string>((IntPtr)num) : null;
+				return (num != 0L) ? new Dictionary<string, string>(num) : null;
 			}
 			set
 			{
@@ -104,7 +104,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
 				nint num = *(nint*)(void*)intPtr;
-				return (num != 0L) ? new Il2CppSystem.Object((IntPtr)num) : null;
+				return (num != 0L) ? new Il2CppSystem.Object(num) : null;
 			}
 			set
 			{

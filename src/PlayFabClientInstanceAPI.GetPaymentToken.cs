@@ -79,7 +79,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				// Zero stands for a null reference, so null is returned rather than a wrapper
 				// around address zero.
 				nint num = *(nint*)(void*)intPtr;
-				return (num != 0L) ? new GetPaymentTokenRequest((IntPtr)num) : null;
+				return (num != 0L) ? new GetPaymentTokenRequest(num) : null;
 			}
 			set
 			{

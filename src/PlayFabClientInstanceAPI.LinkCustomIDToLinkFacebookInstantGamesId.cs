@@ -94,7 +94,7 @@ public partial class PlayFabClientInstanceAPI : Object
         nint num = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
         // A zero pointer maps to null; any other value is wrapped fresh, so two reads give
         // distinct wrappers over the same native object.
-        return (nint)num == 0 ? null : new LinkFacebookAccountRequest(num);
+        return num == 0 ? null : new LinkFacebookAccountRequest(num);
       }
       set
       {
@@ -111,7 +111,7 @@ public partial class PlayFabClientInstanceAPI : Object
       get
       {
         nint num = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-        return (nint)num == 0 ? null : new PlayFabClientInstanceAPI(num);
+        return num == 0 ? null : new PlayFabClientInstanceAPI(num);
       }
       set
       {
@@ -179,7 +179,7 @@ public partial class PlayFabClientInstanceAPI : Object
       get
       {
         nint num = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-        return (nint)num == 0 ? null : new Dictionary<string, string>(num);
+        return num == 0 ? null : new Dictionary<string, string>(num);
       }
       set
       {
@@ -193,7 +193,7 @@ public partial class PlayFabClientInstanceAPI : Object
       get
       {
         nint num = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-        return (nint)num == 0 ? null : new Object(num);
+        return num == 0 ? null : new Object(num);
       }
       set
       {
