@@ -22,8 +22,7 @@ namespace PlayFab
                     IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
                     // A zero field maps to null. Each read wraps the native dictionary anew, and
                     // edits through the wrapper act on the shared native object.
-                    Il2CppSystem.Collections.Generic.Dictionary<string, string> result = ((intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr));
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
@@ -42,8 +41,7 @@ namespace PlayFab
                     IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
                     // A zero pointer yields null. Any other value gets wrapped as a plain object,
                     // so callers must cast it themselves.
-                    Il2CppSystem.Object result = ((intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr));
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
                 {
@@ -182,8 +180,7 @@ namespace PlayFab
                     // A zero pointer maps to null. Otherwise each call creates a new wrapper, so
                     // two reads are not reference-equal even when they point at the same native
                     // request.
-                    GetPlayFabIDsFromGenericIDsRequest result = ((intPtr == IntPtr.Zero) ? null : new GetPlayFabIDsFromGenericIDsRequest(intPtr));
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new GetPlayFabIDsFromGenericIDsRequest(intPtr);
                 }
                 set
                 {
@@ -204,8 +201,7 @@ namespace PlayFab
                     IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
                     // A zero pointer yields null. Otherwise this returns a fresh wrapper over the
                     // owning client instance.
-                    PlayFabClientInstanceAPI result = ((intPtr == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr));
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr);
                 }
                 set
                 {
@@ -224,8 +220,7 @@ namespace PlayFab
                     IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
                     // A zero pointer yields null. Otherwise this wraps the same native dictionary,
                     // so changes made through the wrapper are shared.
-                    Il2CppSystem.Collections.Generic.Dictionary<string, string> result = ((intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr));
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
@@ -243,8 +238,7 @@ namespace PlayFab
                     IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
                     // A zero pointer yields null. Otherwise this returns a new plain-object
                     // wrapper each call.
-                    Il2CppSystem.Object result = ((intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr));
-                    return result;
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
                 {

@@ -54,8 +54,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					PlayFab.ClientModels.GetPlayFabIDsFromXboxLiveIDsRequest getPlayFabIDsFromXboxLiveIDsRequest = null;
-					result = getPlayFabIDsFromXboxLiveIDsRequest;
+					result = null;
 				}
 				return result;
 			}
@@ -84,8 +83,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					PlayFabClientInstanceAPI playFabClientInstanceAPI = null;
-					result = playFabClientInstanceAPI;
+					result = null;
 				}
 				return result;
 			}
@@ -112,8 +110,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary = null;
-					result = dictionary;
+					result = null;
 				}
 				return result;
 			}
@@ -317,8 +314,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					PlayFab.ClientModels.GetPublisherDataRequest getPublisherDataRequest = null;
-					result = getPublisherDataRequest;
+					result = null;
 				}
 				return result;
 			}
@@ -344,8 +340,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					PlayFabClientInstanceAPI playFabClientInstanceAPI = null;
-					result = playFabClientInstanceAPI;
+					result = null;
 				}
 				return result;
 			}
@@ -371,8 +366,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary = null;
-					result = dictionary;
+					result = null;
 				}
 				return result;
 			}

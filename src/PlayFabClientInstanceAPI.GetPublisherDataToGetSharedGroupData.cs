@@ -24,8 +24,7 @@ namespace PlayFab
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 					// A zero pointer in the slot maps to null; otherwise a new wrapper is made
 					// each call, so two reads are not reference-equal.
-					Object value = ((*(IntPtr*)intPtr != IntPtr.Zero) ? new Object(*(IntPtr*)intPtr) : null);
-					return value;
+					return (*(IntPtr*)intPtr != IntPtr.Zero) ? new Object(*(IntPtr*)intPtr) : null;
 				}
 				set
 				{
@@ -101,8 +100,7 @@ namespace PlayFab
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 					// Null when the stored reference is zero; otherwise wraps the same native
 					// request, so edits to it are seen by the pending call.
-					GetPurchaseRequest value = ((*(IntPtr*)intPtr != IntPtr.Zero) ? new GetPurchaseRequest(*(IntPtr*)intPtr) : null);
-					return value;
+					return (*(IntPtr*)intPtr != IntPtr.Zero) ? new GetPurchaseRequest(*(IntPtr*)intPtr) : null;
 				}
 				set
 				{
@@ -118,8 +116,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 					// The owning API instance the call was started on; wrapped fresh on each read.
-					PlayFabClientInstanceAPI value = ((*(IntPtr*)intPtr != IntPtr.Zero) ? new PlayFabClientInstanceAPI(*(IntPtr*)intPtr) : null);
-					return value;
+					return (*(IntPtr*)intPtr != IntPtr.Zero) ? new PlayFabClientInstanceAPI(*(IntPtr*)intPtr) : null;
 				}
 				set
 				{
@@ -135,8 +132,7 @@ namespace PlayFab
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 					// Wraps the native dictionary in place, so added headers are visible to the
 					// pending request until it is sent.
-					Dictionary<string, string> value = ((*(IntPtr*)intPtr != IntPtr.Zero) ? new Dictionary<string, string>(*(IntPtr*)intPtr) : null);
-					return value;
+					return (*(IntPtr*)intPtr != IntPtr.Zero) ? new Dictionary<string, string>(*(IntPtr*)intPtr) : null;
 				}
 				set
 				{
@@ -150,8 +146,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-					Object value = ((*(IntPtr*)intPtr != IntPtr.Zero) ? new Object(*(IntPtr*)intPtr) : null);
-					return value;
+					return (*(IntPtr*)intPtr != IntPtr.Zero) ? new Object(*(IntPtr*)intPtr) : null;
 				}
 				set
 				{

@@ -48,8 +48,7 @@ public partial class PlayFabClientInstanceAPI : Object
         nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
         // Boxing copies the awaiter out of the struct, so changes made through the returned
         // wrapper never reach the stored field.
-        TaskAwaiter<Object> result = new TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Object>>.NativeClassPtr, num));
-        return result;
+        return new TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Object>>.NativeClassPtr, num));
       }
     }
       static _LinkCustomIDAsync_d__81()
@@ -169,8 +168,7 @@ public partial class PlayFabClientInstanceAPI : Object
         nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
         // The builder is a struct, so it is boxed from the field's address and the returned
         // wrapper holds a copy; mutating it does not change the state machine's own builder.
-        AsyncTaskMethodBuilder<PlayFabResult<LinkFacebookAccountResult>> result = new AsyncTaskMethodBuilder<PlayFabResult<LinkFacebookAccountResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<LinkFacebookAccountResult>>>.NativeClassPtr, num));
-        return result;
+        return new AsyncTaskMethodBuilder<PlayFabResult<LinkFacebookAccountResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<LinkFacebookAccountResult>>>.NativeClassPtr, num));
       }
     }
 
@@ -221,8 +219,7 @@ public partial class PlayFabClientInstanceAPI : Object
       get
       {
         nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
-        TaskAwaiter<Object> result = new TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Object>>.NativeClassPtr, num));
-        return result;
+        return new TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Object>>.NativeClassPtr, num));
       }
     }
 

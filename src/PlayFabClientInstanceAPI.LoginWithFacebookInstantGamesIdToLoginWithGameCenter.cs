@@ -19,8 +19,7 @@ namespace PlayFab
 					// A zero native pointer reads back as null. Otherwise every read builds a new
 					// wrapper, so two reads of the same field are not reference-equal even when
 					// they point at the same native object.
-					global::PlayFab.ClientModels.LoginWithFacebookInstantGamesIdRequest result = (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginWithFacebookInstantGamesIdRequest(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginWithFacebookInstantGamesIdRequest(intPtr);
 				}
 				set
 				{
@@ -38,8 +37,7 @@ namespace PlayFab
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithFacebookInstantGamesIdAsync_d__101.NativeFieldInfoPtr___4__this));
 					global::System.IntPtr intPtr = *(IntPtr*)(void*)(pointer);
-					global::PlayFab.PlayFabClientInstanceAPI result = (intPtr == IntPtr.Zero) ? null : new global::PlayFab.PlayFabClientInstanceAPI(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::PlayFab.PlayFabClientInstanceAPI(intPtr);
 				}
 				set
 				{
@@ -54,8 +52,7 @@ namespace PlayFab
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithFacebookInstantGamesIdAsync_d__101.NativeFieldInfoPtr_extraHeaders));
 					global::System.IntPtr intPtr = *(IntPtr*)(void*)(pointer);
-					global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result = (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 				}
 				set
 				{
@@ -70,8 +67,7 @@ namespace PlayFab
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithFacebookInstantGamesIdAsync_d__101.NativeFieldInfoPtr_customData));
 					global::System.IntPtr intPtr = *(IntPtr*)(void*)(pointer);
-					global::Il2CppSystem.Object result = (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Object(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Object(intPtr);
 				}
 				set
 				{
@@ -86,8 +82,7 @@ namespace PlayFab
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithFacebookInstantGamesIdAsync_d__101.NativeFieldInfoPtr__result_5__2));
 					global::System.IntPtr intPtr = *(IntPtr*)(void*)(pointer);
-					global::PlayFab.ClientModels.LoginResult result = (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginResult(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginResult(intPtr);
 				}
 				set
 				{
@@ -201,8 +196,7 @@ namespace PlayFab
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithGameCenterAsync_d__102.NativeFieldInfoPtr_request));
 					global::System.IntPtr intPtr = *(IntPtr*)(void*)(pointer);
-					global::PlayFab.ClientModels.LoginWithGameCenterRequest result = (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginWithGameCenterRequest(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginWithGameCenterRequest(intPtr);
 				}
 				set
 				{
@@ -219,8 +213,7 @@ namespace PlayFab
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithGameCenterAsync_d__102.NativeFieldInfoPtr___4__this));
 					global::System.IntPtr intPtr = *(IntPtr*)(void*)(pointer);
-					global::PlayFab.PlayFabClientInstanceAPI result = (intPtr == IntPtr.Zero) ? null : new global::PlayFab.PlayFabClientInstanceAPI(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::PlayFab.PlayFabClientInstanceAPI(intPtr);
 				}
 				set
 				{
@@ -237,8 +230,7 @@ namespace PlayFab
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithGameCenterAsync_d__102.NativeFieldInfoPtr_extraHeaders));
 					global::System.IntPtr intPtr = *(IntPtr*)(void*)(pointer);
-					global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result = (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 				}
 				set
 				{
@@ -255,8 +247,7 @@ namespace PlayFab
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithGameCenterAsync_d__102.NativeFieldInfoPtr_customData));
 					global::System.IntPtr intPtr = *(IntPtr*)(void*)(pointer);
-					global::Il2CppSystem.Object result = (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Object(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Object(intPtr);
 				}
 				set
 				{
@@ -271,8 +262,7 @@ namespace PlayFab
 				{
 					global::System.IntPtr pointer = (global::System.IntPtr)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_LoginWithGameCenterAsync_d__102.NativeFieldInfoPtr__result_5__2));
 					global::System.IntPtr intPtr = *(IntPtr*)(void*)(pointer);
-					global::PlayFab.ClientModels.LoginResult result = (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginResult(intPtr);
-					return result;
+					return (intPtr == IntPtr.Zero) ? null : new global::PlayFab.ClientModels.LoginResult(intPtr);
 				}
 				set
 				{

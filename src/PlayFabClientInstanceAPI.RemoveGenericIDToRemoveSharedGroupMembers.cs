@@ -47,8 +47,7 @@ namespace PlayFab
 					global::PlayFab.ClientModels.RemoveGenericIDRequest result;
 					if (intPtr2 == (IntPtr)0)
 					{
-						global::PlayFab.ClientModels.RemoveGenericIDRequest removeGenericIDRequest = null;
-						result = removeGenericIDRequest;
+						result = null;
 					}
 					else
 					{
@@ -72,8 +71,7 @@ namespace PlayFab
 					global::PlayFab.PlayFabClientInstanceAPI result;
 					if (intPtr2 == (IntPtr)0)
 					{
-						global::PlayFab.PlayFabClientInstanceAPI playFabClientInstanceAPI = null;
-						result = playFabClientInstanceAPI;
+						result = null;
 					}
 					else
 					{
@@ -97,8 +95,7 @@ namespace PlayFab
 					global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
 					if (intPtr2 == (IntPtr)0)
 					{
-						global::Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary = null;
-						result = dictionary;
+						result = null;
 					}
 					else
 					{
@@ -235,8 +232,7 @@ namespace PlayFab
 					// returns null rather than wrapping a zero address.
 					if (intPtr2 == (IntPtr)0)
 					{
-						global::PlayFab.ClientModels.RemoveSharedGroupMembersRequest removeSharedGroupMembersRequest = null;
-						result = removeSharedGroupMembersRequest;
+						result = null;
 					}
 					else
 					{
@@ -267,8 +263,7 @@ namespace PlayFab
 					// is returned in that case.
 					if (intPtr2 == (IntPtr)0)
 					{
-						global::PlayFab.PlayFabClientInstanceAPI playFabClientInstanceAPI = null;
-						result = playFabClientInstanceAPI;
+						result = null;
 					}
 					else
 					{
@@ -296,8 +291,7 @@ namespace PlayFab
 					// dictionary.
 					if (intPtr2 == (IntPtr)0)
 					{
-						global::Il2CppSystem.Collections.Generic.Dictionary<string, string> dictionary = null;
-						result = dictionary;
+						result = null;
 					}
 					else
 					{

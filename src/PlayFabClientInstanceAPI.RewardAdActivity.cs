@@ -23,11 +23,9 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    Il2CppSystem.Object result;
                     if (intPtr2 != (IntPtr)0)
                     {
-                        result = new Il2CppSystem.Object(intPtr2);
-                        return result;
+                        return new Il2CppSystem.Object(intPtr2);
                     }
                     return null;
                 }

@@ -136,11 +136,9 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    PlayFab.ClientModels.SendAccountRecoveryEmailRequest result;
                     if (intPtr2 != (IntPtr)0)
                     {
-                        result = new PlayFab.ClientModels.SendAccountRecoveryEmailRequest(intPtr2);
-                        return result;
+                        return new PlayFab.ClientModels.SendAccountRecoveryEmailRequest(intPtr2);
                     }
                     return null;
                 }
@@ -161,11 +159,9 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    PlayFabClientInstanceAPI result;
                     if (intPtr2 != (IntPtr)0)
                     {
-                        result = new PlayFabClientInstanceAPI(intPtr2);
-                        return result;
+                        return new PlayFabClientInstanceAPI(intPtr2);
                     }
                     return null;
                 }
@@ -186,11 +182,9 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (intPtr2 != (IntPtr)0)
                     {
-                        result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
-                        return result;
+                        return new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
                     }
                     return null;
                 }
@@ -207,11 +201,9 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    Il2CppSystem.Object result;
                     if (intPtr2 != (IntPtr)0)
                     {
-                        result = new Il2CppSystem.Object(intPtr2);
-                        return result;
+                        return new Il2CppSystem.Object(intPtr2);
                     }
                     return null;
                 }

@@ -54,8 +54,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				}
 				else
 				{
-					WriteClientPlayerEventRequest writeClientPlayerEventRequest = null;
-					result = writeClientPlayerEventRequest;
+					result = null;
 				}
 				return result;
 			}
@@ -82,8 +81,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				}
 				else
 				{
-					PlayFabClientInstanceAPI playFabClientInstanceAPI = null;
-					result = playFabClientInstanceAPI;
+					result = null;
 				}
 				return result;
 			}
@@ -107,8 +105,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				}
 				else
 				{
-					Dictionary<string, string> dictionary = null;
-					result = dictionary;
+					result = null;
 				}
 				return result;
 			}

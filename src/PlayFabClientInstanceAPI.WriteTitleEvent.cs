@@ -95,8 +95,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				}
 				else
 				{
-					WriteTitleEventRequest writeTitleEventRequest = null;
-					result = writeTitleEventRequest;
+					result = null;
 				}
 				return result;
 			}
@@ -122,8 +121,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				}
 				else
 				{
-					PlayFabClientInstanceAPI playFabClientInstanceAPI = null;
-					result = playFabClientInstanceAPI;
+					result = null;
 				}
 				return result;
 			}
@@ -147,8 +145,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				}
 				else
 				{
-					Dictionary<string, string> dictionary = null;
-					result = dictionary;
+					result = null;
 				}
 				return result;
 			}
