@@ -44,13 +44,13 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 382595, XrefRangeEnd = 382644, MetadataInitTokenRva = 41092852L, MetadataInitFlagRva = 53621103L)]
             public unsafe void MoveNext()
             {
-                IntPtr value;
+                IntPtr exc;
                 // The method takes no arguments, so a null argument array is passed.
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
-                // A native exception comes back through the out value and is rethrown here as a
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+                // A native exception comes back through exc and is rethrown here as a
                 // managed one; without this check failures would be silently dropped.
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -61,14 +61,14 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 382644, XrefRangeEnd = 382647, MetadataInitTokenRva = 41092884L, MetadataInitFlagRva = 53621104L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                IntPtr value;
+                IntPtr exc;
                 // One slot per parameter; a null stateMachine becomes a zero pointer and is passed
                 // on as is.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 // Native exceptions surface here as managed exceptions.
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>

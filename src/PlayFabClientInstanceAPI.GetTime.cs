@@ -38,11 +38,11 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 382647, XrefRangeEnd = 382696, MetadataInitTokenRva = 41092956L, MetadataInitFlagRva = 53621105L)]
             public unsafe void MoveNext()
             {
-                IntPtr value;
+                IntPtr exc;
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 // Rethrows any exception raised by the native step.
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             /// <summary>
@@ -53,12 +53,12 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 382696, XrefRangeEnd = 382699, MetadataInitTokenRva = 41093008L, MetadataInitFlagRva = 53621106L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                IntPtr value;
+                IntPtr exc;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 // Native exceptions are rethrown here as managed ones.
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             static _GetTimeAsync_d__67()
             {

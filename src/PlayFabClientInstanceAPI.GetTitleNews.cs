@@ -247,12 +247,12 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 382751, XrefRangeEnd = 382800, MetadataInitTokenRva = 41093456, MetadataInitFlagRva = 53621109)]
         public unsafe void MoveNext()
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             IntPtr* intPtr = null;
-            // A native exception comes back through zero and is rethrown on the next line, so it
+            // A native exception comes back through exc and is rethrown on the next line, so it
             // is never lost silently.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -263,11 +263,11 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 382800, XrefRangeEnd = 382803, MetadataInitTokenRva = 41093504, MetadataInitFlagRva = 53621110)]
         public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

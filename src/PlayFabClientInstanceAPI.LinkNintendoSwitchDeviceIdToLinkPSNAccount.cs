@@ -94,16 +94,16 @@ namespace PlayFab
                 get
                 {
                     var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
-                    var systemNativeObject = *(nint*)obj;
+                    var objectPointer = *(nint*)obj;
                     PlayFab.ClientModels.LinkOpenIdConnectRequest result;
                     // A zero pointer yields null, so callers must handle a missing request.
-                    if (systemNativeObject == 0)
+                    if (objectPointer == 0)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new PlayFab.ClientModels.LinkOpenIdConnectRequest(systemNativeObject);
+                        result = new PlayFab.ClientModels.LinkOpenIdConnectRequest(objectPointer);
                     }
                     return result;
                 }
@@ -121,16 +121,16 @@ namespace PlayFab
                 get
                 {
                     var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    var systemNativeObject = *(nint*)obj;
+                    var objectPointer = *(nint*)obj;
                     PlayFabClientInstanceAPI result;
                     // A zero pointer yields null rather than a wrapper around address zero.
-                    if (systemNativeObject == 0)
+                    if (objectPointer == 0)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new PlayFabClientInstanceAPI(systemNativeObject);
+                        result = new PlayFabClientInstanceAPI(objectPointer);
                     }
                     return result;
                 }
@@ -148,16 +148,16 @@ namespace PlayFab
                 get
                 {
                     var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
-                    var systemNativeObject = *(nint*)obj;
+                    var objectPointer = *(nint*)obj;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     // A null header dictionary comes back as null, not as an empty dictionary.
-                    if (systemNativeObject == 0)
+                    if (objectPointer == 0)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(systemNativeObject);
+                        result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(objectPointer);
                     }
                     return result;
                 }
@@ -175,16 +175,16 @@ namespace PlayFab
                 get
                 {
                     var obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
-                    var singleField = *(nint*)obj;
+                    var objectPointer = *(nint*)obj;
                     Il2CppSystem.Object result;
                     // A zero pointer yields null.
-                    if (singleField == 0)
+                    if (objectPointer == 0)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new Il2CppSystem.Object(singleField);
+                        result = new Il2CppSystem.Object(objectPointer);
                     }
                     return result;
                 }

@@ -183,17 +183,17 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 384032, XrefRangeEnd = 384035, MetadataInitTokenRva = 41099196, MetadataInitFlagRva = 53625677)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                IntPtr expectionPtr;
+                IntPtr exceptionPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // The struct is unboxed first because the native method expects a pointer to the
                 // value's fields and not to its box. The single argument slot holds the native
                 // pointer of stateMachine, which is zero when stateMachine is null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_LinkTwitchAsync_d__93.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out expectionPtr);
-                // Any exception thrown on the native side comes back through expectionPtr and is
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_LinkTwitchAsync_d__93.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exceptionPtr);
+                // Any exception thrown on the native side comes back through exceptionPtr and is
                 // raised here as a managed exception, so a native failure is never silently
                 // ignored.
-                Il2CppException.RaiseExceptionIfNecessary(expectionPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
 
             /// <summary>
@@ -365,24 +365,24 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 384035, XrefRangeEnd = 384084, MetadataInitTokenRva = 41099288, MetadataInitFlagRva = 53625678)]
             public unsafe void MoveNext()
             {
-                IntPtr expectionPtr;
+                IntPtr exceptionPtr;
                 // MoveNext takes no arguments, so null is passed for the argument array. It runs
                 // the native continuation on the unboxed struct, so the state and awaiter it
                 // updates are those in this object's native memory.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_LinkWindowsHelloAsync_d__94.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out expectionPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_LinkWindowsHelloAsync_d__94.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
                 // A managed exception is raised only when the native call reported one.
-                Il2CppException.RaiseExceptionIfNecessary(expectionPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 384084, XrefRangeEnd = 384087, MetadataInitTokenRva = 41099340, MetadataInitFlagRva = 53625679)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                IntPtr expectionPtr;
+                IntPtr exceptionPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_LinkWindowsHelloAsync_d__94.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out expectionPtr);
-                Il2CppException.RaiseExceptionIfNecessary(expectionPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_LinkWindowsHelloAsync_d__94.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exceptionPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
 
             static _LinkWindowsHelloAsync_d__94()

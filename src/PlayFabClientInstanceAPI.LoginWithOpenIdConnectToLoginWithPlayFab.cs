@@ -213,11 +213,11 @@ namespace PlayFab {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385010, XrefRangeEnd = 385074, MetadataInitTokenRva = 41104612, MetadataInitFlagRva = 53625710)]
             public unsafe void MoveNext() {
                 IntPtr intPtr;
-                IntPtr* arg_intPtr_1 = null;
+                IntPtr* args = null;
                 // Runs one step of the native state machine. The boxed object is unboxed so the
                 // native method works on the struct data in place and its state changes persist;
                 // with no parameters the argument array is null.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg_intPtr_1, out intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr);
                 // Any exception thrown on the native side comes back through this out pointer and
                 // is rethrown here as a managed exception, so a failing step never returns
                 // silently.

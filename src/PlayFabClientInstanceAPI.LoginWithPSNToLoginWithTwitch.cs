@@ -79,18 +79,18 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385144, XrefRangeEnd = 385208, MetadataInitTokenRva = 41104744L, MetadataInitFlagRva = 53625712L)]
             public unsafe void MoveNext()
             {
-                IntPtr arg;
+                IntPtr exc;
                 // The native struct's methods take a pointer to the struct's data, not the boxed
                 // object, so the wrapper is unboxed first. A native exception comes back through
                 // the out argument and is rethrown as a managed exception on the next line.
-                var ex = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LoginWithSteamAsync_d__111.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out arg);
-                Il2CppException.RaiseExceptionIfNecessary(arg);
+                var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LoginWithSteamAsync_d__111.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385208, XrefRangeEnd = 385211, MetadataInitTokenRva = 41104756L, MetadataInitFlagRva = 53625713L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                IntPtr arg;
+                IntPtr exc;
                 // A one-slot argument array on the stack is enough for the single parameter. It
                 // only has to live until the invoke returns.
                 var intPtr = stackalloc IntPtr[1];
@@ -98,8 +98,8 @@ namespace PlayFab
                 // The non-throwing conversion is used for the argument, so a null stateMachine
                 // reaches the native side as a zero pointer. The this pointer still has to be
                 // bound.
-                var ex = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LoginWithSteamAsync_d__111.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out arg);
-                Il2CppException.RaiseExceptionIfNecessary(arg);
+                var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LoginWithSteamAsync_d__111.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             /// <summary>
             /// Each of these is set once in the static constructor, and all later property access
@@ -267,24 +267,24 @@ namespace PlayFab
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385211, XrefRangeEnd = 385275, MetadataInitTokenRva = 41104852L, MetadataInitFlagRva = 53625714L)]
             public unsafe void MoveNext()
             {
-                IntPtr arg;
+                IntPtr exc;
                 // The native type is a value type, so the call passes the unboxed data pointer
                 // rather than the box. Any native exception returned in the out argument is
                 // rethrown as a managed one.
-                var ex = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LoginWithTwitchAsync_d__112.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out arg);
-                Il2CppException.RaiseExceptionIfNecessary(arg);
+                var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LoginWithTwitchAsync_d__112.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385275, XrefRangeEnd = 385278, MetadataInitTokenRva = 41104908L, MetadataInitFlagRva = 53625715L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                IntPtr arg;
+                IntPtr exc;
                 // One stack slot holds the single argument for the call, and it is not needed
                 // after the invoke returns.
                 var intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                var ex = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LoginWithTwitchAsync_d__112.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out arg);
-                Il2CppException.RaiseExceptionIfNecessary(arg);
+                var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LoginWithTwitchAsync_d__112.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             /// <summary>
             /// These handles have to be assigned before first use, just as they are in the Steam

@@ -282,27 +282,27 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385278, XrefRangeEnd = 385342, MetadataInitTokenRva = 41104996L, MetadataInitFlagRva = 53625716L)]
 		public unsafe void MoveNext()
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			// The native method runs on the unboxed struct data, so its changes to state, awaiters
 			// and builder land in this boxed copy rather than in a temporary.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			// Any managed exception thrown inside the native call comes back through this out
 			// value and is rethrown here as a managed exception; a zero value means the call
 			// completed normally.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385342, XrefRangeEnd = 385345, MetadataInitTokenRva = 41105028L, MetadataInitFlagRva = 53625717L)]
 		public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			// One pointer-sized slot is enough because SetStateMachine takes a single reference
 			// argument, which the runtime reads from this argument array.
 			void** intPtr = stackalloc void*[1];
 			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }

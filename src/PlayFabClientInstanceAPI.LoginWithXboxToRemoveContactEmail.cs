@@ -39,17 +39,17 @@ namespace PlayFab
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
             // The native call receives the method handle, this instance and the argument buffer;
-            // any managed exception thrown inside it comes back through obj instead of being
+            // any managed exception thrown inside it comes back through exc instead of being
             // raised here.
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_LoginWithXboxAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithXboxRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_LoginWithXboxAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithXboxRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             // This check must come right after the call and before the result is used. Otherwise a
             // failed call would look like a null or partial task, and the real error would be
             // lost.
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer from the runtime means no task object came back, so callers get null.
             // Any other value is wrapped, not copied, so the returned Task refers to the same
             // native object.
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<LoginResult>>(il2cpp_runtime_invoke);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<LoginResult>>(result);
         }
 
         /// <summary>
@@ -68,9 +68,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_MatchmakeAsync_Public_Task_1_PlayFabResult_1_MatchmakeResult_MatchmakeRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<MatchmakeResult>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_MatchmakeAsync_Public_Task_1_PlayFabResult_1_MatchmakeResult_MatchmakeRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<MatchmakeResult>>(result);
         }
 
         /// <summary>
@@ -88,9 +88,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_OpenTradeAsync_Public_Task_1_PlayFabResult_1_OpenTradeResponse_OpenTradeRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<OpenTradeResponse>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_OpenTradeAsync_Public_Task_1_PlayFabResult_1_OpenTradeResponse_OpenTradeRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<OpenTradeResponse>>(result);
         }
 
         /// <summary>
@@ -108,9 +108,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_PayForPurchaseAsync_Public_Task_1_PlayFabResult_1_PayForPurchaseResult_PayForPurchaseRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<PayForPurchaseResult>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_PayForPurchaseAsync_Public_Task_1_PlayFabResult_1_PayForPurchaseResult_PayForPurchaseRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<PayForPurchaseResult>>(result);
         }
 
         /// <summary>
@@ -128,9 +128,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_PurchaseItemAsync_Public_Task_1_PlayFabResult_1_PurchaseItemResult_PurchaseItemRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<PurchaseItemResult>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_PurchaseItemAsync_Public_Task_1_PlayFabResult_1_PurchaseItemResult_PurchaseItemRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<PurchaseItemResult>>(result);
         }
 
         /// <summary>
@@ -148,9 +148,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RedeemCouponAsync_Public_Task_1_PlayFabResult_1_RedeemCouponResult_RedeemCouponRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<RedeemCouponResult>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RedeemCouponAsync_Public_Task_1_PlayFabResult_1_RedeemCouponResult_RedeemCouponRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<RedeemCouponResult>>(result);
         }
 
         /// <summary>
@@ -168,9 +168,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RefreshPSNAuthTokenAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_RefreshPSNAuthTokenRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<EmptyResponse>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RefreshPSNAuthTokenAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_RefreshPSNAuthTokenRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<EmptyResponse>>(result);
         }
 
         /// <summary>
@@ -188,9 +188,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RegisterForIOSPushNotificationAsync_Public_Task_1_PlayFabResult_1_RegisterForIOSPushNotificationResult_RegisterForIOSPushNotificationRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<RegisterForIOSPushNotificationResult>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RegisterForIOSPushNotificationAsync_Public_Task_1_PlayFabResult_1_RegisterForIOSPushNotificationResult_RegisterForIOSPushNotificationRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<RegisterForIOSPushNotificationResult>>(result);
         }
 
         /// <summary>
@@ -208,9 +208,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RegisterPlayFabUserAsync_Public_Task_1_PlayFabResult_1_RegisterPlayFabUserResult_RegisterPlayFabUserRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<RegisterPlayFabUserResult>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RegisterPlayFabUserAsync_Public_Task_1_PlayFabResult_1_RegisterPlayFabUserResult_RegisterPlayFabUserRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<RegisterPlayFabUserResult>>(result);
         }
 
         /// <summary>
@@ -228,9 +228,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RegisterWithWindowsHelloAsync_Public_Task_1_PlayFabResult_1_LoginResult_RegisterWithWindowsHelloRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<LoginResult>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RegisterWithWindowsHelloAsync_Public_Task_1_PlayFabResult_1_LoginResult_RegisterWithWindowsHelloRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<LoginResult>>(result);
         }
 
         /// <summary>
@@ -248,9 +248,9 @@ namespace PlayFab
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
-            var il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RemoveContactEmailAsync_Public_Task_1_PlayFabResult_1_RemoveContactEmailResult_RemoveContactEmailRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return il2cpp_runtime_invoke == IntPtr.Zero ? null : new Task<PlayFabResult<RemoveContactEmailResult>>(il2cpp_runtime_invoke);
+            var result = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI.NativeMethodInfoPtr_RemoveContactEmailAsync_Public_Task_1_PlayFabResult_1_RemoveContactEmailResult_RemoveContactEmailRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Task<PlayFabResult<RemoveContactEmailResult>>(result);
         }
     }
 }

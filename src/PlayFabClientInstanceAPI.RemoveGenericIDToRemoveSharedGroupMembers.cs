@@ -375,14 +375,14 @@ namespace PlayFab
 				// MoveNext takes no arguments, so a null argument array is passed to the native
 				// invoke.
 				void* obj = null;
-				IntPtr zero;
+				IntPtr exc;
 				// The state machine is a value type, so the boxed object is unboxed to pass a
 				// pointer to its data as the instance; the native method then advances the stored
 				// state in place.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._RemoveSharedGroupMembersAsync_d__127.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._RemoveSharedGroupMembersAsync_d__127.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out exc);
 				// Any exception raised inside the native method comes back through this out value
 				// and is rethrown here as a managed exception.
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[CallerCount(0)]
@@ -393,11 +393,11 @@ namespace PlayFab
 				// pointer rather than throwing.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IntPtr zero;
+				IntPtr exc;
 				// As with MoveNext, the instance is the unboxed data pointer, so the call acts on
 				// the stored struct rather than on a copy.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._RemoveSharedGroupMembersAsync_d__127.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._RemoveSharedGroupMembersAsync_d__127.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
 	}

@@ -184,13 +184,13 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 387051, XrefRangeEnd = 387100, MetadataInitTokenRva = 41137908L, MetadataInitFlagRva = 53622616L)]
 		public unsafe void MoveNext()
 		{
-			IntPtr value;
+			IntPtr exc;
 			// The state machine is a value type, so the call receives the unboxed data pointer and
 			// MoveNext advances the state stored in this object.
-			void** ptr = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UnlinkIOSDeviceIDAsync_d__146.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out value);
-			// A native exception comes back through the out value and is raised here as a managed
+			void** ptr = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UnlinkIOSDeviceIDAsync_d__146.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+			// A native exception comes back through exc and is raised here as a managed
 			// exception.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -201,11 +201,11 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			// is at least one pointer wide either way.
 			IntPtr* ptr = stackalloc IntPtr[1 * (sizeof(IntPtr) / 4)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr value;
+			IntPtr exc;
 			// The argument array holds the native pointer of stateMachine, or zero when it is
 			// null.
-			void** ptr2 = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UnlinkIOSDeviceIDAsync_d__146.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			void** ptr2 = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UnlinkIOSDeviceIDAsync_d__146.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		private static readonly nint NativeFieldInfoPtr___1__state;

@@ -53,13 +53,13 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 387103, XrefRangeEnd = 387152, MetadataInitTokenRva = 41138036L, MetadataInitFlagRva = 53622618L)]
 		public unsafe void MoveNext()
 		{
-			IntPtr value;
+			IntPtr exc;
 			// Runs one step of the native operation on the unboxed state; the wrapper's own state
 			// is only what lives in native memory.
-			void** ptr = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UnlinkKongregateAsync_d__147.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out value);
+			void** ptr = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UnlinkKongregateAsync_d__147.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			// Raises any native exception thrown during the step as a managed exception, so a
 			// failed step is not silently ignored.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -69,11 +69,11 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			// Sized for one pointer argument: two 4-byte units on 64-bit, one on 32-bit.
 			IntPtr* ptr = stackalloc IntPtr[1 * (sizeof(IntPtr) / 4)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr value;
+			IntPtr exc;
 			// Passes the unboxed object so the native method writes into this object's memory
 			// rather than a copy.
-			void** ptr2 = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UnlinkKongregateAsync_d__147.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			void** ptr2 = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UnlinkKongregateAsync_d__147.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

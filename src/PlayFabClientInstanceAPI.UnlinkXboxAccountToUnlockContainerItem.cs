@@ -217,29 +217,29 @@ namespace PlayFab
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 387567, XrefRangeEnd = 387614, MetadataInitTokenRva = 41139192L, MetadataInitFlagRva = 53622636L)]
 			public unsafe void MoveNext()
 			{
-				System.IntPtr ptrToMethodInfo;
+				System.IntPtr exc;
 				System.IntPtr* intPtr = stackalloc System.IntPtr[0];
 				// MoveNext is an instance method of a value type, so the native call receives a
 				// pointer to the unboxed field data rather than to the boxed object header. An
 				// empty argument array is passed because the method takes no parameters.
-				var intPtr2 = IL2CPP.il2cpp_runtime_invoke(_UnlockContainerInstanceAsync_d__156.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptrToMethodInfo);
+				var intPtr2 = IL2CPP.il2cpp_runtime_invoke(_UnlockContainerInstanceAsync_d__156.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 				// A managed exception thrown inside the native call only comes back through this
 				// out pointer, so this check must follow every invoke or the failure is silently
 				// lost.
-				Il2CppException.RaiseExceptionIfNecessary(ptrToMethodInfo);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 387614, XrefRangeEnd = 387617, MetadataInitTokenRva = 41139244L, MetadataInitFlagRva = 53622637L)]
 			public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 			{
-				System.IntPtr ptrToMethodInfo;
+				System.IntPtr exc;
 				var intPtr = stackalloc System.IntPtr[1];
 				*(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// As in MoveNext, the receiver is unboxed. The single argument slot holds the
 				// native pointer of stateMachine.
-				var intPtr2 = IL2CPP.il2cpp_runtime_invoke(_UnlockContainerInstanceAsync_d__156.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptrToMethodInfo);
-				Il2CppException.RaiseExceptionIfNecessary(ptrToMethodInfo);
+				var intPtr2 = IL2CPP.il2cpp_runtime_invoke(_UnlockContainerInstanceAsync_d__156.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			/// <summary>
@@ -473,13 +473,13 @@ namespace PlayFab
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 387617, XrefRangeEnd = 387664, MetadataInitTokenRva = 41139340L, MetadataInitFlagRva = 53622638L)]
 			public unsafe void MoveNext()
 			{
-				System.IntPtr ptrToMethodInfo;
+				System.IntPtr exc;
 				System.IntPtr* intPtr = stackalloc System.IntPtr[0];
 				// The receiver is unboxed for the same reason as in the container-instance
 				// MoveNext, and it takes no arguments.
-				var intPtr2 = IL2CPP.il2cpp_runtime_invoke(_UnlockContainerItemAsync_d__157.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptrToMethodInfo);
+				var intPtr2 = IL2CPP.il2cpp_runtime_invoke(_UnlockContainerItemAsync_d__157.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 				// This check rethrows any native exception from the step on the managed side.
-				Il2CppException.RaiseExceptionIfNecessary(ptrToMethodInfo);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
 	}
