@@ -38,12 +38,11 @@ namespace PlayFab
             // Turns a native exception into a managed throw before the return value is read, so a
             // failed call never yields a Task.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             // A zero return becomes null instead of a wrapper around a zero handle, so callers
             // must handle a null Task as well as a faulted one.
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkKongregateAccountResult>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkKongregateAccountResult>>(returnValue);
         }
 
         /// <summary>
@@ -66,10 +65,9 @@ namespace PlayFab
             // this three-slot buffer would call the wrong native method.
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlinkNintendoSwitchAccountAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UnlinkNintendoSwitchAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(returnValue);
         }
 
         /// <summary>
@@ -90,10 +88,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlinkNintendoSwitchDeviceIdAsync_Public_Task_1_PlayFabResult_1_UnlinkNintendoSwitchDeviceIdResult_UnlinkNintendoSwitchDeviceIdRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkNintendoSwitchDeviceIdResult>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkNintendoSwitchDeviceIdResult>>(returnValue);
         }
 
         /// <summary>
@@ -113,10 +110,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlinkOpenIdConnectAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_UnlinkOpenIdConnectRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>>(returnValue);
         }
 
         /// <summary>
@@ -137,10 +133,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlinkPSNAccountAsync_Public_Task_1_PlayFabResult_1_UnlinkPSNAccountResult_UnlinkPSNAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkPSNAccountResult>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkPSNAccountResult>>(returnValue);
         }
 
         /// <summary>
@@ -161,10 +156,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlinkSteamAccountAsync_Public_Task_1_PlayFabResult_1_UnlinkSteamAccountResult_UnlinkSteamAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkSteamAccountResult>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkSteamAccountResult>>(returnValue);
         }
 
         /// <summary>
@@ -185,10 +179,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlinkTwitchAsync_Public_Task_1_PlayFabResult_1_UnlinkTwitchAccountResult_UnlinkTwitchAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkTwitchAccountResult>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkTwitchAccountResult>>(returnValue);
         }
 
         /// <summary>
@@ -209,10 +202,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlinkWindowsHelloAsync_Public_Task_1_PlayFabResult_1_UnlinkWindowsHelloAccountResponse_UnlinkWindowsHelloAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkWindowsHelloAccountResponse>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkWindowsHelloAccountResponse>>(returnValue);
         }
 
         /// <summary>
@@ -233,10 +225,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlinkXboxAccountAsync_Public_Task_1_PlayFabResult_1_UnlinkXboxAccountResult_UnlinkXboxAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkXboxAccountResult>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlinkXboxAccountResult>>(returnValue);
         }
 
         /// <summary>
@@ -259,10 +250,9 @@ namespace PlayFab
             // mismatch would wrap the native object as the wrong managed type.
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockContainerInstanceAsync_Public_Task_1_PlayFabResult_1_UnlockContainerItemResult_UnlockContainerInstanceRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlockContainerItemResult>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlockContainerItemResult>>(returnValue);
         }
 
         /// <summary>
@@ -283,10 +273,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockContainerItemAsync_Public_Task_1_PlayFabResult_1_UnlockContainerItemResult_UnlockContainerItemRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)buffer, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nethandle = returnValue;
             return (returnValue == IntPtr.Zero)
                 ? null
-                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlockContainerItemResult>>(nethandle);
+                : new Il2CppSystem.Threading.Tasks.Task<PlayFabResult<UnlockContainerItemResult>>(returnValue);
         }
     }
 }
