@@ -202,17 +202,17 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 380363, XrefRangeEnd = 380412, MetadataInitTokenRva = 41080476L, MetadataInitFlagRva = 53599753L)]
 		public unsafe void MoveNext()
 		{
-			IntPtr il2CppClass;
+			IntPtr exc;
 			// MoveNext takes no arguments, so a null argument array is passed.
 			IntPtr* ptr = null;
 			// The invoke receives the unboxed data pointer rather than the boxed object, because
 			// instance methods of a value type expect a pointer to the raw struct fields; passing
 			// the box header would shift every field the method touches.
-			IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._ExecuteCloudScriptAsync_d__23.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out il2CppClass);
+			IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._ExecuteCloudScriptAsync_d__23.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			// A non-zero value is a native exception that escaped the invoked method; it is
 			// rethrown on the managed side here, so a failure inside the game's MoveNext surfaces
 			// as a managed exception instead of being lost.
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppClass);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		
@@ -220,15 +220,15 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 380412, XrefRangeEnd = 380415, MetadataInitTokenRva = 41080484L, MetadataInitFlagRva = 53599754L)]
 		public unsafe void SetStateMachine(global::Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
-			IntPtr il2CppClass;
+			IntPtr exc;
 			// One slot per parameter; the runtime reads each argument through this array, so its
 			// length must match the native signature.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// As in MoveNext, the struct is unboxed so the native method writes into this boxed
 			// copy's fields, not into a temporary.
-			IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._ExecuteCloudScriptAsync_d__23.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out il2CppClass);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppClass);
+			IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._ExecuteCloudScriptAsync_d__23.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		static _ExecuteCloudScriptAsync_d__23()
@@ -446,12 +446,12 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 380415, XrefRangeEnd = 380464, MetadataInitTokenRva = 41081932L, MetadataInitFlagRva = 53599755L)]
 		public unsafe void MoveNext()
 		{
-			IntPtr il2CppClass;
+			IntPtr exc;
 			IntPtr* ptr = null;
 			// Called on the unboxed struct data, like the other MoveNext; any native exception is
 			// rethrown by the next line.
-			IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetAccountInfoAsync_d__24.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out il2CppClass);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppClass);
+			IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetAccountInfoAsync_d__24.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }

@@ -190,12 +190,12 @@ namespace PlayFab
 			[CachedScanResults(MetadataInitFlagRva = 53621099L, MetadataInitTokenRva = 41091964L, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 382540, XrefRangeStart = 382491)]
 			public unsafe void MoveNext()
 			{
-				IntPtr ret;
+				IntPtr exc;
 				// The native method takes the unboxed struct as its instance, so it mutates the
 				// boxed state machine in place rather than a copy; native exceptions come back
-				// through ret and are rethrown below.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ret);
-				Il2CppException.RaiseExceptionIfNecessary(ret);
+				// through exc and are rethrown below.
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			private static readonly IntPtr NativeFieldInfoPtr___1__state;
@@ -220,8 +220,8 @@ namespace PlayFab
 				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// As in MoveNext, the receiver is the unboxed struct so the native builder sees
 				// this instance's fields.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var ret);
-				Il2CppException.RaiseExceptionIfNecessary(ret);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			/// <summary>
@@ -293,11 +293,11 @@ namespace PlayFab
 			[CachedScanResults(MetadataInitFlagRva = 53621101L, MetadataInitTokenRva = 41092604L, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 382592, XrefRangeStart = 382543)]
 			public unsafe void MoveNext()
 			{
-				IntPtr ret;
+				IntPtr exc;
 				// Same in-place unboxed invocation as the purchase step; native exceptions are
 				// rethrown as managed ones.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ret);
-				Il2CppException.RaiseExceptionIfNecessary(ret);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
@@ -309,8 +309,8 @@ namespace PlayFab
 				IntPtr* intPtr = stackalloc IntPtr[1];
 				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// Stores the passed machine in the native builder of this instance.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var ret);
-				Il2CppException.RaiseExceptionIfNecessary(ret);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
