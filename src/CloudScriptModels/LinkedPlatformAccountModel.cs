@@ -29,7 +29,7 @@ public class LinkedPlatformAccountModel : Il2CppSystem.Object
 		IntPtr intPtr = (IntPtr)0;
 		// The native constructor takes no arguments, so a null argument array is passed.
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(LinkedPlatformAccountModel.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LinkedPlatformAccountModel.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

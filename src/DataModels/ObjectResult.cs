@@ -30,7 +30,7 @@ namespace PlayFab.DataModels
 		{
 			get
             {
-                var ptr = (IntPtr)(((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataObject));
+                var ptr = ((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataObject);
                 Il2CppSystem.Object result;
                 // A zero field pointer maps to null, so no wrapper is ever built around a missing
                 // object.
@@ -57,7 +57,7 @@ namespace PlayFab.DataModels
 		{
 			get
             {
-                var ptr = (IntPtr)(((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EscapedDataObject));
+                var ptr = ((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EscapedDataObject);
                 // Each read converts the native string again, so every call returns a fresh
                 // managed string.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)ptr));
@@ -73,7 +73,7 @@ namespace PlayFab.DataModels
 		{
 			get
             {
-                var ptr = (IntPtr)(((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectName));
+                var ptr = ((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectName);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)ptr));
             }
             set

@@ -30,7 +30,7 @@ namespace PlayFab.DataModels
 		{
 			get
             {
-                var ptr = (IntPtr)(((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataObject));
+                var ptr = ((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataObject);
                 Il2CppSystem.Object result;
                 // A zero field pointer maps to null, so no wrapper is ever built around a missing
                 // object.
@@ -60,7 +60,7 @@ namespace PlayFab.DataModels
 		{
 			get
             {
-                var ptr = (IntPtr)(((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeleteObject));
+                var ptr = ((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeleteObject);
                 // The field is an inline value, not a reference, so its address is boxed; boxing
                 // copies the current value, and later changes to the field are not reflected in
                 // the returned wrapper.
@@ -72,7 +72,7 @@ namespace PlayFab.DataModels
 		{
 			get
             {
-                var ptr = (IntPtr)(((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EscapedDataObject));
+                var ptr = ((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EscapedDataObject);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)ptr));
             }
             set
@@ -87,7 +87,7 @@ namespace PlayFab.DataModels
 		{
 			get
             {
-                var ptr = (IntPtr)(((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectName));
+                var ptr = ((IntPtr)this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectName);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)ptr));
             }
             set

@@ -26,7 +26,7 @@ namespace PlayFab.ExperimentationModels
             {
                 // The offset is fetched on every access, using the field handle resolved in the
                 // static constructor.
-                System.IntPtr __field = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variables);
+                System.IntPtr __field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variables);
                 var __result_pointer = *(IntPtr*)__field;
                 global::Il2CppSystem.Collections.Generic.List<global::PlayFab.ExperimentationModels.Variable> __result = null;
                 // A zero field gives null. Otherwise every read builds a new wrapper, so two reads
@@ -52,7 +52,7 @@ namespace PlayFab.ExperimentationModels
         {
             get
             {
-                System.IntPtr __field = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variants);
+                System.IntPtr __field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variants);
                 var __result_pointer = *(IntPtr*)__field;
                 global::Il2CppSystem.Collections.Generic.List<string> __result = null;
                 if (__result_pointer != IntPtr.Zero)

@@ -20,7 +20,7 @@ namespace PlayFab.ExperimentationModels
         {
             get
             {
-                System.IntPtr __field = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+                System.IntPtr __field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
                 // Each read converts the native string into a separate managed string, so the
                 // result is a copy of the native text.
                 return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __field);
@@ -42,7 +42,7 @@ namespace PlayFab.ExperimentationModels
         {
             get
             {
-                System.IntPtr __field = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+                System.IntPtr __field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
                 return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __field);
             }
             set

@@ -68,7 +68,7 @@ public class DeleteAssetRequest : PlayFab.Internal.PlayFabRequestCommon
 
             // Writes go through the GC write barrier so the native collector sees the new string
             // reference; a plain pointer store would bypass it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FileName)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FileName)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -68,7 +68,7 @@ public class DeleteBuildAliasRequest : PlayFab.Internal.PlayFabRequestCommon
 
             // Setting goes through the write barrier so the native GC tracks the new string;
             // converting the value allocates a fresh native string.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AliasId)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AliasId)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -71,7 +71,7 @@ public class DeleteBuildRegionRequest : PlayFab.Internal.PlayFabRequestCommon
 
             // Stores through the GC write barrier so the collector records the reference; skipping
             // it can let the new string be collected while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuildId)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuildId)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -91,7 +91,7 @@ public class DeleteBuildRegionRequest : PlayFab.Internal.PlayFabRequestCommon
 
             // Region is written through the write barrier, like BuildId, so the native GC keeps
             // the new string alive.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Region)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Region)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -66,7 +66,7 @@ public class DeleteBuildRequest : PlayFab.Internal.PlayFabRequestCommon
             nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 
             // Uses the write barrier so the native GC tracks the newly assigned string reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuildId)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuildId)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

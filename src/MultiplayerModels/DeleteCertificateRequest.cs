@@ -67,7 +67,7 @@ public class DeleteCertificateRequest : PlayFab.Internal.PlayFabRequestCommon
 
             // Assignment goes through the GC write barrier so the native collector sees the new
             // Name string.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -68,7 +68,7 @@ public class DeleteContainerImageRequest : PlayFab.Internal.PlayFabRequestCommon
 
             // Written via the GC write barrier so the new native string reference is tracked by
             // the collector.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ImageName)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ImageName)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

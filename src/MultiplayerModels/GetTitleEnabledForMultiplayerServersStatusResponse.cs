@@ -23,7 +23,7 @@ public class GetTitleEnabledForMultiplayerServersStatusResponse : PlayFabResultC
 		{
 			// Address of the Status field, found from the runtime-reported offset inside this
 			// native object.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GetTitleEnabledForMultiplayerServersStatusResponse.NativeFieldInfoPtr_Status));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GetTitleEnabledForMultiplayerServersStatusResponse.NativeFieldInfoPtr_Status));
 			// Nullable is a value type, so the field is boxed into a new object. Changing the
 			// returned value never alters this response.
 			return new Il2CppSystem.Nullable<TitleMultiplayerServerEnabledStatus>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<TitleMultiplayerServerEnabledStatus>>.NativeClassPtr, intPtr));

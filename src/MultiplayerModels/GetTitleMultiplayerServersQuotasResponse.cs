@@ -22,7 +22,7 @@ public class GetTitleMultiplayerServersQuotasResponse : PlayFabResultCommon
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GetTitleMultiplayerServersQuotasResponse.NativeFieldInfoPtr_Quotas));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GetTitleMultiplayerServersQuotasResponse.NativeFieldInfoPtr_Quotas));
 			// The field slot holds an object pointer, so it is dereferenced here.
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero pointer gives null. Otherwise every read builds a new wrapper, so two reads

@@ -26,7 +26,7 @@ namespace PlayFab.MultiplayerModels {
             IntPtr* param = null;
             // Runs the native parameterless constructor on the object allocated above; a null
             // argument array matches its zero parameters.
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr) this.Pointer, (void**) param, out exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) param, out exc);
             // A managed exception thrown by the native constructor is rethrown here, so a failed
             // construction never returns silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ namespace PlayFab.MultiplayerModels {
                 // change the field; assign ImageName to update it.
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) ptr);
             } set {
-                var ptr = (IntPtr) this.Pointer;
+                var ptr = this.Pointer;
                 // The store goes through the GC write barrier rather than a plain pointer write,
                 // so the collector records that this object now refers to the new native string.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*) ptr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ImageName)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
@@ -82,7 +82,7 @@ namespace PlayFab.MultiplayerModels {
         public unsafe ListContainerImageTagsResponse() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ListContainerImageTagsResponse>.NativeClassPtr)) {
             System.IntPtr exc;
             IntPtr* param = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr) this.Pointer, (void**) param, out exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -108,7 +108,7 @@ namespace PlayFab.MultiplayerModels {
                 // receive a wrapper around address zero.
                 return (obj2 == System.IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<System.String>(obj2);
             } set {
-                var ptr = (IntPtr) this.Pointer;
+                var ptr = this.Pointer;
                 // Stores the native pointer behind the given list through the write barrier; the
                 // list object itself is shared, not copied.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*) ptr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -127,7 +127,7 @@ namespace PlayFab.MultiplayerModels {
         public unsafe ListMatchmakingQueuesRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ListMatchmakingQueuesRequest>.NativeClassPtr)) {
             System.IntPtr exc;
             IntPtr* param = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr) this.Pointer, (void**) param, out exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -151,7 +151,7 @@ namespace PlayFab.MultiplayerModels {
         public unsafe ListMatchmakingQueuesResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ListMatchmakingQueuesResult>.NativeClassPtr)) {
             System.IntPtr exc;
             IntPtr* param = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr) this.Pointer, (void**) param, out exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -170,7 +170,7 @@ namespace PlayFab.MultiplayerModels {
                 var obj2 = *(System.IntPtr*) ptr;;
                 return (obj2 == System.IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<MatchmakingQueueConfig>(obj2);
             } set {
-                var ptr = (IntPtr) this.Pointer;
+                var ptr = this.Pointer;
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*) ptr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatchMakingQueues)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             } }
     }
@@ -189,7 +189,7 @@ namespace PlayFab.MultiplayerModels {
         public unsafe ListMatchmakingTicketsForPlayerRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ListMatchmakingTicketsForPlayerRequest>.NativeClassPtr)) {
             System.IntPtr exc;
             IntPtr* param = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr) this.Pointer, (void**) param, out exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -207,7 +207,7 @@ namespace PlayFab.MultiplayerModels {
                 // it reach the request.
                 return (obj2 == System.IntPtr.Zero) ? null : new EntityKey(obj2);
             } set {
-                var ptr = (IntPtr) this.Pointer;
+                var ptr = this.Pointer;
                 // Stores the entity's native pointer, so the request shares that EntityKey object
                 // rather than holding a copy.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*) ptr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -218,7 +218,7 @@ namespace PlayFab.MultiplayerModels {
                 // native field.
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) ptr);
             } set {
-                var ptr = (IntPtr) this.Pointer;
+                var ptr = this.Pointer;
                 // Converts the managed string to a new native string and stores it through the
                 // write barrier.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*) ptr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
@@ -238,7 +238,7 @@ namespace PlayFab.MultiplayerModels {
         public unsafe ListMatchmakingTicketsForPlayerResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ListMatchmakingTicketsForPlayerResult>.NativeClassPtr)) {
             System.IntPtr exc;
             IntPtr* param = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr) this.Pointer, (void**) param, out exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -254,7 +254,7 @@ namespace PlayFab.MultiplayerModels {
                 // Null means the native list was never set, which is different from an empty list.
                 return (obj2 == System.IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<System.String>(obj2);
             } set {
-                var ptr = (IntPtr) this.Pointer;
+                var ptr = this.Pointer;
                 // Assigning replaces the whole native list reference; existing wrappers keep
                 // pointing at the old list.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*) ptr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TicketIds)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));

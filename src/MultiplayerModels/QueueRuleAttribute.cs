@@ -60,7 +60,7 @@ namespace PlayFab.MultiplayerModels
 			get
 			{
 				// The field offset is asked of the runtime on each access rather than cached.
-				IntPtr intPtr = (IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(QueueRuleAttribute.NativeFieldInfoPtr_Path));
+				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(QueueRuleAttribute.NativeFieldInfoPtr_Path));
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
@@ -68,7 +68,7 @@ namespace PlayFab.MultiplayerModels
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A reference stored into a native object goes through the write barrier so the
 				// garbage collector sees the new string; a plain pointer store would bypass it.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)intPtr, (System.IntPtr)((byte*)(IntPtr)intPtr + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(QueueRuleAttribute.NativeFieldInfoPtr_Path)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(QueueRuleAttribute.NativeFieldInfoPtr_Path)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -80,12 +80,12 @@ namespace PlayFab.MultiplayerModels
         {
             get
             {
-                IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(QueueRuleAttribute.NativeFieldInfoPtr_Source));
+                IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(QueueRuleAttribute.NativeFieldInfoPtr_Source));
                 return *(AttributeSource*)ptr;
             }
             set
             {
-                *(AttributeSource*)((byte*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(QueueRuleAttribute.NativeFieldInfoPtr_Source)) = value;
+                *(AttributeSource*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(QueueRuleAttribute.NativeFieldInfoPtr_Source)) = value;
             }
         }
     }
