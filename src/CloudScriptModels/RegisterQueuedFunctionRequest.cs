@@ -57,19 +57,19 @@ public class RegisterQueuedFunctionRequest : PlayFab.Internal.PlayFabRequestComm
     {
         get
         {
-            var __temp_2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is looked up on each access and added to the object address. With
             // an offset of 16, the string reference sits 16 bytes past the object start.
-            var __dst = ___thisPtr + (int) __temp_2;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = *(nint*) __dst;
             return IL2CPP.Il2CppStringToManaged(__value_1);
         }
         set
         {
-            var __temp_3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_3;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
             // Stores through the write barrier so the native garbage collector sees the new string
             // reference. A plain pointer write would skip it.
@@ -81,17 +81,17 @@ public class RegisterQueuedFunctionRequest : PlayFab.Internal.PlayFabRequestComm
     {
         get
         {
-            var __temp_4 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_4;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = *(nint*) __dst;
             return IL2CPP.Il2CppStringToManaged(__value_1);
         }
         set
         {
-            var __temp_5 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_5;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
             IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
         }
@@ -101,17 +101,17 @@ public class RegisterQueuedFunctionRequest : PlayFab.Internal.PlayFabRequestComm
     {
         get
         {
-            var __temp_6 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_6;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = *(nint*) __dst;
             return IL2CPP.Il2CppStringToManaged(__value_1);
         }
         set
         {
-            var __temp_7 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_7;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
             IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
         }

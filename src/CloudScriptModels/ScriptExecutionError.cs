@@ -54,9 +54,9 @@ public class ScriptExecutionError : Il2CppSystem.Object
     {
         get
         {
-            var __temp_16 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_16;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = *(nint*) __dst;
             // The field holds a reference to a native string, which is converted to a managed
             // string on every read.
@@ -64,9 +64,9 @@ public class ScriptExecutionError : Il2CppSystem.Object
         }
         set
         {
-            var __temp_17 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_17;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
             // The new native string is stored through the write barrier so the garbage collector
             // tracks the reference.
@@ -78,17 +78,17 @@ public class ScriptExecutionError : Il2CppSystem.Object
     {
         get
         {
-            var __temp_18 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_18;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = *(nint*) __dst;
             return IL2CPP.Il2CppStringToManaged(__value_1);
         }
         set
         {
-            var __temp_19 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_19;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
             IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
         }
@@ -98,17 +98,17 @@ public class ScriptExecutionError : Il2CppSystem.Object
     {
         get
         {
-            var __temp_20 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_20;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = *(nint*) __dst;
             return IL2CPP.Il2CppStringToManaged(__value_1);
         }
         set
         {
-            var __temp_21 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_21;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
             IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
         }

@@ -48,18 +48,18 @@ public class StatisticModel : Il2CppSystem.Object
     {
         get
         {
-            var __temp_68 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_68;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = *(nint*) __dst;
             // Converts the native string reference to a managed string on every read.
             return IL2CPP.Il2CppStringToManaged(__value_1);
         }
         set
         {
-            var __temp_69 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_69;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
             // Name is a reference, so it goes through the write barrier, unlike the int fields
             // below.
@@ -71,9 +71,9 @@ public class StatisticModel : Il2CppSystem.Object
     {
         get
         {
-            var __temp_70 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_70;
+            var __dst = ___thisPtr + (int) __offset;
             // Value is an int held inline in the object, so it is read straight from the computed
             // address with no conversion.
             var __value_1 = *((int*) __dst);
@@ -83,9 +83,9 @@ public class StatisticModel : Il2CppSystem.Object
         {
             // A plain store is enough because an int holds no reference and needs no write
             // barrier. No range check is made, so any int is written as given.
-            var __temp_71 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_71;
+            var __dst = ___thisPtr + (int) __offset;
             *((int*) __dst) = value;
         }
     }
@@ -94,11 +94,11 @@ public class StatisticModel : Il2CppSystem.Object
     {
         get
         {
-            var __temp_72 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // With an offset of 24, the four bytes at object address plus 24 are read as the
             // version.
-            var __dst = ___thisPtr + (int) __temp_72;
+            var __dst = ___thisPtr + (int) __offset;
             var __value_1 = *((int*) __dst);
             return __value_1;
         }
@@ -106,9 +106,9 @@ public class StatisticModel : Il2CppSystem.Object
         {
             // Written in place like Value. Nothing here compares against or increments the stored
             // version.
-            var __temp_73 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __temp_73;
+            var __dst = ___thisPtr + (int) __offset;
             *((int*) __dst) = value;
         }
     }

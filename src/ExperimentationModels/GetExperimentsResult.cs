@@ -32,10 +32,10 @@ public class GetExperimentsResult : PlayFab.Internal.PlayFabResultCommon
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe GetExperimentsResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.ExperimentationModels.GetExperimentsResult>.NativeClassPtr))
     {
-        System.IntPtr intPtrAndDisposeBoxedValuesStruct;
+        System.IntPtr exc;
         System.IntPtr* objectPointerPointer = null;
-        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetExperimentsResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)objectPointerPointer, out intPtrAndDisposeBoxedValuesStruct);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtrAndDisposeBoxedValuesStruct);
+        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetExperimentsResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)objectPointerPointer, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     public GetExperimentsResult(System.IntPtr pointer) : base(pointer)

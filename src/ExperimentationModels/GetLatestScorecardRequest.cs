@@ -31,10 +31,10 @@ public class GetLatestScorecardRequest : PlayFab.Internal.PlayFabRequestCommon
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe GetLatestScorecardRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.ExperimentationModels.GetLatestScorecardRequest>.NativeClassPtr))
     {
-        System.IntPtr intPtrAndDisposeBoxedValuesStruct;
+        System.IntPtr exc;
         System.IntPtr* objectPointerPointer = null;
-        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetLatestScorecardRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)objectPointerPointer, out intPtrAndDisposeBoxedValuesStruct);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtrAndDisposeBoxedValuesStruct);
+        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetLatestScorecardRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)objectPointerPointer, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     public GetLatestScorecardRequest(System.IntPtr pointer) : base(pointer)

@@ -26,12 +26,12 @@ public class GetMatchmakingQueueRequest : PlayFab.Internal.PlayFabRequestCommon
     [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 0x0, MetadataInitTokenRva = 0x0, RefRangeEnd = 22428, RefRangeStart = 22292, XrefRangeEnd = 22428, XrefRangeStart = 22292)]
     public unsafe GetMatchmakingQueueRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.MultiplayerModels.GetMatchmakingQueueRequest>.NativeClassPtr))
     {
-        var __exception_NativeMethodInfoStructPtr__ctor_Public_Void_0 = System.IntPtr.Zero;
+        var __exception = System.IntPtr.Zero;
         System.IntPtr* __args = null;
         // Runs the native constructor on the freshly allocated object; a native exception is
         // rethrown as a managed one on the next line.
-        System.IntPtr __result_NativeMethodInfoStructPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_NativeMethodInfoStructPtr__ctor_Public_Void_0);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_NativeMethodInfoStructPtr__ctor_Public_Void_0);
+        System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
     public unsafe string QueueName
