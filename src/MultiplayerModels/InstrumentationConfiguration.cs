@@ -9,7 +9,6 @@ using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
 using global::PlayFab.Internal;
 using global::System.Diagnostics;
-using Il2CppOptional = global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>;
 
 namespace PlayFab.MultiplayerModels
 {
