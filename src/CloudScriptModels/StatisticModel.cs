@@ -76,8 +76,7 @@ public class StatisticModel : Il2CppSystem.Object
             var __dst = ___thisPtr + (int) __offset;
             // Value is an int held inline in the object, so it is read straight from the computed
             // address with no conversion.
-            var __value_1 = *((int*) __dst);
-            return __value_1;
+            return *((int*) __dst);
         }
         set
         {
@@ -99,8 +98,7 @@ public class StatisticModel : Il2CppSystem.Object
             // With an offset of 24, the four bytes at object address plus 24 are read as the
             // version.
             var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = *((int*) __dst);
-            return __value_1;
+            return *((int*) __dst);
         }
         set
         {

@@ -210,8 +210,7 @@ public class ServerDetails : Il2CppSystem.Object
 			{
 				// Each read builds a new managed wrapper around the same native list, so two reads
 				// are not reference-equal but share contents.
-				Il2CppSystem.Collections.Generic.List<Port> val = new(intPtr);
-				result = val;
+				result = new(intPtr);
 			}
 			return result;
 		}

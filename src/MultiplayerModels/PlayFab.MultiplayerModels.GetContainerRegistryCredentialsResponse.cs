@@ -49,8 +49,7 @@ public class GetContainerRegistryCredentialsResponse : PlayFab.Internal.PlayFabR
             System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DnsName));
             // The native string is converted on every read, so the native field changes only
             // through the setter.
-            var __v = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
-            return __v;
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
         }
 
         set
@@ -73,8 +72,7 @@ public class GetContainerRegistryCredentialsResponse : PlayFab.Internal.PlayFabR
             nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
             // Converted like DnsName; each read yields a managed string built from the native one.
-            var __v = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
-            return __v;
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
         }
 
         set
@@ -92,8 +90,7 @@ public class GetContainerRegistryCredentialsResponse : PlayFab.Internal.PlayFabR
         {
             nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username));
-            var __v = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
-            return __v;
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
         }
 
         set

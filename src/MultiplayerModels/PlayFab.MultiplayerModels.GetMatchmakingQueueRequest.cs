@@ -40,8 +40,7 @@ public class GetMatchmakingQueueRequest : PlayFab.Internal.PlayFabRequestCommon
         {
             nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName));
-            var __v = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
-            return __v;
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
         }
 
         set
