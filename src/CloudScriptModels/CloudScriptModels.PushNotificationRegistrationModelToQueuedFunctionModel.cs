@@ -54,11 +54,11 @@ public class PushNotificationRegistrationModel : Il2CppSystem.Object
             var offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NotificationEndpointARN);
             return IL2CPP.Il2CppStringToManaged(*(nint*)offset);
         } set {
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __v = IL2CPP.ManagedStringToIl2Cpp(value);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
             // Stored through the write barrier so the native garbage collector sees the new
             // reference, which a plain pointer write would bypass.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NotificationEndpointARN), __v);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NotificationEndpointARN), nativeString);
         }
     }
     public unsafe Il2CppSystem.Nullable<PushNotificationPlatform> Platform{ get {
@@ -104,28 +104,28 @@ public class QueuedFunctionModel : Il2CppSystem.Object
             var offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
             return IL2CPP.Il2CppStringToManaged(*(nint*)offset);
         } set {
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __v = IL2CPP.ManagedStringToIl2Cpp(value);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
             // Same write barrier rule as the other string setters.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString), __v);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString), nativeString);
         }
     }
     public unsafe string FunctionName{ get {
             var offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
             return IL2CPP.Il2CppStringToManaged(*(nint*)offset);
         } set {
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __v = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName), __v);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName), nativeString);
         }
     }
     public unsafe string QueueName{ get {
             var offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
             return IL2CPP.Il2CppStringToManaged(*(nint*)offset);
         } set {
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __v = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName), __v);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName), nativeString);
         }
     }
 }

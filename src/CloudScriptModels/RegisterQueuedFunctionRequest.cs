@@ -16,12 +16,12 @@ public class RegisterQueuedFunctionRequest : PlayFab.Internal.PlayFabRequestComm
     {
         // The native constructor must run on the object just allocated, because il2cpp_object_new
         // only allocates it.
-        var ___this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** __args_list = null;
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ___this_pointer, __args_list, out var __exception_pointer);
+        var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = null;
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, args, out var exc);
         // An exception thrown by the native constructor is rethrown here as a managed exception
         // rather than dropped.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_pointer);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly System.IntPtr NativeFieldInfoPtr_ConnectionString;
@@ -57,23 +57,23 @@ public class RegisterQueuedFunctionRequest : PlayFab.Internal.PlayFabRequestComm
     {
         get
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is looked up on each access and added to the object address. With
             // an offset of 16, the string reference sits 16 bytes past the object start.
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = *(nint*) __dst;
-            return IL2CPP.Il2CppStringToManaged(__value_1);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = *(nint*) fieldPtr;
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionString);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
             // Stores through the write barrier so the native garbage collector sees the new string
             // reference. A plain pointer write would skip it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) fieldPtr, nativeString);
         }
     }
     
@@ -81,19 +81,19 @@ public class RegisterQueuedFunctionRequest : PlayFab.Internal.PlayFabRequestComm
     {
         get
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = *(nint*) __dst;
-            return IL2CPP.Il2CppStringToManaged(__value_1);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = *(nint*) fieldPtr;
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FunctionName);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) fieldPtr, nativeString);
         }
     }
     
@@ -101,19 +101,19 @@ public class RegisterQueuedFunctionRequest : PlayFab.Internal.PlayFabRequestComm
     {
         get
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = *(nint*) __dst;
-            return IL2CPP.Il2CppStringToManaged(__value_1);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = *(nint*) fieldPtr;
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) fieldPtr, nativeString);
         }
     }
 }

@@ -14,12 +14,12 @@ public class ScriptExecutionError : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe ScriptExecutionError() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ScriptExecutionError>.NativeClassPtr))
     {
-        var ___this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native constructor takes no arguments, so the argument list stays null.
-        void** __args_list = null;
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ___this_pointer, __args_list, out var __exception_pointer);
+        void** args = null;
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, args, out var exc);
         // Turns an exception from the native parameterless constructor into a managed one.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_pointer);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly System.IntPtr NativeFieldInfoPtr_Error;
@@ -54,23 +54,23 @@ public class ScriptExecutionError : Il2CppSystem.Object
     {
         get
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = *(nint*) __dst;
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = *(nint*) fieldPtr;
             // The field holds a reference to a native string, which is converted to a managed
             // string on every read.
-            return IL2CPP.Il2CppStringToManaged(__value_1);
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
             // The new native string is stored through the write barrier so the garbage collector
             // tracks the reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) fieldPtr, nativeString);
         }
     }
     
@@ -78,19 +78,19 @@ public class ScriptExecutionError : Il2CppSystem.Object
     {
         get
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = *(nint*) __dst;
-            return IL2CPP.Il2CppStringToManaged(__value_1);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = *(nint*) fieldPtr;
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) fieldPtr, nativeString);
         }
     }
     
@@ -98,19 +98,19 @@ public class ScriptExecutionError : Il2CppSystem.Object
     {
         get
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = *(nint*) __dst;
-            return IL2CPP.Il2CppStringToManaged(__value_1);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = *(nint*) fieldPtr;
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) fieldPtr, nativeString);
         }
     }
 }

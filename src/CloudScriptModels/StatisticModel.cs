@@ -14,10 +14,10 @@ public class StatisticModel : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe StatisticModel() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatisticModel>.NativeClassPtr))
     {
-        var ___this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** __args_list = null;
-        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ___this_pointer, __args_list, out var __exception_pointer);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_pointer);
+        var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = null;
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, args, out var exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly System.IntPtr NativeFieldInfoPtr_Name;
@@ -48,22 +48,22 @@ public class StatisticModel : Il2CppSystem.Object
     {
         get
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = *(nint*) __dst;
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = *(nint*) fieldPtr;
             // Converts the native string reference to a managed string on every read.
-            return IL2CPP.Il2CppStringToManaged(__value_1);
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            var __value_1 = IL2CPP.ManagedStringToIl2Cpp(value);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            var nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
             // Name is a reference, so it goes through the write barrier, unlike the int fields
             // below.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(___thisPtr, (nint) __dst, __value_1);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint) fieldPtr, nativeString);
         }
     }
     
@@ -71,21 +71,21 @@ public class StatisticModel : Il2CppSystem.Object
     {
         get
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
             // Value is an int held inline in the object, so it is read straight from the computed
             // address with no conversion.
-            return *((int*) __dst);
+            return *((int*) fieldPtr);
         }
         set
         {
             // A plain store is enough because an int holds no reference and needs no write
             // barrier. No range check is made, so any int is written as given.
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            *((int*) __dst) = value;
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            *((int*) fieldPtr) = value;
         }
     }
     
@@ -93,21 +93,21 @@ public class StatisticModel : Il2CppSystem.Object
     {
         get
         {
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // With an offset of 24, the four bytes at object address plus 24 are read as the
             // version.
-            var __dst = ___thisPtr + (int) __offset;
-            return *((int*) __dst);
+            var fieldPtr = thisPtr + (int) offset;
+            return *((int*) fieldPtr);
         }
         set
         {
             // Written in place like Value. Nothing here compares against or increments the stored
             // version.
-            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
-            var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __dst = ___thisPtr + (int) __offset;
-            *((int*) __dst) = value;
+            var offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldPtr = thisPtr + (int) offset;
+            *((int*) fieldPtr) = value;
         }
     }
 }

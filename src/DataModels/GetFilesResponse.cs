@@ -20,13 +20,13 @@ public class GetFilesResponse : PlayFab.Internal.PlayFabResultCommon
             this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.DataModels.GetFilesResponse>.NativeClassPtr))
     {
         void** 
-                    __args = null;
+                    args = null;
         // The native object is already allocated by the chained constructor, so this only runs the
         // native parameterless constructor on it; any native exception is rethrown by the next
         // line.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.GetFilesResponse.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var 
-                    __exception);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.GetFilesResponse.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var 
+                    exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     static GetFilesResponse()
@@ -59,29 +59,29 @@ public class GetFilesResponse : PlayFab.Internal.PlayFabResultCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_Entity)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_Entity)));
             System.IntPtr 
-                        __value = (*((System.IntPtr*)__fieldPtr));
+                        fieldValue = (*((System.IntPtr*)fieldPtr));
             PlayFab.DataModels.EntityKey 
-                        __result0;
+                        result;
             // A zero native reference maps to null instead of a wrapper around a null pointer.
-            if (__value == default)
+            if (fieldValue == default)
             {
-                __result0 = null;
+                result = null;
             }
             else
             {
-                __result0 = new PlayFab.DataModels.EntityKey(__value);
+                result = new PlayFab.DataModels.EntityKey(fieldValue);
             }
-            return __result0;
+            return result;
         }
         set
         {
             System.IntPtr 
-                        __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the write barrier so the native garbage collector sees
             // the new reference; a null value stores zero.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((System.IntPtr)((byte*)__this + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_Entity))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_Entity))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -90,26 +90,26 @@ public class GetFilesResponse : PlayFab.Internal.PlayFabResultCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_Metadata)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_Metadata)));
             System.IntPtr 
-                        __value = (*((System.IntPtr*)__fieldPtr));
+                        fieldValue = (*((System.IntPtr*)fieldPtr));
             Il2CppSystem.Collections.Generic.Dictionary<string, PlayFab.DataModels.GetFileMetadata> 
-                        __result0;
-            if (__value == default)
+                        result;
+            if (fieldValue == default)
             {
-                __result0 = null;
+                result = null;
             }
             else
             {
-                __result0 = new Il2CppSystem.Collections.Generic.Dictionary<string, PlayFab.DataModels.GetFileMetadata>(__value);
+                result = new Il2CppSystem.Collections.Generic.Dictionary<string, PlayFab.DataModels.GetFileMetadata>(fieldValue);
             }
-            return __result0;
+            return result;
         }
         set
         {
             System.IntPtr 
-                        __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((System.IntPtr)((byte*)__this + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_Metadata))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_Metadata))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -118,10 +118,10 @@ public class GetFilesResponse : PlayFab.Internal.PlayFabResultCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_ProfileVersion)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetFilesResponse.NativeFieldInfoPtr_ProfileVersion)));
             // Read straight from the object's memory at the field offset, so this reflects the
             // current native value with no copy kept.
-            return (*((int*)__fieldPtr));
+            return (*((int*)fieldPtr));
         }
         set
         {

@@ -17,12 +17,12 @@ public class GetObjectsRequest : PlayFab.Internal.PlayFabRequestCommon
             this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.DataModels.GetObjectsRequest>.NativeClassPtr))
     {
         void** 
-                    __args = null;
+                    args = null;
         // Runs the native constructor on the freshly allocated object; a thrown native exception
         // surfaces as a managed one.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.GetObjectsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var 
-                    __exception);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.GetObjectsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var 
+                    exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     static GetObjectsRequest()
@@ -48,29 +48,29 @@ public class GetObjectsRequest : PlayFab.Internal.PlayFabRequestCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsRequest.NativeFieldInfoPtr_Entity)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsRequest.NativeFieldInfoPtr_Entity)));
             System.IntPtr 
-                        __value = (*((System.IntPtr*)__fieldPtr));
+                        fieldValue = (*((System.IntPtr*)fieldPtr));
             PlayFab.DataModels.EntityKey 
-                        __result0;
+                        result;
             // A zero pointer yields null so callers can test for an unset entity.
-            if (__value == default)
+            if (fieldValue == default)
             {
-                __result0 = null;
+                result = null;
             }
             else
             {
-                __result0 = new PlayFab.DataModels.EntityKey(__value);
+                result = new PlayFab.DataModels.EntityKey(fieldValue);
             }
-            return __result0;
+            return result;
         }
         set
         {
             System.IntPtr 
-                        __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored through the write barrier so the collector tracks the reference; null clears
             // the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((System.IntPtr)((byte*)__this + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsRequest.NativeFieldInfoPtr_Entity))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsRequest.NativeFieldInfoPtr_Entity))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -82,14 +82,14 @@ public class GetObjectsRequest : PlayFab.Internal.PlayFabRequestCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsRequest.NativeFieldInfoPtr_EscapeObject)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsRequest.NativeFieldInfoPtr_EscapeObject)));
             // The field holds the nullable struct inline, so its address, not a dereferenced
             // value, is what gets boxed.
             System.IntPtr 
-                        __value = __fieldPtr;
+                        structPtr = fieldPtr;
             // Boxing copies the struct, so the returned object is a snapshot and later native
             // changes do not show in it.
-            return new Il2CppSystem.Nullable<bool>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, __value));
+            return new Il2CppSystem.Nullable<bool>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, structPtr));
         }
     }
 }

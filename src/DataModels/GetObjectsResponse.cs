@@ -20,12 +20,12 @@ public class GetObjectsResponse : PlayFab.Internal.PlayFabResultCommon
             this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.DataModels.GetObjectsResponse>.NativeClassPtr))
     {
         void** 
-                    __args = null;
+                    args = null;
         // Invokes the native parameterless constructor on the object allocated by the chained
         // constructor.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.GetObjectsResponse.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var 
-                    __exception);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.GetObjectsResponse.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var 
+                    exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     static GetObjectsResponse()
@@ -54,27 +54,27 @@ public class GetObjectsResponse : PlayFab.Internal.PlayFabResultCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_Entity)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_Entity)));
             System.IntPtr 
-                        __value = (*((System.IntPtr*)__fieldPtr));
+                        fieldValue = (*((System.IntPtr*)fieldPtr));
             PlayFab.DataModels.EntityKey 
-                        __result0;
+                        result;
             // An unset native reference comes back as null rather than a wrapper.
-            if (__value == default)
+            if (fieldValue == default)
             {
-                __result0 = null;
+                result = null;
             }
             else
             {
-                __result0 = new PlayFab.DataModels.EntityKey(__value);
+                result = new PlayFab.DataModels.EntityKey(fieldValue);
             }
-            return __result0;
+            return result;
         }
         set
         {
             System.IntPtr 
-                        __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((System.IntPtr)((byte*)__this + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_Entity))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_Entity))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -83,29 +83,29 @@ public class GetObjectsResponse : PlayFab.Internal.PlayFabResultCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_Objects)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_Objects)));
             System.IntPtr 
-                        __value = (*((System.IntPtr*)__fieldPtr));
+                        fieldValue = (*((System.IntPtr*)fieldPtr));
             Il2CppSystem.Collections.Generic.Dictionary<string, PlayFab.DataModels.ObjectResult> 
-                        __result0;
+                        result;
             // A missing dictionary returns null; each non-null read makes a new wrapper over the
             // same native dictionary, so edits through it change the response.
-            if (__value == default)
+            if (fieldValue == default)
             {
-                __result0 = null;
+                result = null;
             }
             else
             {
-                __result0 = new Il2CppSystem.Collections.Generic.Dictionary<string, PlayFab.DataModels.ObjectResult>(__value);
+                result = new Il2CppSystem.Collections.Generic.Dictionary<string, PlayFab.DataModels.ObjectResult>(fieldValue);
             }
-            return __result0;
+            return result;
         }
         set
         {
             System.IntPtr 
-                        __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier keeps the collector aware of the new dictionary reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((System.IntPtr)((byte*)__this + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_Objects))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_Objects))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -114,9 +114,9 @@ public class GetObjectsResponse : PlayFab.Internal.PlayFabResultCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_ProfileVersion)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.GetObjectsResponse.NativeFieldInfoPtr_ProfileVersion)));
             // Value field read in place at its offset; writes below overwrite the same four bytes.
-            return (*((int*)__fieldPtr));
+            return (*((int*)fieldPtr));
         }
         set
         {

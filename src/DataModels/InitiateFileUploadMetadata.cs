@@ -17,12 +17,12 @@ public class InitiateFileUploadMetadata : Il2CppSystem.Object
             this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.DataModels.InitiateFileUploadMetadata>.NativeClassPtr))
     {
         void** 
-                    __args = null;
+                    args = null;
         // Runs the native constructor on the new object; native failures are raised by the
         // following line.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.InitiateFileUploadMetadata.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var 
-                    __exception);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.InitiateFileUploadMetadata.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var 
+                    exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     static InitiateFileUploadMetadata()
@@ -46,18 +46,18 @@ public class InitiateFileUploadMetadata : Il2CppSystem.Object
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadMetadata.NativeFieldInfoPtr_FileName)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadMetadata.NativeFieldInfoPtr_FileName)));
             // Each read converts the native string into a new managed string, so repeated reads
             // allocate.
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged((*((System.IntPtr*)__fieldPtr)));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged((*((System.IntPtr*)fieldPtr)));
         }
         set
         {
             System.IntPtr 
-                        __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Each write allocates a native copy of the string and stores it through the write
             // barrier.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((System.IntPtr)((byte*)__this + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadMetadata.NativeFieldInfoPtr_FileName))), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadMetadata.NativeFieldInfoPtr_FileName))), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     
@@ -66,16 +66,16 @@ public class InitiateFileUploadMetadata : Il2CppSystem.Object
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadMetadata.NativeFieldInfoPtr_UploadUrl)));
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged((*((System.IntPtr*)__fieldPtr)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadMetadata.NativeFieldInfoPtr_UploadUrl)));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged((*((System.IntPtr*)fieldPtr)));
         }
         set
         {
             System.IntPtr 
-                        __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same rule as for the file name: a new native string is made and stored under the
             // write barrier.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((System.IntPtr)((byte*)__this + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadMetadata.NativeFieldInfoPtr_UploadUrl))), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadMetadata.NativeFieldInfoPtr_UploadUrl))), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

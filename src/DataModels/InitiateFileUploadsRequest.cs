@@ -20,12 +20,12 @@ public class InitiateFileUploadsRequest : PlayFab.Internal.PlayFabRequestCommon
             this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.DataModels.InitiateFileUploadsRequest>.NativeClassPtr))
     {
         void** 
-                    __args = null;
+                    args = null;
         // Runs the native parameterless constructor on the allocated object and rethrows any
         // native exception.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.InitiateFileUploadsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var 
-                    __exception);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.DataModels.InitiateFileUploadsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var 
+                    exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     static InitiateFileUploadsRequest()
@@ -50,28 +50,28 @@ public class InitiateFileUploadsRequest : PlayFab.Internal.PlayFabRequestCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_Entity)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_Entity)));
             System.IntPtr 
-                        __value = (*((System.IntPtr*)__fieldPtr));
+                        fieldValue = (*((System.IntPtr*)fieldPtr));
             PlayFab.DataModels.EntityKey 
-                        __result0;
+                        result;
             // A zero reference reads as null instead of wrapping a null pointer.
-            if (__value == default)
+            if (fieldValue == default)
             {
-                __result0 = null;
+                result = null;
             }
             else
             {
-                __result0 = new PlayFab.DataModels.EntityKey(__value);
+                result = new PlayFab.DataModels.EntityKey(fieldValue);
             }
-            return __result0;
+            return result;
         }
         set
         {
             System.IntPtr 
-                        __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier so the collector keeps the entity alive.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((System.IntPtr)((byte*)__this + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_Entity))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_Entity))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -80,29 +80,29 @@ public class InitiateFileUploadsRequest : PlayFab.Internal.PlayFabRequestCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_FileNames)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_FileNames)));
             System.IntPtr 
-                        __value = (*((System.IntPtr*)__fieldPtr));
+                        fieldValue = (*((System.IntPtr*)fieldPtr));
             Il2CppSystem.Collections.Generic.List<string> 
-                        __result0;
+                        result;
             // A missing list reads as null; a non-null list wraps the native one, so adding names
             // changes the request itself.
-            if (__value == default)
+            if (fieldValue == default)
             {
-                __result0 = null;
+                result = null;
             }
             else
             {
-                __result0 = new Il2CppSystem.Collections.Generic.List<string>(__value);
+                result = new Il2CppSystem.Collections.Generic.List<string>(fieldValue);
             }
-            return __result0;
+            return result;
         }
         set
         {
             System.IntPtr 
-                        __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The list reference is stored under the write barrier; null clears it.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((System.IntPtr)((byte*)__this + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_FileNames))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_FileNames))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -114,13 +114,13 @@ public class InitiateFileUploadsRequest : PlayFab.Internal.PlayFabRequestCommon
         get
         {
             System.IntPtr 
-                        __fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_ProfileVersion)));
+                        fieldPtr = ((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.DataModels.InitiateFileUploadsRequest.NativeFieldInfoPtr_ProfileVersion)));
             // The nullable struct is stored inline, so the field address is passed for boxing
             // instead of a dereferenced pointer.
             System.IntPtr 
-                        __value = __fieldPtr;
+                        fieldValue = fieldPtr;
             // The box is a copy, so changes to the returned value do not reach the request.
-            return new Il2CppSystem.Nullable<int>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, __value));
+            return new Il2CppSystem.Nullable<int>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, fieldValue));
         }
     }
 }

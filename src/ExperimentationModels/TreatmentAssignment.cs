@@ -26,22 +26,22 @@ namespace PlayFab.ExperimentationModels
             {
                 // The offset is fetched on every access, using the field handle resolved in the
                 // static constructor.
-                System.IntPtr __field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variables);
-                var __result_pointer = *(IntPtr*)__field;
-                global::Il2CppSystem.Collections.Generic.List<global::PlayFab.ExperimentationModels.Variable> __result = null;
+                System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variables);
+                var listPtr = *(IntPtr*)fieldPtr;
+                global::Il2CppSystem.Collections.Generic.List<global::PlayFab.ExperimentationModels.Variable> result = null;
                 // A zero field gives null. Otherwise every read builds a new wrapper, so two reads
                 // return distinct wrappers over the same native list.
-                if (__result_pointer != IntPtr.Zero)
-                    __result = new global::Il2CppSystem.Collections.Generic.List<global::PlayFab.ExperimentationModels.Variable>(__result_pointer);
-                return __result;
+                if (listPtr != IntPtr.Zero)
+                    result = new global::Il2CppSystem.Collections.Generic.List<global::PlayFab.ExperimentationModels.Variable>(listPtr);
+                return result;
             }
             set
             {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __field = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variables);
+                System.IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variables);
                 // Stored through the GC write barrier so the native collector sees the new
                 // reference. A null value writes zero and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, __field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -52,18 +52,18 @@ namespace PlayFab.ExperimentationModels
         {
             get
             {
-                System.IntPtr __field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variants);
-                var __result_pointer = *(IntPtr*)__field;
-                global::Il2CppSystem.Collections.Generic.List<string> __result = null;
-                if (__result_pointer != IntPtr.Zero)
-                    __result = new global::Il2CppSystem.Collections.Generic.List<string>(__result_pointer);
-                return __result;
+                System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variants);
+                var listPtr = *(IntPtr*)fieldPtr;
+                global::Il2CppSystem.Collections.Generic.List<string> result = null;
+                if (listPtr != IntPtr.Zero)
+                    result = new global::Il2CppSystem.Collections.Generic.List<string>(listPtr);
+                return result;
             }
             set
             {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __field = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variants);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, __field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variants);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -77,13 +77,13 @@ namespace PlayFab.ExperimentationModels
         [global::Il2CppInterop.Common.Attributes.CallerCount(2365)]
         public unsafe TreatmentAssignment() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TreatmentAssignment>.NativeClassPtr))
         {
-            System.IntPtr __exception;
-            System.IntPtr* __args = stackalloc System.IntPtr[0];
+            System.IntPtr exc;
+            System.IntPtr* args = stackalloc System.IntPtr[0];
             // The native object was already allocated in the this(...) chain. This call runs its
             // parameterless constructor with an empty argument array, and the next line rethrows
             // any native exception as a managed one.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static TreatmentAssignment()

@@ -20,18 +20,18 @@ namespace PlayFab.ExperimentationModels
         {
             get
             {
-                System.IntPtr __field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+                System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
                 // Each read converts the native string into a separate managed string, so the
                 // result is a copy of the native text.
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __field);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
             }
             set
             {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __field = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+                System.IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
                 // Each write allocates a native copy of value and stores it through the write
                 // barrier, so the native collector tracks the reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, __field, IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -42,14 +42,14 @@ namespace PlayFab.ExperimentationModels
         {
             get
             {
-                System.IntPtr __field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __field);
+                System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
             }
             set
             {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __field = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, __field, IL2CPP.ManagedStringToIl2Cpp(value));
+                System.IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -63,12 +63,12 @@ namespace PlayFab.ExperimentationModels
         [global::Il2CppInterop.Common.Attributes.CallerCount(2365)]
         public unsafe Variable() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Variable>.NativeClassPtr))
         {
-            System.IntPtr __exception;
-            System.IntPtr* __args = stackalloc System.IntPtr[0];
+            System.IntPtr exc;
+            System.IntPtr* args = stackalloc System.IntPtr[0];
             // Allocation happened in the this(...) chain. This call only runs the native
             // parameterless constructor, then surfaces any native exception.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static Variable()

@@ -33,11 +33,11 @@ public unsafe class GroupRole : Il2CppSystem.Object
     [CallerCount(2365), CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public GroupRole() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GroupRole>.NativeClassPtr))
     {
-        System.IntPtr __exception;
+        System.IntPtr exc;
         // The base call only allocated the object. This runs its parameterless constructor, and a
         // native exception is rethrown as a managed one.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public string RoleId
@@ -45,16 +45,16 @@ public unsafe class GroupRole : Il2CppSystem.Object
         get
         {
             // Reads the string reference at the field's runtime offset.
-            var __field = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RoleId));
-            return IL2CPP.Il2CppStringToManaged(__field);
+            var nativeString = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RoleId));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
 
         set
         {
-            var __ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier instead of a raw pointer write, so the collector
             // sees the new string this object now references.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__ptr, (IntPtr) ((byte*) __ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RoleId)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RoleId)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -62,14 +62,14 @@ public unsafe class GroupRole : Il2CppSystem.Object
     {
         get
         {
-            var __field = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RoleName));
-            return IL2CPP.Il2CppStringToManaged(__field);
+            var nativeString = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RoleName));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
 
         set
         {
-            var __ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__ptr, (IntPtr) ((byte*) __ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RoleName)), IL2CPP.ManagedStringToIl2Cpp(value));
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RoleName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -24,9 +24,9 @@ namespace PlayFab.GroupsModels
         public unsafe DeleteRoleRequest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DeleteRoleRequest>.NativeClassPtr))
         {
             IntPtr exc;
-            void** __args = null;
+            void** args = null;
             // Takes no arguments, so the argument block stays null.
-            IL2CPP.il2cpp_runtime_invoke(DeleteRoleRequest.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, __args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(DeleteRoleRequest.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
             // A native exception is caught in exc and rethrown here as a managed exception, so a
             // failed constructor never leaves a half-built wrapper unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -114,8 +114,8 @@ namespace PlayFab.GroupsModels
         public unsafe EmptyResponse() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EmptyResponse>.NativeClassPtr))
         {
             IntPtr exc;
-            void** __args = null;
-            IL2CPP.il2cpp_runtime_invoke(EmptyResponse.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, __args, out exc);
+            void** args = null;
+            IL2CPP.il2cpp_runtime_invoke(EmptyResponse.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static EmptyResponse()
@@ -145,8 +145,8 @@ namespace PlayFab.GroupsModels
         public unsafe EntityKey() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityKey>.NativeClassPtr))
         {
             IntPtr exc;
-            void** __args = null;
-            IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, __args, out exc);
+            void** args = null;
+            IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -193,10 +193,10 @@ namespace PlayFab.GroupsModels
                 // getter never runs on a zero pointer.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** __args = null;
+                void** args = null;
                 // Goes through the native getter method, unlike the backing-field property, so
                 // whatever the game's accessor does is applied.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_get_Id_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, __args, out exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_get_Id_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned native string pointer is converted to a new managed string.
                 return IL2CPP.Il2CppStringToManaged(ptr);
@@ -209,11 +209,11 @@ namespace PlayFab.GroupsModels
                 IntPtr exc;
                 // One stack slot holds the single string argument. It lives only for this call,
                 // which is enough because the native setter stores its own reference.
-                void** __args = stackalloc void*[1];
-                *__args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+                void** args = stackalloc void*[1];
+                *args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
                 // The native setter receives the converted string, so assigning twice creates two
                 // native strings.
-                IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_set_Id_Public_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, __args, out exc);
+                IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_set_Id_Public_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -226,8 +226,8 @@ namespace PlayFab.GroupsModels
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** __args = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_get_Type_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, __args, out exc);
+                void** args = null;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_get_Type_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -238,9 +238,9 @@ namespace PlayFab.GroupsModels
                 // Same null-object check as the Id setter, before the argument is built.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** __args = stackalloc void*[1];
-                *__args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_set_Type_Public_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, __args, out exc);
+                void** args = stackalloc void*[1];
+                *args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_set_Type_Public_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -281,8 +281,8 @@ namespace PlayFab.GroupsModels
         public unsafe EntityMemberRole() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityMemberRole>.NativeClassPtr))
         {
             IntPtr exc;
-            void** __args = null;
-            IL2CPP.il2cpp_runtime_invoke(EntityMemberRole.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, __args, out exc);
+            void** args = null;
+            IL2CPP.il2cpp_runtime_invoke(EntityMemberRole.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static EntityMemberRole()
@@ -369,8 +369,8 @@ namespace PlayFab.GroupsModels
         public unsafe EntityWithLineage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityWithLineage>.NativeClassPtr))
         {
             IntPtr exc;
-            void** __args = null;
-            IL2CPP.il2cpp_runtime_invoke(EntityWithLineage.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, __args, out exc);
+            void** args = null;
+            IL2CPP.il2cpp_runtime_invoke(EntityWithLineage.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static EntityWithLineage()

@@ -19,10 +19,10 @@ namespace PlayFab.MultiplayerModels
         public unsafe JoinMatchmakingTicketResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoinMatchmakingTicketResult>.NativeClassPtr))
         {
             IntPtr ret;
-            void** __args = stackalloc void*[0];
+            void** args = stackalloc void*[0];
             // The native constructor takes no arguments, so the argument block is empty. The
             // chained constructor has already allocated the object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, __args, out ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, args, out ret);
             // A native exception from the constructor is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }

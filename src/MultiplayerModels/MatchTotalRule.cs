@@ -33,12 +33,12 @@ public class MatchTotalRule : Il2CppSystem.Object
     {
         // The native .ctor takes no arguments, so the argument array is empty. The object is
         // allocated by il2cpp_object_new before this body runs.
-        System.IntPtr __exception;
-        System.IntPtr* __args = stackalloc System.IntPtr[0];
-        System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
+        System.IntPtr exc;
+        System.IntPtr* args = stackalloc System.IntPtr[0];
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         // A failure inside the native constructor is rethrown here as a managed exception rather
         // than being lost.
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     static MatchTotalRule ()
@@ -73,111 +73,111 @@ public class MatchTotalRule : Il2CppSystem.Object
     public unsafe PlayFab.MultiplayerModels.QueueRuleAttribute Attribute
     {
         get {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attribute);
-            System.IntPtr __field_intptr = *(System.IntPtr*) __field_ptr;
-            PlayFab.MultiplayerModels.QueueRuleAttribute __result0;
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attribute);
+            System.IntPtr fieldValue = *(System.IntPtr*) fieldPtr;
+            PlayFab.MultiplayerModels.QueueRuleAttribute result;
             // A zero native reference comes back as null instead of a wrapper around a null
             // pointer.
-            if (__field_intptr == System.IntPtr.Zero)
+            if (fieldValue == System.IntPtr.Zero)
             {
-                __result0 = null;
+                result = null;
             }
             else
             {
                 // Each read builds a new wrapper, so two reads of the same field are not
                 // reference-equal.
-                __result0 = new PlayFab.MultiplayerModels.QueueRuleAttribute(__field_intptr);
+                result = new PlayFab.MultiplayerModels.QueueRuleAttribute(fieldValue);
             }
-            return __result0;
+            return result;
         }
         set {
-            System.IntPtr __this_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the GC write barrier so the collector sees the new
             // reference. Writing the pointer directly would skip it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this_pointer, __this_pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attribute), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attribute), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
     public unsafe PlayFab.MultiplayerModels.MatchTotalRuleExpansion Expansion
     {
         get {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Expansion);
-            System.IntPtr __field_intptr = *(System.IntPtr*) __field_ptr;
-            PlayFab.MultiplayerModels.MatchTotalRuleExpansion __result0;
-            if (__field_intptr == System.IntPtr.Zero)
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Expansion);
+            System.IntPtr fieldValue = *(System.IntPtr*) fieldPtr;
+            PlayFab.MultiplayerModels.MatchTotalRuleExpansion result;
+            if (fieldValue == System.IntPtr.Zero)
             {
-                __result0 = null;
+                result = null;
             }
             else
             {
-                __result0 = new PlayFab.MultiplayerModels.MatchTotalRuleExpansion(__field_intptr);
+                result = new PlayFab.MultiplayerModels.MatchTotalRuleExpansion(fieldValue);
             }
-            return __result0;
+            return result;
         }
         set {
-            System.IntPtr __this_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this_pointer, __this_pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Expansion), IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Expansion), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
     public unsafe double Max
     {
         get {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Max);
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Max);
             // Doubles hold no references, so they are read and written in place with no barrier.
-            return *(double*) __field_ptr;
+            return *(double*) fieldPtr;
         }
         set {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Max);
-            *(double*) __field_ptr = value;
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Max);
+            *(double*) fieldPtr = value;
         }
     }
     
     public unsafe double Min
     {
         get {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Min);
-            return *(double*) __field_ptr;
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Min);
+            return *(double*) fieldPtr;
         }
         set {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Min);
-            *(double*) __field_ptr = value;
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Min);
+            *(double*) fieldPtr = value;
         }
     }
     
     public unsafe string Name
     {
         get {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
             // The native string is converted to a managed copy on every read.
-            return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __field_ptr);
+            return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
         }
         set {
-            System.IntPtr __this_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Each assignment allocates a new native string from the managed value.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this_pointer, __this_pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     
     public unsafe Il2CppSystem.Nullable<uint> SecondsUntilOptional
     {
         get {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondsUntilOptional);
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondsUntilOptional);
             // Boxing copies the nullable struct out of the field. Changing the returned value does
             // not change the rule. No setter is defined here.
-            return new Il2CppSystem.Nullable<uint>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<uint>>.NativeClassPtr, __field_ptr));
+            return new Il2CppSystem.Nullable<uint>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<uint>>.NativeClassPtr, fieldPtr));
         }
     }
     
     public unsafe double Weight
     {
         get {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight);
-            return *(double*) __field_ptr;
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight);
+            return *(double*) fieldPtr;
         }
         set {
-            System.IntPtr __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight);
-            *(double*) __field_ptr = value;
+            System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight);
+            *(double*) fieldPtr = value;
         }
     }
 }

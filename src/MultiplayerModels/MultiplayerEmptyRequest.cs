@@ -23,12 +23,12 @@ public class MultiplayerEmptyRequest : PlayFab.Internal.PlayFabRequestCommon
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 22292, RefRangeEnd = 22428, XrefRangeStart = 22292, XrefRangeEnd = 22428, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe MultiplayerEmptyRequest () : this (Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MultiplayerEmptyRequest>.NativeClassPtr))
     {
-        System.IntPtr __exception;
+        System.IntPtr exc;
         // The native constructor has no parameters, so an empty argument array is passed.
-        System.IntPtr* __args = stackalloc System.IntPtr[0];
-        System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
+        System.IntPtr* args = stackalloc System.IntPtr[0];
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         // A native constructor failure surfaces here as a managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     static MultiplayerEmptyRequest ()

@@ -22,11 +22,11 @@ public class GetContainerRegistryCredentialsRequest : PlayFab.Internal.PlayFabRe
     [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 0x0, MetadataInitTokenRva = 0x0, RefRangeEnd = 22428, RefRangeStart = 22292, XrefRangeEnd = 22428, XrefRangeStart = 22292)]
     public unsafe GetContainerRegistryCredentialsRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.MultiplayerModels.GetContainerRegistryCredentialsRequest>.NativeClassPtr))
     {
-        var __exception = System.IntPtr.Zero;
-        System.IntPtr* __args = null;
+        var exc = System.IntPtr.Zero;
+        System.IntPtr* args = null;
         // The chained constructor only allocates; this call runs the native constructor, and any
         // native exception it throws is rethrown as a managed one below.
-        System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -29,12 +29,12 @@ public class GetContainerRegistryCredentialsResponse : PlayFab.Internal.PlayFabR
     [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 0x0, MetadataInitTokenRva = 0x0, RefRangeEnd = 22428, RefRangeStart = 22292, XrefRangeEnd = 22428, XrefRangeStart = 22292)]
     public unsafe GetContainerRegistryCredentialsResponse() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.MultiplayerModels.GetContainerRegistryCredentialsResponse>.NativeClassPtr))
     {
-        var __exception = System.IntPtr.Zero;
-        System.IntPtr* __args = null;
+        var exc = System.IntPtr.Zero;
+        System.IntPtr* args = null;
         // Runs the native constructor on the object allocated by the chained constructor; a native
         // exception comes back through the out pointer and is rethrown below.
-        System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe string DnsName
@@ -43,25 +43,25 @@ public class GetContainerRegistryCredentialsResponse : PlayFab.Internal.PlayFabR
         {
             // Rejects a wrapper with no native object before any offset arithmetic is done on its
             // address.
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Field address is the object address plus this field's offset inside the native
             // object.
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DnsName));
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DnsName));
             // The native string is converted on every read, so the native field changes only
             // through the setter.
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*fieldPtr);
         }
 
         set
         {
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DnsName));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DnsName));
             // The caller's string is converted into a native string, and the field refers to that
             // native string.
-            System.IntPtr __value = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            System.IntPtr nativeString = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
             // Goes through the GC write barrier so the native collector tracks the new reference;
             // a plain pointer store would bypass it.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this_pointer, (System.IntPtr)__fieldPtr, __value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)fieldPtr, nativeString);
         }
     }
 
@@ -69,18 +69,18 @@ public class GetContainerRegistryCredentialsResponse : PlayFab.Internal.PlayFabR
     {
         get
         {
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
             // Converted like DnsName; each read yields a managed string built from the native one.
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*fieldPtr);
         }
 
         set
         {
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
-            System.IntPtr __value = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this_pointer, (System.IntPtr)__fieldPtr, __value);
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
+            System.IntPtr nativeString = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)fieldPtr, nativeString);
         }
     }
 
@@ -88,17 +88,17 @@ public class GetContainerRegistryCredentialsResponse : PlayFab.Internal.PlayFabR
     {
         get
         {
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username));
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*fieldPtr);
         }
 
         set
         {
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username));
-            System.IntPtr __value = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this_pointer, (System.IntPtr)__fieldPtr, __value);
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username));
+            System.IntPtr nativeString = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)fieldPtr, nativeString);
         }
     }
 }

@@ -26,31 +26,31 @@ public class GetMatchmakingQueueRequest : PlayFab.Internal.PlayFabRequestCommon
     [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 0x0, MetadataInitTokenRva = 0x0, RefRangeEnd = 22428, RefRangeStart = 22292, XrefRangeEnd = 22428, XrefRangeStart = 22292)]
     public unsafe GetMatchmakingQueueRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.MultiplayerModels.GetMatchmakingQueueRequest>.NativeClassPtr))
     {
-        var __exception = System.IntPtr.Zero;
-        System.IntPtr* __args = null;
+        var exc = System.IntPtr.Zero;
+        System.IntPtr* args = null;
         // Runs the native constructor on the freshly allocated object; a native exception is
         // rethrown as a managed one on the next line.
-        System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe string QueueName
     {
         get
         {
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName));
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*__fieldPtr);
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*fieldPtr);
         }
 
         set
         {
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field is located by its offset from the object's address, as in the getter.
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName));
-            System.IntPtr __value = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QueueName));
+            System.IntPtr nativeString = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
             // The write barrier keeps the native collector aware of the new string reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this_pointer, (System.IntPtr)__fieldPtr, __value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)fieldPtr, nativeString);
         }
     }
 }

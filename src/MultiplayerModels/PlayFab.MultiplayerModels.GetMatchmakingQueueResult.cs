@@ -22,34 +22,34 @@ public class GetMatchmakingQueueResult : PlayFab.Internal.PlayFabResultCommon
     [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 0x0, MetadataInitTokenRva = 0x0, RefRangeEnd = 22428, RefRangeStart = 22292, XrefRangeEnd = 22428, XrefRangeStart = 22292)]
     public unsafe GetMatchmakingQueueResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.MultiplayerModels.GetMatchmakingQueueResult>.NativeClassPtr))
     {
-        var __exception = System.IntPtr.Zero;
-        System.IntPtr* __args = null;
-        System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        var exc = System.IntPtr.Zero;
+        System.IntPtr* args = null;
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe PlayFab.MultiplayerModels.MatchmakingQueueConfig MatchmakingQueue
     {
         get
         {
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatchmakingQueue));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatchmakingQueue));
             // A zero field reads as null; otherwise every read makes a new wrapper, so two reads
             // give different wrapper objects over the same native object and should be compared by
             // pointer.
-            return ((*(nint*)__fieldPtr) == 0) ? null : new PlayFab.MultiplayerModels.MatchmakingQueueConfig(*__fieldPtr);
+            return ((*(nint*)fieldPtr) == 0) ? null : new PlayFab.MultiplayerModels.MatchmakingQueueConfig(*fieldPtr);
         }
 
         set
         {
-            nint __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __fieldPtr = (System.IntPtr*)((byte*)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatchmakingQueue));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* fieldPtr = (System.IntPtr*)((byte*)thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatchmakingQueue));
             // Unlike the NotNull conversion used for this object, a null value here becomes zero,
             // which clears the field.
-            System.IntPtr __value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            System.IntPtr valuePtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             // Only the pointer is stored, so later changes to the passed config show through this
             // result.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this_pointer, (System.IntPtr)__fieldPtr, __value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)fieldPtr, valuePtr);
         }
     }
 }

@@ -65,11 +65,11 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is copied into a new native string first, and that pointer is
 				// stored through the write barrier. A raw store of the pointer would hide the
 				// reference from the native GC.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Checksum)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Checksum)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -82,8 +82,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FileName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FileName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -154,8 +154,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -168,8 +168,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -235,11 +235,11 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Il2CppObjectBaseToPtr, unlike the NotNull form, lets a null dictionary through,
 				// so assigning null leaves a zero pointer in the field. The getter then turns that
 				// zero back into null.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildStatistics)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildStatistics)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -252,8 +252,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -266,8 +266,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -349,11 +349,11 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes go through the GC write barrier so the native collector sees the new
 				// reference. A plain pointer store could let the key be collected while this
 				// request still refers to it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
