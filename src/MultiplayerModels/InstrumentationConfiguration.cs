@@ -18,12 +18,12 @@ namespace PlayFab.MultiplayerModels
         [CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe InstrumentationConfiguration() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstrumentationConfiguration>.NativeClassPtr))
         {
-            IntPtr ret;
+            IntPtr exc;
             void** args = stackalloc void*[0];
             // The native constructor takes no arguments, so the argument block is empty. The
             // chained constructor has already allocated the native object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, args, out ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_ProcessesToMonitor;

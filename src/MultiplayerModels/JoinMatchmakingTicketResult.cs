@@ -18,13 +18,13 @@ namespace PlayFab.MultiplayerModels
         [CachedScanResults(RefRangeStart = 22292, RefRangeEnd = 22428, XrefRangeStart = 22292, XrefRangeEnd = 22428, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe JoinMatchmakingTicketResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoinMatchmakingTicketResult>.NativeClassPtr))
         {
-            IntPtr ret;
+            IntPtr exc;
             void** args = stackalloc void*[0];
             // The native constructor takes no arguments, so the argument block is empty. The
             // chained constructor has already allocated the object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, args, out ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, args, out exc);
             // A native exception from the constructor is rethrown here as a managed one.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

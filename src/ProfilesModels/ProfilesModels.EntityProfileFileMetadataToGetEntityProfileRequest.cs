@@ -17,11 +17,11 @@ namespace PlayFab.ProfilesModels
 		{
 			// The native constructor runs on the object allocated in the this(...) call. Without
 			// this step the native fields would stay zeroed, with no defaults set by the game
-			// code. Any exception thrown on the native side comes back in ret.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
+			// code. Any exception thrown on the native side comes back in exc.
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			// Raises the native exception as a managed one here, so a failed constructor cannot
 			// hand back an object that was only partly set up.
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		private static readonly nint NativeFieldInfoPtr_Checksum;
@@ -125,8 +125,8 @@ namespace PlayFab.ProfilesModels
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368)]
 		public unsafe EntityStatisticChildValue() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.ProfilesModels.EntityStatisticChildValue>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		private static readonly nint NativeFieldInfoPtr_ChildName;
@@ -198,8 +198,8 @@ namespace PlayFab.ProfilesModels
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368)]
 		public unsafe EntityStatisticValue() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.ProfilesModels.EntityStatisticValue>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		private static readonly nint NativeFieldInfoPtr_ChildStatistics;
@@ -309,8 +309,8 @@ namespace PlayFab.ProfilesModels
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 22292, RefRangeEnd = 22428, XrefRangeStart = 22292, XrefRangeEnd = 22428)]
 		public unsafe GetEntityProfileRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.ProfilesModels.GetEntityProfileRequest>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		private static readonly nint NativeFieldInfoPtr_DataAsObject;
