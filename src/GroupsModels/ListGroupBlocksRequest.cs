@@ -26,10 +26,10 @@ public class ListGroupBlocksRequest : PlayFab.Internal.PlayFabRequestCommon
 		// Receives any exception thrown by the native constructor; zero means it completed
 		// normally.
 		IntPtr num = default(IntPtr);
-		IntPtr* intPtrStored = null;
+		IntPtr* args = null;
 		// Runs the native parameterless constructor on the object allocated by the chained
 		// constructor, passing a null argument array because it takes no arguments.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtrStored, out num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -26,10 +26,10 @@ public class ListGroupBlocksResponse : PlayFab.Internal.PlayFabResultCommon
 	{
 		// Holds the native exception pointer, if any, raised by the constructor call below.
 		IntPtr num = default(IntPtr);
-		IntPtr* intPtrStored = null;
+		IntPtr* args = null;
 		// Invokes the native parameterless constructor on the freshly allocated object;
 		// RaiseExceptionIfNecessary rethrows any failure as a managed exception.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtrStored, out num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -25,10 +25,10 @@ public class ListGroupInvitationsRequest : PlayFab.Internal.PlayFabRequestCommon
 	{
 		// Receives the native exception pointer from the constructor call; zero means success.
 		IntPtr num = default(IntPtr);
-		IntPtr* intPtrStored = null;
+		IntPtr* args = null;
 		// Runs the native parameterless constructor with no argument array on the object allocated
 		// by the chained constructor.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtrStored, out num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -26,10 +26,10 @@ public class ListGroupInvitationsResponse : PlayFab.Internal.PlayFabResultCommon
 	{
 		// Collects any exception thrown natively by the constructor invoked below.
 		IntPtr num = default(IntPtr);
-		IntPtr* intPtrStored = null;
+		IntPtr* args = null;
 		// Calls the native parameterless constructor on the new object; a native failure is
 		// rethrown by the next line.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtrStored, out num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

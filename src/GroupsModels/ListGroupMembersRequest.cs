@@ -24,9 +24,9 @@ public class ListGroupMembersRequest : PlayFab.Internal.PlayFabRequestCommon
 	{
 		// Native exception pointer slot for the constructor call; zero means it succeeded.
 		IntPtr num = default(IntPtr);
-		IntPtr* intPtrStored = null;
+		IntPtr* args = null;
 		// Invokes the native parameterless constructor with a null argument array.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtrStored, out num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
