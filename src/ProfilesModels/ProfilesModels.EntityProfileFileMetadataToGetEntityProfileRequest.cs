@@ -17,11 +17,11 @@ namespace PlayFab.ProfilesModels
 		{
 			// The native constructor runs on the object allocated in the this(...) call. Without
 			// this step the native fields would stay zeroed, with no defaults set by the game
-			// code. Any exception thrown on the native side comes back in ret.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
+			// code. Any exception thrown on the native side comes back in exc.
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			// Raises the native exception as a managed one here, so a failed constructor cannot
 			// hand back an object that was only partly set up.
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		private static readonly nint NativeFieldInfoPtr_Checksum;
@@ -65,11 +65,11 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is copied into a new native string first, and that pointer is
 				// stored through the write barrier. A raw store of the pointer would hide the
 				// reference from the native GC.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Checksum)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Checksum)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -82,8 +82,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FileName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FileName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -125,8 +125,8 @@ namespace PlayFab.ProfilesModels
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368)]
 		public unsafe EntityStatisticChildValue() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.ProfilesModels.EntityStatisticChildValue>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		private static readonly nint NativeFieldInfoPtr_ChildName;
@@ -154,8 +154,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -168,8 +168,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -198,8 +198,8 @@ namespace PlayFab.ProfilesModels
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368)]
 		public unsafe EntityStatisticValue() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.ProfilesModels.EntityStatisticValue>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		private static readonly nint NativeFieldInfoPtr_ChildStatistics;
@@ -235,11 +235,11 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Il2CppObjectBaseToPtr, unlike the NotNull form, lets a null dictionary through,
 				// so assigning null leaves a zero pointer in the field. The getter then turns that
 				// zero back into null.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildStatistics)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildStatistics)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -252,8 +252,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Metadata)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -266,8 +266,8 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -309,8 +309,8 @@ namespace PlayFab.ProfilesModels
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 22292, RefRangeEnd = 22428, XrefRangeStart = 22292, XrefRangeEnd = 22428)]
 		public unsafe GetEntityProfileRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayFab.ProfilesModels.GetEntityProfileRequest>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		private static readonly nint NativeFieldInfoPtr_DataAsObject;
@@ -349,11 +349,11 @@ namespace PlayFab.ProfilesModels
 			}
 			set
 			{
-				var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes go through the GC write barrier so the native collector sees the new
 				// reference. A plain pointer store could let the key be collected while this
 				// request still refers to it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
