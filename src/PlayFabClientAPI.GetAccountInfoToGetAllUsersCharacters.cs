@@ -35,7 +35,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     // Reference stores go through the GC write barrier rather than a raw pointer
                     // write, so the collector sees the new reference; a plain store here could let
                     // the referenced object be collected or left unmarked.
@@ -47,7 +47,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    IntPtr pointer = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                     // SynchronizationContextRemover is copied out by value straight from the field
                     // slot, so changes to the returned copy do not reach the state machine until
                     // written back through the setter.
@@ -55,7 +55,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -65,7 +65,7 @@ namespace PlayFab
                 {
                     // This is the address of the awaiter inside the state machine, not a pointer
                     // stored in it; the awaiter is a value type laid out inline.
-                    IntPtr value = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                    IntPtr value = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
                     // Boxing copies the awaiter, so the returned wrapper is a snapshot and edits
                     // to it never reach the state machine's field.
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, value));
@@ -215,7 +215,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     // Assigning null stores a zero reference through the write barrier, clearing
                     // the field.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), Il2CppObjectBaseToPtr(value));
@@ -234,7 +234,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -249,7 +249,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -258,14 +258,14 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    IntPtr pointer = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                     // Same by-value copy as the account-info binding: read the struct, change it,
                     // and assign it back for the change to stick.
                     return *(PlayFabUtil.SynchronizationContextRemover*)(void*)pointer;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -273,7 +273,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                    IntPtr value = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, value));
                 }
             }
@@ -390,7 +390,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     // The write barrier is required for this reference store, as with the other
                     // reference fields.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), Il2CppObjectBaseToPtr(value));

@@ -23,7 +23,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             {
                 // Field offsets come from the runtime at each access rather than being fixed, so
                 // the wrapper keeps working if the native layout differs from the managed one.
-                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                 // Boxing copies the struct bytes at this address into a new heap object; the
                 // wrapper built next points at that copy, not at this field.
                 IntPtr obj = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.GetPlayFabIDsFromPSNAccountIDsResult>>>.NativeClassPtr, (IntPtr)pointer);
@@ -36,7 +36,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                 // Reference fields hold a raw object pointer; zero means the native field is null
                 // and is returned as a C# null instead of an empty wrapper.
                 IntPtr intPtr = *(IntPtr*)pointer;
@@ -44,7 +44,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference stores go through the GC write barrier so the IL2CPP collector sees
                 // the new reference; a plain pointer write could let the target be collected while
                 // still referenced.
@@ -56,13 +56,13 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                 IntPtr intPtr = *(IntPtr*)pointer;
                 return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
@@ -71,13 +71,13 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                 IntPtr intPtr = *(IntPtr*)pointer;
                 return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
@@ -86,14 +86,14 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 // This field is copied straight out of native memory by value, which relies on the
                 // managed struct having the same layout and size as the native one.
                 return *(PlayFabUtil.SynchronizationContextRemover*)pointer;
             }
             set
             {
-                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 *(PlayFabUtil.SynchronizationContextRemover*)pointer = value;
             }
         }
@@ -102,7 +102,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                void* pointer = ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
                 // Like the builder, the awaiter is handed out as a boxed copy, so awaiting or
                 // mutating it does not change the stored awaiter.
                 IntPtr obj = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)pointer);

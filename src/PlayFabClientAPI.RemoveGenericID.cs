@@ -45,14 +45,14 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___1__state));
+                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___1__state));
                 // Reads the value in place, so it reflects the current native state each time it
                 // is read.
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -63,7 +63,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___t__builder));
+                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___t__builder));
                 // The boxing uses the native class pointer registered for this exact generic
                 // builder type, which must already be resolved for the box to be valid.
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.RemoveGenericIDResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.RemoveGenericIDResult>>>.NativeClassPtr, ptr));
@@ -74,7 +74,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr_request));
+                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr_request));
                 nint ptr2 = *(nint*)ptr;
                 // A zero reference maps to null instead of a wrapper around address zero.
                 if (!(ptr2 == 0))
@@ -85,7 +85,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             }
             set
             {
-                nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the write barrier so the native collector tracks the new request
                 // reference; a null value stores zero.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr_request)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
@@ -96,7 +96,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr_extraHeaders));
+                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr_extraHeaders));
                 nint ptr2 = *(nint*)ptr;
                 // Returns null when no header dictionary is stored.
                 if (!(ptr2 == 0))
@@ -107,7 +107,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             }
             set
             {
-                nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier keeps the collector aware of the new dictionary reference.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr_extraHeaders)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
             }
@@ -117,7 +117,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr_customData));
+                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr_customData));
                 nint ptr2 = *(nint*)ptr;
                 // Returns null when no custom data is stored.
                 if (!(ptr2 == 0))
@@ -128,7 +128,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             }
             set
             {
-                nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the write barrier like the other reference fields; null clears
                 // the field.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr_customData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
@@ -139,14 +139,14 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___u__1));
+                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___u__1));
                 // Copies the struct out by value, which relies on its managed layout matching the
                 // native field.
                 return *((PlayFabUtil.SynchronizationContextRemover*)(void*)ptr);
             }
             set
             {
-                *((PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___u__1))) = value;
+                *((PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___u__1))) = value;
             }
         }
 
@@ -154,7 +154,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___u__2));
+                nint ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeFieldInfoPtr___u__2));
                 // Boxes a copy of the awaiter, so changing the returned wrapper leaves this state
                 // machine unchanged.
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, ptr));
@@ -205,7 +205,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             nint* intPtr = default(nint*);
             // The boxed object is unboxed first so the native method runs on the struct data
             // itself, which is what a value-type instance method expects.
-            nint exc = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr, out ptr);
+            nint exc = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
             // Rethrows any native exception as a managed one; without this, failures inside the
             // step would pass silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -221,7 +221,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             nint* ptr2 = stackalloc nint[1];
             *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)stateMachine);
             // Runs on the unboxed struct data, for the same reason as in MoveNext.
-            nint exc = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr2, out ptr);
+            nint exc = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.PlayFabClientAPI._RemoveGenericIDAsync_d__120.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }

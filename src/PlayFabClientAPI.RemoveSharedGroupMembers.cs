@@ -46,7 +46,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             nint* intPtr = default(nint*);
             // Unboxing gives the native method the struct data itself rather than the box around
             // it.
-            nint exc = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.PlayFabClientAPI._RemoveSharedGroupMembersAsync_d__121.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr, out ptr);
+            nint exc = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.PlayFabClientAPI._RemoveSharedGroupMembersAsync_d__121.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
             // Turns a native exception into a managed throw so failures reach the caller.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -60,7 +60,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             nint* ptr2 = stackalloc nint[1];
             *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)stateMachine);
             // Invoked on the unboxed struct data, as MoveNext is.
-            nint exc = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.PlayFabClientAPI._RemoveSharedGroupMembersAsync_d__121.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr2, out ptr);
+            nint exc = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.PlayFabClientAPI._RemoveSharedGroupMembersAsync_d__121.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }

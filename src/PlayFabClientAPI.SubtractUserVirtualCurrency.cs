@@ -44,7 +44,7 @@ namespace PlayFab
                 {
                     // The field offset is looked up at run time from the native field handle, so
                     // the managed layout never has to match the native one.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     SubtractUserVirtualCurrencyRequest result;
                     if (intPtr2 == IntPtr.Zero)
@@ -60,7 +60,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields are written through the garbage collector's write barrier
                     // so the native collector sees the new reference; a plain pointer store could
                     // let it miss the object. Passing null stores a zero pointer.
@@ -76,7 +76,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (intPtr2 == IntPtr.Zero)
@@ -90,7 +90,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -102,7 +102,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
@@ -116,7 +116,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -129,12 +129,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                     return *(PlayFabUtil.SynchronizationContextRemover*)(void*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
                     *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(void*)intPtr + num) = value;
                 }
@@ -148,7 +148,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                    IntPtr obj = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, obj));
                 }
             }

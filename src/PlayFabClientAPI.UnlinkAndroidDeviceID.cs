@@ -52,12 +52,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     *(int*)(void*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
@@ -71,7 +71,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                    IntPtr obj = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkAndroidDeviceIDResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlinkAndroidDeviceIDResult>>>.NativeClassPtr, obj));
                 }
             }
@@ -84,7 +84,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     UnlinkAndroidDeviceIDRequest result;
                     if (intPtr2 == IntPtr.Zero)
@@ -98,7 +98,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     // The write goes through the write barrier so the native collector tracks the
                     // stored request; null clears the field.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), Il2CppObjectBaseToPtr(value));
@@ -113,7 +113,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (intPtr2 == IntPtr.Zero)
@@ -127,7 +127,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     // As with request, the store goes through the write barrier so the collector
                     // keeps the dictionary alive.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), Il2CppObjectBaseToPtr(value));
@@ -141,7 +141,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
@@ -155,7 +155,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -167,12 +167,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                     return *(PlayFabUtil.SynchronizationContextRemover*)(void*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                     *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
                 }
             }
@@ -184,7 +184,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr obj = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                    IntPtr obj = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, obj));
                 }
             }
@@ -198,7 +198,7 @@ namespace PlayFab
                 IntPtr exc = default(IntPtr);
                 // The boxed wrapper is unboxed so the native method runs on the struct's own data
                 // in place and not on a copy; state changes made by the step persist.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 // A native exception comes back through exc and is rethrown here as a managed
                 // exception. The void return value is ignored.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -213,7 +213,7 @@ namespace PlayFab
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
                 IntPtr exc = default(IntPtr);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), intPtr, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

@@ -47,7 +47,7 @@ namespace PlayFab
                 // MoveNext has no parameters, so the argument array stays null.
                 void** args = default(void**);
                 IntPtr exc = default(IntPtr);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 // Any native exception reported in exc is raised here as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -63,7 +63,7 @@ namespace PlayFab
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
                 IntPtr exc = default(IntPtr);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), intPtr, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

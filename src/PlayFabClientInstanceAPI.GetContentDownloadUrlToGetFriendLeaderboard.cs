@@ -8,7 +8,7 @@ namespace PlayFab {
             /// </summary>
             public unsafe Il2CppSystem.Object customData {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetContentDownloadUrlAsync_d__33.NativeFieldInfoPtr_customData));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetContentDownloadUrlAsync_d__33.NativeFieldInfoPtr_customData));
                     nint objectPointer = *(nint*)fieldAddress;
                     Il2CppSystem.Object result;
                     if (objectPointer == 0) {
@@ -19,7 +19,7 @@ namespace PlayFab {
                     return result;
                 }
                 set {
-                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instancePointer, (nint)((byte*)instancePointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetContentDownloadUrlAsync_d__33.NativeFieldInfoPtr_customData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
@@ -28,11 +28,11 @@ namespace PlayFab {
             /// </summary>
             public unsafe PlayFabUtil.SynchronizationContextRemover __u__1 {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetContentDownloadUrlAsync_d__33.NativeFieldInfoPtr___u__1));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetContentDownloadUrlAsync_d__33.NativeFieldInfoPtr___u__1));
                     return *(PlayFabUtil.SynchronizationContextRemover*)fieldAddress;
                 }
                 set {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetContentDownloadUrlAsync_d__33.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetContentDownloadUrlAsync_d__33.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
             /// <summary>
@@ -40,7 +40,7 @@ namespace PlayFab {
             /// </summary>
             public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> __u__2 {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetContentDownloadUrlAsync_d__33.NativeFieldInfoPtr___u__2));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetContentDownloadUrlAsync_d__33.NativeFieldInfoPtr___u__2));
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, fieldAddress));
                 }
             }
@@ -71,7 +71,7 @@ namespace PlayFab {
                 // The native MoveNext runs on the value-type data, so it gets the unboxed pointer
                 // inside the box this wrapper holds, not the box itself. Its state changes then
                 // land in that same boxed instance and later reads of the fields below see them.
-                nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)arguments, out exception);
+                nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
                 // Any exception thrown on the native side comes back only through this out
                 // pointer. This call rethrows it as a managed exception; without it a failed step
                 // would return as if it had succeeded.
@@ -85,7 +85,7 @@ namespace PlayFab {
                 // lives on the stack, so it must not be kept past this call.
                 nint* arguments = stackalloc nint[1];
                 *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stateMachine);
-                nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)arguments, out exception);
+                nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static _GetCurrentGamesAsync_d__34() {
@@ -125,16 +125,16 @@ namespace PlayFab {
                 get {
                     // The offset is queried on each access rather than stored. The result is the
                     // address of the field inside the boxed instance.
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___1__state));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___1__state));
                     return *(int*)fieldAddress;
                 }
                 set {
-                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
             public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.CurrentGamesResult>> __t__builder {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___t__builder));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___t__builder));
                     // il2cpp_value_box copies the builder struct into a new box. Changes made
                     // through the returned object never reach the field, and there is no setter.
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.CurrentGamesResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.CurrentGamesResult>>>.NativeClassPtr, fieldAddress));
@@ -142,7 +142,7 @@ namespace PlayFab {
             }
             public unsafe PlayFab.ClientModels.CurrentGamesRequest request {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr_request));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr_request));
                     // A reference field stores an object pointer. Zero maps to null; any other
                     // value gets a fresh wrapper on every read, so two reads are never
                     // reference-equal even when they point to the same native object.
@@ -158,7 +158,7 @@ namespace PlayFab {
                 set {
                     // This is the NotNull form, so the wrapper itself must be backed by a native
                     // pointer; otherwise it throws before anything is written.
-                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The store goes through the GC write barrier so the collector sees the new
                     // reference; a plain pointer write could let the referenced object be
                     // collected or moved unnoticed. Passing null writes a zero pointer.
@@ -171,7 +171,7 @@ namespace PlayFab {
             /// </summary>
             public unsafe PlayFabClientInstanceAPI __4__this {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___4__this));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___4__this));
                     nint objectPointer = *(nint*)fieldAddress;
                     PlayFabClientInstanceAPI result;
                     if (objectPointer == 0) {
@@ -182,7 +182,7 @@ namespace PlayFab {
                     return result;
                 }
                 set {
-                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instancePointer, (nint)((byte*)instancePointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
@@ -192,7 +192,7 @@ namespace PlayFab {
             /// </summary>
             public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr_extraHeaders));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr_extraHeaders));
                     nint objectPointer = *(nint*)fieldAddress;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (objectPointer == 0) {
@@ -203,7 +203,7 @@ namespace PlayFab {
                     return result;
                 }
                 set {
-                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instancePointer, (nint)((byte*)instancePointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr_extraHeaders)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
@@ -213,7 +213,7 @@ namespace PlayFab {
             /// </summary>
             public unsafe Il2CppSystem.Object customData {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr_customData));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr_customData));
                     nint objectPointer = *(nint*)fieldAddress;
                     Il2CppSystem.Object result;
                     if (objectPointer == 0) {
@@ -224,25 +224,25 @@ namespace PlayFab {
                     return result;
                 }
                 set {
-                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instancePointer, (nint)((byte*)instancePointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr_customData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe PlayFabUtil.SynchronizationContextRemover __u__1 {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___u__1));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___u__1));
                     // The struct is copied directly out of native memory, so its managed layout
                     // must match the native one byte for byte. The setter writes it back the same
                     // way, without a write barrier.
                     return *(PlayFabUtil.SynchronizationContextRemover*)fieldAddress;
                 }
                 set {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
             public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> __u__2 {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___u__2));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetCurrentGamesAsync_d__34.NativeFieldInfoPtr___u__2));
                     // As with the builder, this returns a boxed copy of the awaiter, so changes to
                     // it do not reach the state machine.
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, fieldAddress));
@@ -273,7 +273,7 @@ namespace PlayFab {
                 nint* arguments = null;
                 // This is the same call as the other MoveNext. The pointer must be the unboxed
                 // data so native changes persist in this box.
-                nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetFriendLeaderboardAsync_d__35.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)arguments, out exception);
+                nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetFriendLeaderboardAsync_d__35.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -282,7 +282,7 @@ namespace PlayFab {
                 nint exception;
                 nint* arguments = stackalloc nint[1];
                 *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stateMachine);
-                nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetFriendLeaderboardAsync_d__35.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)arguments, out exception);
+                nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._GetFriendLeaderboardAsync_d__35.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static _GetFriendLeaderboardAsync_d__35() {
@@ -311,11 +311,11 @@ namespace PlayFab {
             /// </summary>
             public unsafe int __1__state {
                 get {
-                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetFriendLeaderboardAsync_d__35.NativeFieldInfoPtr___1__state));
+                    nint fieldAddress = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetFriendLeaderboardAsync_d__35.NativeFieldInfoPtr___1__state));
                     return *(int*)fieldAddress;
                 }
                 set {
-                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetFriendLeaderboardAsync_d__35.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetFriendLeaderboardAsync_d__35.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
         }

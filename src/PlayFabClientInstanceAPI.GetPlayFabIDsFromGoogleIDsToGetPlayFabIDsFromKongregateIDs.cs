@@ -51,11 +51,11 @@ namespace PlayFab
                     // Field address is the object's base pointer plus the runtime-reported offset;
                     // the offset is taken from the box, so it already accounts for the object
                     // header.
-                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___1__state));
+                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___1__state));
                     return *((int*)valuePointer);
                 }
                 // The state is a plain int written in place, so no write barrier is needed.
-                set => *((int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___1__state))) = value;
+                set => *((int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___1__state))) = value;
             }
             
             public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GetPlayFabIDsFromGoogleIDsResult>> __t__builder
@@ -63,7 +63,7 @@ namespace PlayFab
                 get
                 {
                     // The builder is a value type embedded in the state machine, not a reference.
-                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___t__builder));
+                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___t__builder));
                     // Boxing copies the builder, so changes made through the returned wrapper do
                     // not reach the state machine's own field.
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GetPlayFabIDsFromGoogleIDsResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GetPlayFabIDsFromGoogleIDsResult>>>.NativeClassPtr, valuePointer));
@@ -74,7 +74,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr_request));
+                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr_request));
                     // Reference fields hold a native object pointer; zero means the field is unset
                     // and maps to null.
                     nint fieldPointer = *((nint*)valuePointer);
@@ -82,7 +82,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference stores go through the GC write barrier so the native collector
                     // sees the new reference; writing the pointer directly could let the
                     // referenced object be collected. A null value stores zero.
@@ -94,7 +94,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___4__this));
+                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___4__this));
                     nint fieldPointer = *((nint*)valuePointer);
                     // Each read builds a fresh wrapper, so two reads give different managed
                     // objects for the same native instance.
@@ -102,7 +102,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(((byte*)num) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                 }
             }
@@ -114,13 +114,13 @@ namespace PlayFab
             {
                 get
                 {
-                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr_extraHeaders));
+                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr_extraHeaders));
                     nint fieldPointer = *((nint*)valuePointer);
                     return (fieldPointer == 0) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(fieldPointer);
                 }
                 set
                 {
-                    nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(((byte*)num) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr_extraHeaders)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                 }
             }
@@ -132,13 +132,13 @@ namespace PlayFab
             {
                 get
                 {
-                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr_customData));
+                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr_customData));
                     nint fieldPointer = *((nint*)valuePointer);
                     return (fieldPointer == 0) ? null : new Il2CppSystem.Object(fieldPointer);
                 }
                 set
                 {
-                    nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(((byte*)num) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr_customData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                 }
             }
@@ -151,12 +151,12 @@ namespace PlayFab
             {
                 get
                 {
-                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___u__1));
+                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___u__1));
                     // Returns a copy; changing the returned struct does not change the stored
                     // field.
                     return *((PlayFabUtil.SynchronizationContextRemover*)valuePointer);
                 }
-                set => *((PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___u__1))) = value;
+                set => *((PlayFabUtil.SynchronizationContextRemover*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___u__1))) = value;
             }
             
             /// <summary>
@@ -167,7 +167,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___u__2));
+                    nint valuePointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetPlayFabIDsFromGoogleIDsAsync_d__56.NativeFieldInfoPtr___u__2));
                     // Boxing copies the awaiter out of the state machine at the time of the read.
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, valuePointer));
                 }

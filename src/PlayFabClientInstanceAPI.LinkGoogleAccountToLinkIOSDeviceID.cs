@@ -35,7 +35,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             // Value-type methods expect a pointer to the raw struct data, not to its box. Unboxing
             // first makes the native method see the fields at the offsets it was compiled for. The
             // return value is unused because the method returns void.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             // Turns a native exception into a managed one here, so callers never continue after a
             // failed native call as if it had succeeded.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -87,12 +87,12 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___1__state));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___1__state));
                 return *(int*)((void*)value);
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -104,7 +104,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___t__builder));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___t__builder));
                 // il2cpp_value_box copies the bytes at the field address into a new box. The
                 // result is a snapshot of the field, not a live view of it.
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.LinkGoogleAccountResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.LinkGoogleAccountResult>>>.NativeClassPtr, value));
@@ -119,7 +119,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_request));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_request));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 // A zero pointer maps to null, so callers can test for a missing request without
                 // touching native memory.
@@ -127,7 +127,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through il2cpp_gc_wbarrier_set_field so the collector sees the new
                 // reference. Assigning null writes a zero pointer, because Il2CppObjectBaseToPtr
                 // is used here rather than the NotNull variant.
@@ -143,13 +143,13 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___4__this));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___4__this));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 return (intPtr == (IntPtr)0) ? null : new PlayFabClientInstanceAPI(intPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
@@ -162,13 +162,13 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_extraHeaders));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_extraHeaders));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
@@ -181,13 +181,13 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_customData));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_customData));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
@@ -200,12 +200,12 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___u__1));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___u__1));
                 return *(PlayFabUtil.SynchronizationContextRemover*)((void*)value);
             }
             set
             {
-                *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___u__1)) = value;
+                *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___u__1)) = value;
             }
         }
 
@@ -216,7 +216,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___u__2));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___u__2));
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, value));
             }
         }
@@ -253,7 +253,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             void** ptr = null;
             // Unboxed for the same reason as in SetStateMachine: value-type methods take the raw
             // struct address.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             // Exceptions thrown inside the native step surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -266,7 +266,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             // Holds the single argument slot, as in the Google variant.
             void** ptr = stackalloc void*[(int)(UIntPtr)1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -302,12 +302,12 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___1__state));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___1__state));
                 return *(int*)((void*)value);
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -318,7 +318,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___t__builder));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___t__builder));
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.LinkIOSDeviceIDResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.LinkIOSDeviceIDResult>>>.NativeClassPtr, value));
             }
         }
@@ -331,13 +331,13 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr_request));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr_request));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 return (intPtr == (IntPtr)0) ? null : new PlayFab.ClientModels.LinkIOSDeviceIDRequest(intPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
@@ -349,13 +349,13 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___4__this));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___4__this));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 return (intPtr == (IntPtr)0) ? null : new PlayFabClientInstanceAPI(intPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }

@@ -22,7 +22,7 @@ namespace PlayFab
                 // The struct is boxed on the managed side, so the native method must get the
                 // unboxed data pointer; passing the box itself would make the call read the object
                 // header as the struct's fields.
-                IL2CPP.il2cpp_runtime_invoke(_StartGameAsync_d__136.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(_StartGameAsync_d__136.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 // A native exception comes back through exc instead of unwinding into managed
                 // code; this rethrows it here so a failure is not silently dropped.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,11 +60,11 @@ namespace PlayFab
                 {
                     // The state field is read in place at its native offset on every access, so
                     // the value always reflects the latest native write.
-                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___1__state));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -75,7 +75,7 @@ namespace PlayFab
                     // Value-type fields live inline, so this takes the field's address rather than
                     // dereferencing it; the box then holds a copy, and changes made through the
                     // returned builder do not write back into this state machine.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___t__builder));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___t__builder));
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.StartGameResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.StartGameResult>>>.NativeClassPtr, intPtr));
                 }
             }
@@ -86,12 +86,12 @@ namespace PlayFab
                 {
                     // A zero pointer in the field means the native reference is null, and it maps
                     // to a managed null instead of a wrapper around address zero.
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr_request));
                     return (intPtr == IntPtr.Zero) ? null : new StartGameRequest(intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields are stored through the GC write barrier so the native
                     // collector sees the new reference; a plain pointer write could let it free
                     // the object still held here. Assigning null stores a zero pointer.
@@ -103,12 +103,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___4__this));
                     return (intPtr == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Same barrier rule as for request; the instance this call belongs to is kept
                     // reachable only through this store.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -119,12 +119,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr_extraHeaders));
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // A null dictionary is stored as zero, and the getter then returns null, not
                     // an empty dictionary.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -135,12 +135,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr_customData));
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Any native object may be stored here; it is held as a plain object
                     // reference, through the barrier like the other reference fields.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -153,11 +153,11 @@ namespace PlayFab
                 {
                     // This struct is read and written directly at the field offset, so its managed
                     // layout must match the native one byte for byte.
-                    return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___u__1));
+                    return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___u__1));
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -167,7 +167,7 @@ namespace PlayFab
                 {
                     // As with the builder, the awaiter is boxed from a copy of the inline field,
                     // so it is read-only from here, which is why no setter is offered.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___u__2));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartGameAsync_d__136.NativeFieldInfoPtr___u__2));
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, intPtr));
                 }
             }
@@ -208,7 +208,7 @@ namespace PlayFab
                 IntPtr* intPtr = null;
                 // MoveNext takes no arguments, so a null argument array is passed; it resumes the
                 // purchase call from wherever its state field says it stopped.
-                IL2CPP.il2cpp_runtime_invoke(_StartPurchaseAsync_d__137.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(_StartPurchaseAsync_d__137.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -221,7 +221,7 @@ namespace PlayFab
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
                 // The unboxed pointer is needed for the same reason as in the game session type:
                 // the native method works on the struct data, not on its box.
-                IL2CPP.il2cpp_runtime_invoke(_StartPurchaseAsync_d__137.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(_StartPurchaseAsync_d__137.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -252,11 +252,11 @@ namespace PlayFab
             {
                 get
                 {
-                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr___1__state));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -266,7 +266,7 @@ namespace PlayFab
                 {
                     // The builder is returned as a boxed copy of the inline field; writes through
                     // it do not reach the native state machine.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr___t__builder));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr___t__builder));
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.StartPurchaseResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.StartPurchaseResult>>>.NativeClassPtr, intPtr));
                 }
             }
@@ -275,13 +275,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr_request));
                     // A zero pointer maps to null rather than to a wrapper over address zero.
                     return (intPtr == IntPtr.Zero) ? null : new StartPurchaseRequest(intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Written through the GC write barrier so the native collector tracks the
                     // stored request; null stores a zero pointer.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -292,12 +292,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr___4__this));
                     return (intPtr == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Same barrier rule as request; the owning API instance stays reachable
                     // through this field.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -308,12 +308,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr_extraHeaders));
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // A null dictionary is stored as zero and reads back as null, not as an empty
                     // dictionary.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(_StartPurchaseAsync_d__137.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));

@@ -199,7 +199,7 @@ public partial class PlayFabClientInstanceAPI : Object
 		{
 			// Value-type methods take a pointer to the unboxed data, so the boxed object is
 			// unboxed first. The call then works on the native struct in place, not on a copy.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out var exc);
 			// A native exception thrown inside MoveNext is raised here as a managed exception, so
 			// a failed step does not pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -216,7 +216,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)stateMachine)
 			};
 			// Runs on the unboxed struct data, the same as MoveNext.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)array, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)array, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

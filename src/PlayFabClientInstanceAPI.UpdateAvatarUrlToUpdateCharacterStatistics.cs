@@ -28,7 +28,7 @@ namespace PlayFab
                     // field; the offset already includes the object header because the instance is
                     // boxed.
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateAvatarUrlAsync_d__158.NativeFieldInfoPtr_extraHeaders
                         )
@@ -50,7 +50,7 @@ namespace PlayFab
                     // Reference stores go through the write barrier so the native garbage
                     // collector sees the new reference; a plain pointer write could let the
                     // collector miss it.
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Passing null stores a zero reference, since the non-throwing pointer
                     // conversion is used for the value while the NotNull one is used only for
                     // this.
@@ -72,7 +72,7 @@ namespace PlayFab
                     // Same offset arithmetic as extraHeaders; customData is carried through
                     // untyped, so any native object can sit here.
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateAvatarUrlAsync_d__158.NativeFieldInfoPtr_customData
                         )
@@ -89,7 +89,7 @@ namespace PlayFab
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(
                         intPtr,
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
@@ -110,7 +110,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(_UpdateAvatarUrlAsync_d__158.NativeFieldInfoPtr___u__1)
                     );
                     // Returns a copy; changing the returned struct does not touch the native field
@@ -121,7 +121,7 @@ namespace PlayFab
                 set
                 {
                     *(PlayFabUtil.SynchronizationContextRemover*)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(_UpdateAvatarUrlAsync_d__158.NativeFieldInfoPtr___u__1)
                     ) = value;
                 }
@@ -137,7 +137,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(_UpdateAvatarUrlAsync_d__158.NativeFieldInfoPtr___u__2)
                     );
                     // Boxing copies the bytes at the field address into a new native object, so
@@ -183,7 +183,7 @@ namespace PlayFab
                 // header as fields.
                 IL2CPP.il2cpp_runtime_invoke(
                     _UpdateCharacterDataAsync_d__159.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)),
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                     ptr,
                     out intPtr
                 );
@@ -211,7 +211,7 @@ namespace PlayFab
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
                 IL2CPP.il2cpp_runtime_invoke(
                     _UpdateCharacterDataAsync_d__159.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)),
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                     (void**)ptr,
                     out intPtr
                 );
@@ -297,7 +297,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr___1__state
                         )
@@ -308,7 +308,7 @@ namespace PlayFab
                 set
                 {
                     *(int*)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr___1__state
                         )
@@ -326,7 +326,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr___t__builder
                         )
@@ -349,7 +349,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr_request
                         )
@@ -364,7 +364,7 @@ namespace PlayFab
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(
                         intPtr,
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
@@ -384,7 +384,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr___4__this
                         )
@@ -399,7 +399,7 @@ namespace PlayFab
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(
                         intPtr,
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
@@ -416,7 +416,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr_extraHeaders
                         )
@@ -431,7 +431,7 @@ namespace PlayFab
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(
                         intPtr,
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
@@ -448,7 +448,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr_customData
                         )
@@ -463,7 +463,7 @@ namespace PlayFab
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(
                         intPtr,
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
@@ -483,7 +483,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr___u__1
                         )
@@ -494,7 +494,7 @@ namespace PlayFab
                 set
                 {
                     *(PlayFabUtil.SynchronizationContextRemover*)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr___u__1
                         )
@@ -511,7 +511,7 @@ namespace PlayFab
                 get
                 {
                     IntPtr intPtr = (IntPtr)(
-                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)
+                        (byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr___u__2
                         )
@@ -574,7 +574,7 @@ namespace PlayFab
                 void** ptr = null;
                 IL2CPP.il2cpp_runtime_invoke(
                     _UpdateCharacterStatisticsAsync_d__160.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)),
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                     ptr,
                     out intPtr
                 );
@@ -601,7 +601,7 @@ namespace PlayFab
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
                 IL2CPP.il2cpp_runtime_invoke(
                     _UpdateCharacterStatisticsAsync_d__160.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)),
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                     (void**)ptr,
                     out intPtr
                 );

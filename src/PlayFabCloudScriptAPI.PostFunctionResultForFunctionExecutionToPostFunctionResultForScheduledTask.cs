@@ -10,7 +10,7 @@ namespace PlayFab
                 {
                     // The field lives inline in the native struct, so its address is the boxed
                     // object's base pointer plus the offset IL2CPP reports for the field.
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForFunctionExecutionAsync_d__9.NativeFieldInfoPtr___u__2));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForFunctionExecutionAsync_d__9.NativeFieldInfoPtr___u__2));
                     // The awaiter is a value type, so the bytes at that address are boxed into a
                     // new native object; the wrapper returned is a copy, and changes made through
                     // it never reach this state machine.
@@ -118,13 +118,13 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___1__state));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___1__state));
                     // Plain int field, read straight from memory with no boxing.
                     return *(int*)b;
                 }
                 set
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___1__state));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___1__state));
                     *(int*)b = value;
                 }
             }
@@ -136,7 +136,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___t__builder));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___t__builder));
                     // Only a snapshot, so calling SetResult or SetException on it has no effect on
                     // the task the native caller awaits.
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>>.NativeClassPtr, b));
@@ -146,7 +146,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_request));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_request));
                     // The field holds a reference, so the value stored at the offset is the object
                     // pointer itself.
                     nint intPtr = *(nint*)b;
@@ -177,7 +177,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_extraHeaders));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_extraHeaders));
                     // Same null-to-zero rule as request: a missing header dictionary comes back as
                     // null.
                     nint intPtr = *(nint*)b;
@@ -202,7 +202,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_customData));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_customData));
                     // The value is wrapped as a plain object whatever its real native type is, so
                     // callers must cast it themselves to reach type-specific members.
                     nint intPtr = *(nint*)b;
@@ -231,14 +231,14 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___u__1));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___u__1));
                     // The raw cast only works while the managed struct layout matches the native
                     // one byte for byte.
                     return *(PlayFabUtil.SynchronizationContextRemover*)b;
                 }
                 set
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___u__1));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___u__1));
                     *(PlayFabUtil.SynchronizationContextRemover*)b = value;
                 }
             }
@@ -250,7 +250,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___u__2));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr___u__2));
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, b));
                 }
             }
@@ -315,12 +315,12 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr___1__state));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr___1__state));
                     return *(int*)b;
                 }
                 set
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr___1__state));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr___1__state));
                     *(int*)b = value;
                 }
             }
@@ -328,7 +328,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr___t__builder));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr___t__builder));
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>>.NativeClassPtr, b));
                 }
             }
@@ -340,7 +340,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr_request));
+                    nint b = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr_request));
                     nint intPtr = *(nint*)b;
                     PlayFab.CloudScriptModels.PostFunctionResultForScheduledTaskRequest result;
                     if (intPtr == 0)

@@ -17,12 +17,12 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr___1__state));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr___1__state));
 				return *(int*)pointer;
 			}
 			set
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr___1__state));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr___1__state));
 				*(int*)pointer = value;
 			}
 		}
@@ -36,7 +36,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				var ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) +
+				var ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                  (nint)IL2CPP.il2cpp_field_get_offset(
 					                  NativeFieldInfoPtr___t__builder));
 				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(
@@ -55,7 +55,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr_request));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr_request));
 				IntPtr intPtr = *(nint*)pointer;
 				return (intPtr == IntPtr.Zero) ? null : new PostFunctionResultForScheduledTaskRequest(intPtr);
 			}
@@ -63,7 +63,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			// reference. Writing the pointer straight into memory would skip that.
 			set
 			{
-				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A null value stores a zero pointer, which the getter then returns as null.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)),
@@ -75,13 +75,13 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				IntPtr intPtr = *(nint*)pointer;
 				return (intPtr == IntPtr.Zero) ? null : new PlayFabCloudScriptInstanceAPI(intPtr);
 			}
 			set
 			{
-				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)),
 					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -92,7 +92,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) +
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                        (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				IntPtr intPtr = *(nint*)pointer;
 				return (intPtr == IntPtr.Zero)
@@ -101,7 +101,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			}
 			set
 			{
-				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)),
 					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -112,14 +112,14 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) +
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                        (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				IntPtr intPtr = *(nint*)pointer;
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}
 			set
 			{
-				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)),
 					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -134,12 +134,12 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr___u__1));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr___u__1));
 				return *(PlayFabUtil.SynchronizationContextRemover*)pointer;
 			}
 			set
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr___u__1));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_PostFunctionResultForScheduledTaskAsync_d__14.NativeFieldInfoPtr___u__1));
 				*(PlayFabUtil.SynchronizationContextRemover*)pointer = value;
 			}
 		}
@@ -152,7 +152,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				var ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) +
+				var ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                  (nint)IL2CPP.il2cpp_field_get_offset(
 					                  NativeFieldInfoPtr___u__2));
 				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP

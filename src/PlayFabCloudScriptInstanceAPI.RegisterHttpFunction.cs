@@ -39,12 +39,12 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___1__state));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___1__state));
 				return *(int*)pointer;
 			}
 			set
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___1__state));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___1__state));
 				*(int*)pointer = value;
 			}
 		}
@@ -57,7 +57,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				var ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) +
+				var ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                  (nint)IL2CPP.il2cpp_field_get_offset(
 					                  NativeFieldInfoPtr___t__builder));
 				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.CloudScriptModels.EmptyResult>>(
@@ -75,14 +75,14 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr_request));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr_request));
 				IntPtr intPtr = *(nint*)pointer;
 				return (intPtr == IntPtr.Zero) ? null : new RegisterHttpFunctionRequest(intPtr);
 			}
 			// Goes through the write barrier so the collector keeps track of the stored reference.
 			set
 			{
-				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)),
 					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -93,13 +93,13 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___4__this));
+				void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_RegisterHttpFunctionAsync_d__15.NativeFieldInfoPtr___4__this));
 				IntPtr intPtr = *(nint*)pointer;
 				return (intPtr == IntPtr.Zero) ? null : new PlayFabCloudScriptInstanceAPI(intPtr);
 			}
 			set
 			{
-				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)),
 					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -119,7 +119,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			// MoveNext takes no arguments, so a null argument array is passed.
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), ptr, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -134,7 +134,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
 			// Both calls pass the unboxed address, so the native method works on the struct fields
 			// in place and not on a boxed copy.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), ptr, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

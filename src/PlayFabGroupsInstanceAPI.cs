@@ -186,7 +186,7 @@ namespace PlayFab
             // This throws at once if the wrapper has no native object behind it, before any
             // argument is marshalled. Its result is discarded, because the invoke call below
             // converts this again.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native method takes no parameters, so no argument array is built and a null
             // array is passed.
             var args = (void**)null;
@@ -212,7 +212,7 @@ namespace PlayFab
         {
             // This fails fast on a detached wrapper. The call has no return value, so only the
             // exception check follows the invoke.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var args = (void**)null;
             IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ForgetAllCredentials_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
             // A failure inside the native credential reset surfaces here as a managed exception.
@@ -229,7 +229,7 @@ namespace PlayFab
             MetadataInitFlagRva = 53623368L)]
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> AcceptGroupApplicationAsync(AcceptGroupApplicationRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The three slots always follow the native order: request, customData, extraHeaders.
             // The optional arguments that default to null go across as zero pointers, which the
             // native method reads as "not supplied".
@@ -271,7 +271,7 @@ namespace PlayFab
             MetadataInitFlagRva = 53623369L)]
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> AcceptGroupInvitationAsync(AcceptGroupInvitationRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // These slots use the same request, customData, extraHeaders order as the other
             // request wrappers. A null request is passed through unchanged, and rejecting it is
             // left to the native method.
@@ -309,7 +309,7 @@ namespace PlayFab
             MetadataInitFlagRva = 53623370L)]
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> AddMembersAsync(AddMembersRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The argument order is the same as the other wrappers. Changing it would feed the
             // headers dictionary into the customData slot without any compile-time error.
             var args = stackalloc IntPtr[3]
@@ -345,7 +345,7 @@ namespace PlayFab
             MetadataInitFlagRva = 53623371L)]
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<ApplyToGroupResponse>> ApplyToGroupAsync(ApplyToGroupRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // This method returns a typed ApplyToGroupResponse result. The argument layout is
             // still the same three slots.
             var args = stackalloc IntPtr[3]
@@ -383,7 +383,7 @@ namespace PlayFab
             MetadataInitFlagRva = 53623372L)]
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> BlockEntityAsync(BlockEntityRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The slot order is the same as the other request wrappers.
             var args = stackalloc IntPtr[3]
             {
@@ -418,7 +418,7 @@ namespace PlayFab
             MetadataInitFlagRva = 53623373L)]
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<EmptyResponse>> ChangeMemberRoleAsync(ChangeMemberRoleRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The slot order is the same as the other request wrappers.
             var args = stackalloc IntPtr[3]
             {
@@ -453,7 +453,7 @@ namespace PlayFab
             MetadataInitFlagRva = 53623374L)]
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlayFabResult<CreateGroupResponse>> CreateGroupAsync(CreateGroupRequest request, Il2CppSystem.Object customData = null, Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders = null)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The slot order is the same as the other request wrappers. A null customData or
             // extraHeaders goes across as a zero pointer.
             var args = stackalloc IntPtr[3]

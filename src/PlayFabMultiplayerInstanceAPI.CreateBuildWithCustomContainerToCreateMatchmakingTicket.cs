@@ -25,7 +25,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint val = Marshal.ReadIntPtr(IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithCustomContainerAsync_d__11.NativeFieldInfoPtr_customData)));
                     // A zero pointer in the field maps to null; any other value gets a fresh
                     // wrapper each time, so two reads do not return the same managed instance.
@@ -33,7 +33,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields are written through the GC write barrier so the collector
                     // sees the new reference; a plain pointer store could let the object be
                     // collected or left untracked.
@@ -45,7 +45,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The synchronization context remover is read by raw pointer from the field
                     // offset, which assumes its managed layout matches the native one byte for
                     // byte.
@@ -53,7 +53,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     *(PlayFabUtil.SynchronizationContextRemover*)(void*)IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithCustomContainerAsync_d__11.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
@@ -62,7 +62,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The awaiter is a value type, so this boxes a copy of the field; changes made
                     // through the returned wrapper do not reach the state machine, which is why
                     // there is no setter.
@@ -106,7 +106,7 @@ namespace PlayFab
                 // MoveNext runs on the unboxed struct data, so the native step mutates this boxed
                 // copy in place; passing the boxed pointer would point the method at the object
                 // header instead of the fields.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(_CreateBuildWithManagedContainerAsync_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(_CreateBuildWithManagedContainerAsync_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // A native exception comes back through the out pointer rather than as a managed
                 // throw, so this check is what surfaces it; removing it would let failures pass
                 // silently.
@@ -125,7 +125,7 @@ namespace PlayFab
                 // SetStateMachine is also invoked on the unboxed field data, with the state
                 // machine passed as a single native object pointer through the one-slot argument
                 // array.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(_CreateBuildWithManagedContainerAsync_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(_CreateBuildWithManagedContainerAsync_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -168,14 +168,14 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The state field is a plain 32-bit integer read at the field offset, so no
                     // barrier or boxing is needed.
                     return Marshal.ReadInt32(IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___1__state)));
                 }
                 set
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Writing the state directly changes which step the next MoveNext resumes at;
                     // setting a value the native step does not expect is not checked here.
                     Marshal.WriteInt32(IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___1__state)), value);
@@ -186,7 +186,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The builder is returned as a boxed copy; calling builder methods on it acts
                     // on the copy, not on the builder stored in this state machine.
                     return new AsyncTaskMethodBuilder<PlayFabResult<CreateBuildWithManagedContainerResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<CreateBuildWithManagedContainerResponse>>>.NativeClassPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___t__builder))));
@@ -197,7 +197,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint val = Marshal.ReadIntPtr(IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_request)));
                     // Each read wraps the pointer anew, so reference equality between reads is not
                     // preserved; zero maps to null.
@@ -205,7 +205,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The write barrier is required for storing an object reference into a managed
                     // heap object; a null value stores a zero pointer and clears the field.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
@@ -216,7 +216,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint val = Marshal.ReadIntPtr(IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___4__this)));
                     // The owning API instance is read back as a new wrapper per call, or null when
                     // the field is zero.
@@ -224,7 +224,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                 }
             }
@@ -233,7 +233,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint val = Marshal.ReadIntPtr(IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_extraHeaders)));
                     // Zero yields null; otherwise a new dictionary wrapper over the same native
                     // dictionary is returned, so edits through it change the state machine's
@@ -242,7 +242,7 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                 }
             }
@@ -251,13 +251,13 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint val = Marshal.ReadIntPtr(IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_customData)));
                     return (val == 0) ? null : new Il2CppSystem.Object(val);
                 }
                 set
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                 }
             }
@@ -266,14 +266,14 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Raw pointer read at the native field offset; this depends on the managed
                     // struct having the same size and layout as the native field.
                     return *(PlayFabUtil.SynchronizationContextRemover*)(void*)IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___u__1));
                 }
                 set
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     *(PlayFabUtil.SynchronizationContextRemover*)(void*)IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
@@ -282,7 +282,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                    nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Boxing copies the awaiter out of the struct, so the result is a snapshot and
                     // writes to it are not seen by the native state machine.
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___u__2))));
@@ -320,7 +320,7 @@ namespace PlayFab
                 IntPtr intPtr;
                 // As in the managed-container state machine, the step runs against the unboxed
                 // struct so state changes land in this boxed instance.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(_CreateMatchmakingTicketAsync_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(_CreateMatchmakingTicketAsync_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // Native exceptions are reported only through the out pointer, so this call is
                 // required to raise them in managed code.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -335,7 +335,7 @@ namespace PlayFab
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)stateMachine);
                 // The single argument slot carries the state machine pointer; the instance
                 // argument is the unboxed field data, not the box.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(_CreateMatchmakingTicketAsync_d__13.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(_CreateMatchmakingTicketAsync_d__13.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }

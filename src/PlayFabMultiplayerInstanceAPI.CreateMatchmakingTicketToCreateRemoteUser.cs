@@ -46,7 +46,7 @@ namespace PlayFab
                     // Each accessor resolves the wrapper to its native pointer and adds the
                     // field's offset to it, so reads and writes go straight to the native object's
                     // storage.
-                    intPtr0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr0 = (nint) ((((byte*)intPtr0 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___1__state))));
                     // The int is read in place. A new value written natively shows up on the next
                     // read, and nothing is cached on the managed side.
@@ -56,7 +56,7 @@ namespace PlayFab
                 set
                 {
                     nint intPtr1;
-                    intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr1 = (nint) ((((byte*)intPtr1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___1__state))));
                     *(int*)intPtr1 = value;
                     return;
@@ -73,7 +73,7 @@ namespace PlayFab
                     nint boxed;
                     // The builder is a value type, so the read works on the bytes at the field's
                     // address.
-                    intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr3 = (nint) ((((byte*)intPtr2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___t__builder))));
                     // Boxing copies the builder out of the field, so the returned wrapper is a
                     // snapshot. Changes made through it do not reach this state machine.
@@ -91,7 +91,7 @@ namespace PlayFab
                     nint intPtr5;
                     PlayFab.MultiplayerModels.CreateMatchmakingTicketRequest result6;
                     nint intPtr7;
-                    intPtr4 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr4 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr5 = (nint) ((((byte*)intPtr4 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_request))));
                     // The field holds an object reference. A stored zero is returned as null
                     // instead of being wrapped.
@@ -108,7 +108,7 @@ namespace PlayFab
                     nint intPtr6;
                     nint intPtr7;
                     // The receiver must not be null. The value assigned below may be null.
-                    intPtr6 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr6 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr7 = (nint) ((((byte*)intPtr6 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_request))));
                     // Reference fields are set through the GC write barrier so the collector sees
                     // the new reference. A raw pointer store here could leave the new object
@@ -126,7 +126,7 @@ namespace PlayFab
                     nint intPtr9;
                     PlayFabMultiplayerInstanceAPI result10;
                     nint intPtr11;
-                    intPtr8 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr8 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr9 = (nint) ((((byte*)intPtr8 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___4__this))));
                     intPtr11 = *(nint*)intPtr9;
                     if (intPtr11 == 0) return null;
@@ -139,7 +139,7 @@ namespace PlayFab
                 {
                     nint intPtr10;
                     nint intPtr11;
-                    intPtr10 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr10 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr11 = (nint) ((((byte*)intPtr10 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___4__this))));
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr10, intPtr11, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     return;
@@ -154,7 +154,7 @@ namespace PlayFab
                     nint intPtr13;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result14;
                     nint intPtr15;
-                    intPtr12 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr12 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr13 = (nint) ((((byte*)intPtr12 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_extraHeaders))));
                     intPtr15 = *(nint*)intPtr13;
                     if (intPtr15 == 0) return null;
@@ -167,7 +167,7 @@ namespace PlayFab
                 {
                     nint intPtr14;
                     nint intPtr15;
-                    intPtr14 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr14 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr15 = (nint) ((((byte*)intPtr14 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_extraHeaders))));
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr14, intPtr15, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     return;
@@ -182,7 +182,7 @@ namespace PlayFab
                     nint intPtr17;
                     Il2CppSystem.Object result18;
                     nint intPtr19;
-                    intPtr16 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr16 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr17 = (nint) ((((byte*)intPtr16 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_customData))));
                     intPtr19 = *(nint*)intPtr17;
                     if (intPtr19 == 0) return null;
@@ -195,7 +195,7 @@ namespace PlayFab
                 {
                     nint intPtr18;
                     nint intPtr19;
-                    intPtr18 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr18 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr19 = (nint) ((((byte*)intPtr18 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_customData))));
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr18, intPtr19, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                     return;
@@ -209,7 +209,7 @@ namespace PlayFab
                     nint intPtr20;
                     nint intPtr21;
                     PlayFabUtil.SynchronizationContextRemover result22;
-                    intPtr20 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr20 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr21 = (nint) ((((byte*)intPtr20 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__1))));
                     // The value is copied out by dereferencing the field's address, with no
                     // boxing, so the caller gets a copy and not a view.
@@ -220,7 +220,7 @@ namespace PlayFab
                 {
                     nint intPtr22;
                     nint intPtr23;
-                    intPtr22 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr22 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr23 = (nint) ((((byte*)intPtr22 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__1))));
                     *(PlayFabUtil.SynchronizationContextRemover*)intPtr23 = value;
                     return;
@@ -235,7 +235,7 @@ namespace PlayFab
                     nint intPtr25;
                     Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> result26;
                     nint boxed;
-                    intPtr24 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr24 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr25 = (nint) ((((byte*)intPtr24 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___u__2))));
                     // Like the builder, the awaiter is boxed from the field, so the result is a
                     // copy. There is no setter, so this field cannot be changed through this
@@ -303,7 +303,7 @@ namespace PlayFab
                     nint intPtr26;
                     nint intPtr27;
                     int result28;
-                    intPtr26 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr26 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr27 = (nint) ((((byte*)intPtr26 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___1__state))));
                     // The progress state is read in place, so it can change between reads while
                     // the operation runs.
@@ -314,7 +314,7 @@ namespace PlayFab
                 {
                     nint intPtr28;
                     nint intPtr29;
-                    intPtr28 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr28 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr29 = (nint) ((((byte*)intPtr28 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___1__state))));
                     *(int*)intPtr29 = value;
                     return;
@@ -329,7 +329,7 @@ namespace PlayFab
                     nint intPtr31;
                     Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.MultiplayerModels.CreateRemoteUserResponse>> result32;
                     nint boxed;
-                    intPtr30 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr30 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr31 = (nint) ((((byte*)intPtr30 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___t__builder))));
                     // Boxing copies the builder, so completing the task through this wrapper does
                     // not act on the live field.
@@ -347,7 +347,7 @@ namespace PlayFab
                     nint intPtr33;
                     PlayFab.MultiplayerModels.CreateRemoteUserRequest result34;
                     nint intPtr35;
-                    intPtr32 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr32 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr33 = (nint) ((((byte*)intPtr32 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_request))));
                     // A zero reference is returned as null and not wrapped.
                     intPtr35 = *(nint*)intPtr33;
@@ -359,7 +359,7 @@ namespace PlayFab
                 {
                     nint intPtr34;
                     nint intPtr35;
-                    intPtr34 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr34 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr35 = (nint) ((((byte*)intPtr34 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_request))));
                     // A write barrier keeps the collector aware of the new request reference.
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr34, intPtr35, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
@@ -375,7 +375,7 @@ namespace PlayFab
                     nint intPtr37;
                     PlayFabMultiplayerInstanceAPI result38;
                     nint intPtr39;
-                    intPtr36 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr36 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr37 = (nint) ((((byte*)intPtr36 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___4__this))));
                     intPtr39 = *(nint*)intPtr37;
                     if (intPtr39 == 0) return null;
@@ -387,7 +387,7 @@ namespace PlayFab
                 {
                     nint intPtr38;
                     nint intPtr39;
-                    intPtr38 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr38 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr39 = (nint) ((((byte*)intPtr38 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___4__this))));
                     // The owner reference is stored through the write barrier, like the other
                     // reference fields.
@@ -404,7 +404,7 @@ namespace PlayFab
                     nint intPtr41;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result42;
                     nint intPtr43;
-                    intPtr40 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr40 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr41 = (nint) ((((byte*)intPtr40 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_extraHeaders))));
                     intPtr43 = *(nint*)intPtr41;
                     // A null result means no headers dictionary is attached.
@@ -416,7 +416,7 @@ namespace PlayFab
                 {
                     nint intPtr42;
                     nint intPtr43;
-                    intPtr42 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    intPtr42 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr43 = (nint) ((((byte*)intPtr42 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_extraHeaders))));
                     // Null is accepted here and clears the reference. Only the receiver is
                     // required to be non-null.

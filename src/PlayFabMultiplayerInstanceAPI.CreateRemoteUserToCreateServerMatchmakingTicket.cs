@@ -13,7 +13,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_customData));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_customData));
 				nint val = *(nint*)fieldPtr;
 				// A zero pointer means the native field holds no object; wrapping it would make a
 				// wrapper around address zero, so null is returned instead.
@@ -27,7 +27,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			{
 				// The owner must be non-null, but the assigned value may be null, which stores a
 				// zero pointer.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the GC write barrier so the native
 				// collector sees the new reference; a plain pointer store could let the referenced
 				// object be collected while still held here.
@@ -39,14 +39,14 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___u__1));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___u__1));
 				// This value type is read by a raw copy of its bytes, so the managed layout must
 				// match the native one exactly.
 				return *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
 			}
 			set
 			{
-				*(PlayFabUtil.SynchronizationContextRemover*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___u__1)) = value;
+				*(PlayFabUtil.SynchronizationContextRemover*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___u__1)) = value;
 			}
 		}
 
@@ -54,7 +54,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___u__2));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___u__2));
 				// The awaiter is a native value type, so the getter boxes a fresh copy of the
 				// field's bytes; changes made through the returned wrapper never reach this state
 				// machine.
@@ -97,7 +97,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___1__state));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___1__state));
 				// The native async state: by the usual async pattern, -1 while running or before
 				// the first await, a non-negative value at a suspended await, and -2 once
 				// finished. Writing it by hand changes where the next MoveNext resumes.
@@ -105,7 +105,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			}
 			set
 			{
-				*(int*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -113,7 +113,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___t__builder));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___t__builder));
 				// The builder is boxed as a copy like the awaiters, so calling methods on the
 				// returned builder does not advance or complete the task held in this state
 				// machine.
@@ -125,7 +125,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_request));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_request));
 				nint val = *(nint*)fieldPtr;
 				if (val == 0)
 				{
@@ -135,7 +135,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
@@ -147,7 +147,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___4__this));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___4__this));
 				nint val = *(nint*)fieldPtr;
 				if (val == 0)
 				{
@@ -157,7 +157,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
@@ -169,7 +169,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_extraHeaders));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_extraHeaders));
 				nint val = *(nint*)fieldPtr;
 				if (val == 0)
 				{
@@ -179,7 +179,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
@@ -191,7 +191,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_customData));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_customData));
 				nint val = *(nint*)fieldPtr;
 				if (val == 0)
 				{
@@ -201,7 +201,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
@@ -210,12 +210,12 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___u__1));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___u__1));
 				return *(PlayFabUtil.SynchronizationContextRemover*)fieldPtr;
 			}
 			set
 			{
-				*(PlayFabUtil.SynchronizationContextRemover*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___u__1)) = value;
+				*(PlayFabUtil.SynchronizationContextRemover*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___u__1)) = value;
 			}
 		}
 
@@ -223,7 +223,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___u__2));
+				nint fieldPtr = (nint)((byte*)(void*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___u__2));
 				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, fieldPtr));
 			}
 		}
@@ -236,7 +236,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			// The native method expects the unboxed value-type data, so the boxed object is
 			// unboxed first; passing the box itself would make MoveNext run on the box header
 			// instead of the fields.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerBackfillTicketAsync_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerBackfillTicketAsync_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			// A managed exception thrown inside the native step comes back through num rather than
 			// propagating; without this check a failed step would return silently.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -251,7 +251,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			// argument.
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerBackfillTicketAsync_d__15.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)obj, out num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerBackfillTicketAsync_d__15.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -316,7 +316,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			nint num = default(nint);
 			// Same as the backfill step: runs on the unboxed data, and native exceptions are
 			// rethrown after the call returns.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerMatchmakingTicketAsync_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerMatchmakingTicketAsync_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -329,7 +329,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			*obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
 			// Passes the argument array built above; a null stateMachine arrives as a zero
 			// pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerMatchmakingTicketAsync_d__16.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)obj, out num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerMatchmakingTicketAsync_d__16.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}

@@ -9,7 +9,7 @@ namespace PlayFab.AdminModels
         {
             nint exceptionPtr;
             nint* args = null;
-            nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AddLocalizedNewsResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exceptionPtr);
+            nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AddLocalizedNewsResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

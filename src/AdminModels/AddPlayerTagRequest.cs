@@ -21,7 +21,7 @@ namespace PlayFab.AdminModels
             IntPtr exception;
             // Allocation alone does not construct the object, so this runs the native
             // parameterless constructor on it with no arguments.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)(IntPtr*)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -51,12 +51,12 @@ namespace PlayFab.AdminModels
                 // The field address is the native object pointer plus the offset the runtime
                 // reports for PlayFabId, and the native string there is converted to a managed
                 // string.
-                IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
+                IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
             }
             set
             {
-                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Store through the runtime's write barrier so the native garbage collector
                 // records the new string reference; a plain pointer write could leave it
                 // untracked.
@@ -68,12 +68,12 @@ namespace PlayFab.AdminModels
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagName));
+                IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagName));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
             }
             set
             {
-                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }

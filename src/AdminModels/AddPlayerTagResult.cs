@@ -19,7 +19,7 @@ namespace PlayFab.AdminModels
             IntPtr exception;
             // Runs the native constructor on the object just allocated, and the next line rethrows
             // any native exception as a managed one.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)(IntPtr*)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

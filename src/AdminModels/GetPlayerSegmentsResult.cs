@@ -15,7 +15,7 @@ public class GetPlayerSegmentsResult : PlayFab.Internal.PlayFabResultCommon
         {
             // Field address is the native object's base pointer plus the field offset resolved in
             // the static constructor.
-            nint nativeObjectPointer = (nint)(((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this))) + ((int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Segments)));
+            nint nativeObjectPointer = (nint)(((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Segments)));
             nint objectPointer = *(nint*)nativeObjectPointer;
             // A zero pointer means the native field is unset and maps to null. Otherwise a new
             // wrapper is built on every read, so two reads are not reference-equal.
@@ -23,7 +23,7 @@ public class GetPlayerSegmentsResult : PlayFab.Internal.PlayFabResultCommon
         }
         set
         {
-            nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this));
+            nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the write barrier so the native collector sees the new
             // reference. That is why the owning object is passed along with the field address.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)(((byte*)(nint)nativeObjectPointer) + ((int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Segments))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -38,7 +38,7 @@ public class GetPlayerSegmentsResult : PlayFab.Internal.PlayFabResultCommon
         nint* args = null;
         // il2cpp_object_new only allocates, so the native parameterless constructor is run here.
         // It takes no arguments, hence the null argument array.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

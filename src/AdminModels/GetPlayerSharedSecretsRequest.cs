@@ -15,7 +15,7 @@ public class GetPlayerSharedSecretsRequest : PlayFab.Internal.PlayFabRequestComm
         nint* args = null;
         // Runs the native parameterless constructor on the object just allocated, because
         // allocation alone does not run it.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Any exception raised by the native constructor comes back through the out value and is
         // rethrown here as a managed one.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

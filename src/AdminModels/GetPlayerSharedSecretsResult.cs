@@ -14,7 +14,7 @@ public class GetPlayerSharedSecretsResult : PlayFab.Internal.PlayFabResultCommon
         get
         {
             // Offset is added to the object's base address to reach the SharedSecrets slot.
-            nint nativeObjectPointer = (nint)(((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this))) + ((int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SharedSecrets)));
+            nint nativeObjectPointer = (nint)(((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SharedSecrets)));
             nint objectPointer = *(nint*)nativeObjectPointer;
             // Zero maps to null. Any other value gets a fresh wrapper per read, so compare lists
             // by content, not by reference.
@@ -22,7 +22,7 @@ public class GetPlayerSharedSecretsResult : PlayFab.Internal.PlayFabResultCommon
         }
         set
         {
-            nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this));
+            nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier keeps the native collector aware of the stored list. Writing the
             // raw pointer into the slot would bypass it.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)(((byte*)(nint)nativeObjectPointer) + ((int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SharedSecrets))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -37,7 +37,7 @@ public class GetPlayerSharedSecretsResult : PlayFab.Internal.PlayFabResultCommon
         nint* args = null;
         // Allocation does not initialise the object; the native constructor is invoked here with
         // no arguments.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows a native constructor exception as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -57,12 +57,12 @@ namespace PlayFab.AdminModels
                 IntPtr nativeFieldInfoPtr_Id = NameIdentifier.NativeFieldInfoPtr_Id;
                 // The field offset is looked up on every access and added to the object's base
                 // address to reach the stored string pointer.
-                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_Id));
+                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_Id));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier tells the garbage collector about the new string reference.
                 // Storing the pointer directly could let the collector miss it and free the
                 // string.
@@ -76,12 +76,12 @@ namespace PlayFab.AdminModels
             get
             {
                 IntPtr nativeFieldInfoPtr_Name = NameIdentifier.NativeFieldInfoPtr_Name;
-                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_Name));
+                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_Name));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NameIdentifier.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }

@@ -21,7 +21,7 @@ public class GetCharacterLeaderboardResult : PlayFabResultCommon
 		{
 			// The field offset is looked up at run time from the handle resolved in the static
 			// constructor, so it follows the native layout.
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Leaderboard);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Leaderboard);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Il2CppSystem.Collections.Generic.List<CharacterLeaderboardEntry> result;
 			// A zero native pointer becomes null rather than a wrapper around address zero.
@@ -37,7 +37,7 @@ public class GetCharacterLeaderboardResult : PlayFabResultCommon
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			// The write barrier keeps the native garbage collector aware of the stored reference.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Leaderboard), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
@@ -49,7 +49,7 @@ public class GetCharacterLeaderboardResult : PlayFabResultCommon
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetCharacterLeaderboardResult>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -18,12 +18,12 @@ public class GetCharacterStatisticsRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			// The managed string is converted to a native string before storing, and the barrier
 			// reports the new reference to the collector.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -38,7 +38,7 @@ public class GetCharacterStatisticsRequest : PlayFabRequestCommon
 		IntPtr exception = default(IntPtr);
 		// Runs the native parameterless constructor on the object just allocated. The argument
 		// array is null because it takes none.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
 		// A nonzero exception slot means the native constructor threw, and that exception is
 		// rethrown here on the managed side.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -18,7 +18,7 @@ public class GetCharacterStatisticsResult : PlayFabResultCommon
 	{
 		get
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterStatistics);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterStatistics);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Il2CppSystem.Collections.Generic.Dictionary<string, int> result;
 			// The getter returns null when the native field is unset, so callers must check before
@@ -35,7 +35,7 @@ public class GetCharacterStatisticsResult : PlayFabResultCommon
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			// Assigning null stores a zero pointer, which the getter then reports as null.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterStatistics), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
@@ -48,7 +48,7 @@ public class GetCharacterStatisticsResult : PlayFabResultCommon
 	{
 		IntPtr exception = default(IntPtr);
 		// The exception slot starts at zero and is filled only if the native constructor throws.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -18,14 +18,14 @@ public class GetContentDownloadUrlResult : PlayFabResultCommon
 	{
 		get
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_URL);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_URL);
 			// The native field is read on every access, so writes made on the native side show up
 			// on the next read.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			// A barrier is needed because the string stored here is a native heap object.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_URL), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
@@ -37,7 +37,7 @@ public class GetContentDownloadUrlResult : PlayFabResultCommon
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetContentDownloadUrlResult>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

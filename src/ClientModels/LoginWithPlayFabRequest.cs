@@ -29,7 +29,7 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldValue = *(IntPtr*)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoRequestParameters));
 			// A zero pointer maps to null, and any other pointer gets a new wrapper on each read,
 			// so two reads need not be the same managed object.
@@ -38,7 +38,7 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores go through the GC write barrier so the native collector sees the new
 			// reference; a plain pointer write could let it be missed.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoRequestParameters)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -49,13 +49,13 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password)));
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -64,13 +64,13 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TitleId)));
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TitleId)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -79,13 +79,13 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username)));
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -98,7 +98,7 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 		IntPtr exception;
 		// The native object is allocated first and then its own constructor runs on it, so field
 		// defaults come from the game side.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Turns a native exception from the constructor into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

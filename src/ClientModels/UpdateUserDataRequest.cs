@@ -42,7 +42,7 @@ public class UpdateUserDataRequest : PlayFabRequestCommon
         get
         {
             // A field's address is the object's base pointer plus the field's offset.
-            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
             System.IntPtr val = *(System.IntPtr*)(void*)value;
             // A zero pointer means the native field is unset, so null is returned instead of a
             // wrapper around nothing.
@@ -50,7 +50,7 @@ public class UpdateUserDataRequest : PlayFabRequestCommon
         }
         set
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A null value stores zero and clears the field.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -61,13 +61,13 @@ public class UpdateUserDataRequest : PlayFabRequestCommon
     {
         get
         {
-            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeysToRemove);
+            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeysToRemove);
             System.IntPtr val = *(System.IntPtr*)(void*)value;
             return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<string>(val);
         }
         set
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored the same way as Data: barrier write, and null clears the list.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeysToRemove), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
@@ -80,7 +80,7 @@ public class UpdateUserDataRequest : PlayFabRequestCommon
     {
         get
         {
-            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Permission);
+            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Permission);
             // The field holds the nullable struct inline rather than a pointer. Its bytes at the
             // field address are boxed into a native object for the wrapper.
             return new Il2CppSystem.Nullable<UserDataPermission>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<UserDataPermission>>.NativeClassPtr, value));
@@ -101,7 +101,7 @@ public class UpdateUserDataRequest : PlayFabRequestCommon
     {
         IntPtr exc;
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

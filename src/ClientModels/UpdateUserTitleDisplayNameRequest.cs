@@ -32,7 +32,7 @@ public class UpdateUserTitleDisplayNameRequest : PlayFabRequestCommon
     {
         get
         {
-            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName);
+            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName);
             // The field holds a pointer to a native string, converted here into a managed copy on
             // each read.
             return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)value);
@@ -42,7 +42,7 @@ public class UpdateUserTitleDisplayNameRequest : PlayFabRequestCommon
             // The managed text is first turned into a native string. Its pointer is then stored
             // with a write barrier so the collector tracks it.
             IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName), intPtr);
         }
     }
@@ -65,7 +65,7 @@ public class UpdateUserTitleDisplayNameRequest : PlayFabRequestCommon
     {
         IntPtr exc;
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -32,7 +32,7 @@ public class UpdateUserTitleDisplayNameResult : PlayFabResultCommon
     {
         get
         {
-            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName);
+            System.IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName);
             // Dereferences the stored native string pointer and converts it to a managed string.
             return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)value);
         }
@@ -41,7 +41,7 @@ public class UpdateUserTitleDisplayNameResult : PlayFabResultCommon
             // Conversion happens before the store, so the field only ever receives a native string
             // pointer. The barrier keeps the native GC aware of it.
             IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName), intPtr);
         }
     }
@@ -64,7 +64,7 @@ public class UpdateUserTitleDisplayNameResult : PlayFabResultCommon
     {
         IntPtr exc;
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

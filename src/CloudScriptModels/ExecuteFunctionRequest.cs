@@ -46,7 +46,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 			nint num = default(nint);
 			// Exceptions thrown inside the native getter come back through num and are rethrown as
 			// managed exceptions on the next line, before the result is used.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entity_Public_get_EntityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entity_Public_get_EntityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr = val;
 			// A null native reference becomes a managed null; any other pointer gets a new wrapper
@@ -62,7 +62,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 			// the stack.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Entity_Public_set_Void_EntityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Entity_Public_set_Void_EntityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -74,7 +74,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 		get
 		{
 			nint num = default(nint);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FunctionName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FunctionName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -85,7 +85,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FunctionName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FunctionName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -97,7 +97,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 		get
 		{
 			nint num = default(nint);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FunctionParameter_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FunctionParameter_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr = val;
 			// The parameter is wrapped as a plain object whatever its native type, so callers must
@@ -111,7 +111,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FunctionParameter_Public_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FunctionParameter_Public_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -122,7 +122,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 		get
 		{
 			nint num = default(nint);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GeneratePlayStreamEvent_Public_get_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GeneratePlayStreamEvent_Public_get_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native call returns the nullable boxed, and that boxed pointer is wrapped
 			// directly.
@@ -134,7 +134,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GeneratePlayStreamEvent_Public_set_Void_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GeneratePlayStreamEvent_Public_set_Void_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -145,7 +145,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExecuteFunctionRequest>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -189,7 +189,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 			// The field address is the object's native pointer plus the offset the runtime reports
 			// for the backing field, and the slot holds a reference, so one dereference gives the
 			// EntityKey pointer.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Entity_k__BackingField));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Entity_k__BackingField));
 			nint num2 = *(nint*)num;
 			// A zero slot means the field is unset and maps to null instead of a wrapper around a
 			// null pointer.
@@ -197,7 +197,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores go through the GC write barrier rather than a raw pointer write so the native
 			// collector sees the new reference; a null value stores a null reference and clears
 			// the field.
@@ -209,14 +209,14 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FunctionName_k__BackingField));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FunctionName_k__BackingField));
 			// The string slot is converted to a managed string on every read, so each read builds
 			// a new managed copy.
 			return IL2CPP.Il2CppStringToManaged(*(nint*)num);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The managed string is converted to a new native string before the barrier store;
 			// later changes to the managed side never reach the field.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FunctionName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -227,13 +227,13 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FunctionParameter_k__BackingField));
+			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FunctionParameter_k__BackingField));
 			nint num2 = *(nint*)num;
 			return (num2 == 0) ? null : new Il2CppSystem.Object(num2);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FunctionParameter_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -242,7 +242,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			nint obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GeneratePlayStreamEvent_k__BackingField));
+			nint obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GeneratePlayStreamEvent_k__BackingField));
 			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, obj));
 		}
 	}

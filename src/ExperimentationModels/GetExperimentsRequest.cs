@@ -33,7 +33,7 @@ public class GetExperimentsRequest : PlayFab.Internal.PlayFabRequestCommon
         System.IntPtr* args = null;
         // The native parameterless constructor runs on the object allocated in the this(...) call,
         // with no arguments. A native exception is rethrown in managed code by the next line.
-        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetExperimentsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
+        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetExperimentsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -34,7 +34,7 @@ public class GetExperimentsResult : PlayFab.Internal.PlayFabResultCommon
     {
         System.IntPtr exc;
         System.IntPtr* args = null;
-        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetExperimentsResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
+        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetExperimentsResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -47,7 +47,7 @@ public class GetExperimentsResult : PlayFab.Internal.PlayFabResultCommon
         {
             // The field's address is the object's address plus the field offset the runtime
             // reports. For example, an object at 0x1000 with offset 0x10 has its slot at 0x1010.
-            System.IntPtr intPtr0 = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ExperimentationModels.GetExperimentsResult.NativeFieldInfoPtr_Experiments));
+            System.IntPtr intPtr0 = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ExperimentationModels.GetExperimentsResult.NativeFieldInfoPtr_Experiments));
             System.IntPtr intPtr1 = *(System.IntPtr*) intPtr0;
             Il2CppSystem.Collections.Generic.List<PlayFab.ExperimentationModels.Experiment> list0;
             // A zero native reference is returned as null. Otherwise every read builds a new
@@ -61,7 +61,7 @@ public class GetExperimentsResult : PlayFab.Internal.PlayFabResultCommon
         }
         set
         {
-            System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr1 = (System.IntPtr) ((byte*) intPtr0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ExperimentationModels.GetExperimentsResult.NativeFieldInfoPtr_Experiments));
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A null value writes zero, which clears the field.

@@ -33,7 +33,7 @@ public class GetLatestScorecardResult : PlayFab.Internal.PlayFabResultCommon
     {
         System.IntPtr exc;
         System.IntPtr* args = null;
-        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetLatestScorecardResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
+        System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ExperimentationModels.GetLatestScorecardResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -46,7 +46,7 @@ public class GetLatestScorecardResult : PlayFab.Internal.PlayFabResultCommon
         {
             // The slot address is the object address plus the runtime-reported offset of
             // Scorecard. For example, base 0x2000 with offset 0x18 gives 0x2018.
-            System.IntPtr intPtr0 = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ExperimentationModels.GetLatestScorecardResult.NativeFieldInfoPtr_Scorecard));
+            System.IntPtr intPtr0 = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ExperimentationModels.GetLatestScorecardResult.NativeFieldInfoPtr_Scorecard));
             System.IntPtr intPtr1 = *(System.IntPtr*) intPtr0;
             PlayFab.ExperimentationModels.Scorecard scorecard0;
             // A zero reference yields null. Any other value is wrapped in a new Scorecard on each
@@ -60,7 +60,7 @@ public class GetLatestScorecardResult : PlayFab.Internal.PlayFabResultCommon
         }
         set
         {
-            System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            System.IntPtr intPtr0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr1 = (System.IntPtr) ((byte*) intPtr0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ExperimentationModels.GetLatestScorecardResult.NativeFieldInfoPtr_Scorecard));
             // A null value stores zero and clears the field. Otherwise the wrapped object's native
             // pointer is stored through the GC write barrier, not by a raw memory write.

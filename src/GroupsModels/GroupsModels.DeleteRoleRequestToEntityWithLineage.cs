@@ -26,7 +26,7 @@ namespace PlayFab.GroupsModels
             IntPtr exc;
             void** args = null;
             // Takes no arguments, so the argument block stays null.
-            IL2CPP.il2cpp_runtime_invoke(DeleteRoleRequest.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(DeleteRoleRequest.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, args, out exc);
             // A native exception is caught in exc and rethrown here as a managed exception, so a
             // failed constructor never leaves a half-built wrapper unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -115,7 +115,7 @@ namespace PlayFab.GroupsModels
         {
             IntPtr exc;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(EmptyResponse.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(EmptyResponse.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static EmptyResponse()
@@ -146,7 +146,7 @@ namespace PlayFab.GroupsModels
         {
             IntPtr exc;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -196,7 +196,7 @@ namespace PlayFab.GroupsModels
                 void** args = null;
                 // Goes through the native getter method, unlike the backing-field property, so
                 // whatever the game's accessor does is applied.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_get_Id_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_get_Id_Public_get_String_0, this.Pointer, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned native string pointer is converted to a new managed string.
                 return IL2CPP.Il2CppStringToManaged(ptr);
@@ -213,7 +213,7 @@ namespace PlayFab.GroupsModels
                 *args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
                 // The native setter receives the converted string, so assigning twice creates two
                 // native strings.
-                IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_set_Id_Public_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
+                IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_set_Id_Public_set_Void_String_0, this.Pointer, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -227,7 +227,7 @@ namespace PlayFab.GroupsModels
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 void** args = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_get_Type_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_get_Type_Public_get_String_0, this.Pointer, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -240,7 +240,7 @@ namespace PlayFab.GroupsModels
                 IntPtr exc;
                 void** args = stackalloc void*[1];
                 *args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_set_Type_Public_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
+                IL2CPP.il2cpp_runtime_invoke(EntityKey.NativeMethodInfoPtr_set_Type_Public_set_Void_String_0, this.Pointer, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -282,7 +282,7 @@ namespace PlayFab.GroupsModels
         {
             IntPtr exc;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(EntityMemberRole.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(EntityMemberRole.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static EntityMemberRole()
@@ -370,7 +370,7 @@ namespace PlayFab.GroupsModels
         {
             IntPtr exc;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(EntityWithLineage.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(EntityWithLineage.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static EntityWithLineage()

@@ -29,7 +29,7 @@ public class ListGroupBlocksRequest : PlayFab.Internal.PlayFabRequestCommon
 		IntPtr* args = null;
 		// Runs the native parameterless constructor on the object allocated by the chained
 		// constructor, passing a null argument array because it takes no arguments.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -57,7 +57,7 @@ public class ListGroupBlocksRequest : PlayFab.Internal.PlayFabRequestCommon
 		get
 		{
 			// A null native reference yields null rather than a wrapper around address zero.
-			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
+			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
 			if (num == IntPtr.Zero)
 			{
 				return null;
@@ -66,7 +66,7 @@ public class ListGroupBlocksRequest : PlayFab.Internal.PlayFabRequestCommon
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the write barrier so the native garbage collector sees the
 			// new reference; assigning null stores zero.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));

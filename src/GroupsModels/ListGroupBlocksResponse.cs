@@ -29,7 +29,7 @@ public class ListGroupBlocksResponse : PlayFab.Internal.PlayFabResultCommon
 		IntPtr* args = null;
 		// Invokes the native parameterless constructor on the freshly allocated object;
 		// RaiseExceptionIfNecessary rethrows any failure as a managed exception.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -56,7 +56,7 @@ public class ListGroupBlocksResponse : PlayFab.Internal.PlayFabResultCommon
 		{
 			// The list wrapper shares the native list, so changes made through it change the
 			// response itself; a zero field gives null, not an empty list.
-			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockedEntities));
+			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockedEntities));
 			if (num == IntPtr.Zero)
 			{
 				return null;
@@ -65,7 +65,7 @@ public class ListGroupBlocksResponse : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the write barrier so the native collector tracks the new list; null
 			// clears the field.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockedEntities)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));

@@ -28,7 +28,7 @@ public class ListGroupInvitationsRequest : PlayFab.Internal.PlayFabRequestCommon
 		IntPtr* args = null;
 		// Runs the native parameterless constructor with no argument array on the object allocated
 		// by the chained constructor.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -54,7 +54,7 @@ public class ListGroupInvitationsRequest : PlayFab.Internal.PlayFabRequestCommon
 		get
 		{
 			// Returns null when the native field is unset instead of wrapping address zero.
-			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
+			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
 			if (num == IntPtr.Zero)
 			{
 				return null;
@@ -63,7 +63,7 @@ public class ListGroupInvitationsRequest : PlayFab.Internal.PlayFabRequestCommon
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the write barrier so the native collector records the stored reference; null
 			// writes zero.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));

@@ -29,7 +29,7 @@ public class ListGroupInvitationsResponse : PlayFab.Internal.PlayFabResultCommon
 		IntPtr* args = null;
 		// Calls the native parameterless constructor on the new object; a native failure is
 		// rethrown by the next line.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -57,7 +57,7 @@ public class ListGroupInvitationsResponse : PlayFab.Internal.PlayFabResultCommon
 		{
 			// The returned wrapper views the native list rather than copying it; an unset field
 			// gives null, so callers must check before iterating.
-			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Invitations));
+			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Invitations));
 			if (num == IntPtr.Zero)
 			{
 				return null;
@@ -66,7 +66,7 @@ public class ListGroupInvitationsResponse : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier so the native collector sees the list; passing null
 			// clears the field.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Invitations)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));

@@ -29,7 +29,7 @@ public class DeleteAssetRequest : PlayFab.Internal.PlayFabRequestCommon
         // native exception is rethrown here as a managed one.
         nint exc;
         IntPtr* ptr = (IntPtr*)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -58,13 +58,13 @@ public class DeleteAssetRequest : PlayFab.Internal.PlayFabRequestCommon
         {
             // The field offset is read from the runtime on every access rather than cached, so the
             // address is object pointer plus that offset.
-            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FileName));
+            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FileName));
 
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             // Writes go through the GC write barrier so the native collector sees the new string
             // reference; a plain pointer store would bypass it.

@@ -29,7 +29,7 @@ public class DeleteBuildAliasRequest : PlayFab.Internal.PlayFabRequestCommon
         // exceptions surface through RaiseExceptionIfNecessary.
         nint exc;
         IntPtr* ptr = (IntPtr*)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -58,13 +58,13 @@ public class DeleteBuildAliasRequest : PlayFab.Internal.PlayFabRequestCommon
         {
             // Address of AliasId is the object base plus its runtime field offset; the native
             // string found there is converted to a managed copy.
-            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AliasId));
+            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AliasId));
 
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             // Setting goes through the write barrier so the native GC tracks the new string;
             // converting the value allocates a fresh native string.

@@ -31,7 +31,7 @@ public class DeleteBuildRegionRequest : PlayFab.Internal.PlayFabRequestCommon
         // arguments; native failures are rethrown as managed exceptions.
         nint exc;
         IntPtr* ptr = (IntPtr*)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -61,13 +61,13 @@ public class DeleteBuildRegionRequest : PlayFab.Internal.PlayFabRequestCommon
         {
             // BuildId address is object base plus the runtime-reported field offset; the stored
             // native string is converted to a managed string.
-            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuildId));
+            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuildId));
 
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             // Stores through the GC write barrier so the collector records the reference; skipping
             // it can let the new string be collected while still referenced.
@@ -81,13 +81,13 @@ public class DeleteBuildRegionRequest : PlayFab.Internal.PlayFabRequestCommon
         {
             // Same pattern as BuildId, using the Region field handle; each property must use its
             // own handle or it reads the other field.
-            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Region));
+            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Region));
 
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             // Region is written through the write barrier, like BuildId, so the native GC keeps
             // the new string alive.

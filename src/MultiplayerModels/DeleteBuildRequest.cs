@@ -29,7 +29,7 @@ public class DeleteBuildRequest : PlayFab.Internal.PlayFabRequestCommon
         // native exception becomes a managed throw.
         nint exc;
         IntPtr* ptr = (IntPtr*)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -57,13 +57,13 @@ public class DeleteBuildRequest : PlayFab.Internal.PlayFabRequestCommon
         {
             // Field address is object base plus the offset queried from the runtime on each call;
             // the native string there is copied to managed.
-            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuildId));
+            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuildId));
 
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             // Uses the write barrier so the native GC tracks the newly assigned string reference.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuildId)), (nint)(void*)IL2CPP.ManagedStringToIl2Cpp(value));

@@ -29,7 +29,7 @@ public class DeleteCertificateRequest : PlayFab.Internal.PlayFabRequestCommon
         // managed side.
         nint exc;
         IntPtr* ptr = (IntPtr*)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -57,13 +57,13 @@ public class DeleteCertificateRequest : PlayFab.Internal.PlayFabRequestCommon
         {
             // Name is read at object base plus its runtime field offset and converted from a
             // native string.
-            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
+            IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
 
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             // Assignment goes through the GC write barrier so the native collector sees the new
             // Name string.

@@ -16,7 +16,7 @@ namespace PlayFab.MultiplayerModels
         {
             System.IntPtr num;
             System.IntPtr* intPtr = default(System.IntPtr*);
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetMultiplayerServerLogsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out num);
+            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetMultiplayerServerLogsRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             // A native exception comes back in num instead of unwinding, so this call is what
             // rethrows it on the managed side.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -67,7 +67,7 @@ namespace PlayFab.MultiplayerModels
             {
                 // The store goes through the GC write barrier so the collector sees the new string
                 // reference. A raw pointer write would bypass it.
-                System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num,
                     (System.IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GetMultiplayerServerLogsRequest.NativeFieldInfoPtr_ServerId)),
                     Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));

@@ -68,7 +68,7 @@ namespace PlayFab.MultiplayerModels
             {
                 // The new value is converted to a native string and written through the GC write
                 // barrier, so the collector tracks the new reference.
-                System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num,
                     (System.IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GetMultiplayerServerLogsResponse.NativeFieldInfoPtr_LogDownloadUrl)),
                     Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));

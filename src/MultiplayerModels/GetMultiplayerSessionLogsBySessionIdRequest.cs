@@ -17,7 +17,7 @@ namespace PlayFab.MultiplayerModels
             System.IntPtr num;
             System.IntPtr* intPtr = default(System.IntPtr*);
             System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetMultiplayerSessionLogsBySessionIdRequest.NativeMethodInfoPtr__ctor_Public_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out num);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             // Errors from the native constructor arrive in num and are raised here as managed
             // exceptions.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -66,7 +66,7 @@ namespace PlayFab.MultiplayerModels
             {
                 // Writing through the GC write barrier keeps the collector aware of the new string
                 // reference, which a direct pointer store would not.
-                System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num,
                     (System.IntPtr)((byte*)(void*)num + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GetMultiplayerSessionLogsBySessionIdRequest.NativeFieldInfoPtr_SessionId)),
                     Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));

@@ -13,7 +13,7 @@ public class SetGlobalPolicyRequest : PlayFab.Internal.PlayFabRequestCommon
     {
         get
         {
-            IntPtr objectPointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Permissions));
+            IntPtr objectPointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Permissions));
             IntPtr obj = *(IntPtr*)objectPointer;
             return ((obj == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<EntityPermissionStatement>(obj))!;
         }

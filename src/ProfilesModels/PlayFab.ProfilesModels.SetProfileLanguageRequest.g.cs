@@ -13,7 +13,7 @@ public class SetProfileLanguageRequest : PlayFab.Internal.PlayFabRequestCommon
     {
         get
         {
-            IntPtr objectPointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity));
+            IntPtr objectPointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entity));
             IntPtr obj = *(IntPtr*)objectPointer;
             return ((obj == IntPtr.Zero) ? null : new EntityKey(obj))!;
         }
@@ -28,7 +28,7 @@ public class SetProfileLanguageRequest : PlayFab.Internal.PlayFabRequestCommon
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExpectedVersion));
+            IntPtr fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExpectedVersion));
             return new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, fieldPtr));
         }
     }
@@ -37,7 +37,7 @@ public class SetProfileLanguageRequest : PlayFab.Internal.PlayFabRequestCommon
     {
         get
         {
-            IntPtr objectPointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Language));
+            IntPtr objectPointer = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Language));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)objectPointer);
         }
         set

@@ -20,7 +20,7 @@ namespace PlayFab.ServerModels
 			nint nativeMethodInfo = NativeMethodInfoPtr__ctor_Public_Void_0;
 			// A null argument array is passed because the native constructor takes no parameters.
 			nint * ptr2 = (nint *)(void *)null;
-			nint ptr3 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)ptr2, out var exc);
+			nint ptr3 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)ptr2, out var exc);
 			// A native exception from the constructor is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

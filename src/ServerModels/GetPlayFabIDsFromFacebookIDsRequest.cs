@@ -30,7 +30,7 @@ public class GetPlayFabIDsFromFacebookIDsRequest : PlayFabRequestCommon
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr2 = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookIDs));
             // Raw pointer to the native list. It is zero when the request has no ids set.
             IntPtr ptr3 = *(IntPtr*)(void*)ptr2;
@@ -51,7 +51,7 @@ public class GetPlayFabIDsFromFacebookIDsRequest : PlayFabRequestCommon
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookIDs));
             // A write barrier is needed for the collector to track the reference. Passing null is
             // allowed and clears the field.
@@ -68,7 +68,7 @@ public class GetPlayFabIDsFromFacebookIDsRequest : PlayFabRequestCommon
         // exception surfaces here as a managed exception.
         IntPtr exc = default(IntPtr);
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

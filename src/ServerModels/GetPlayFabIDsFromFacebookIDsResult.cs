@@ -30,7 +30,7 @@ public class GetPlayFabIDsFromFacebookIDsResult : PlayFabResultCommon
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr2 = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
             // The list pointer is read straight from native memory at the resolved offset.
             IntPtr ptr3 = *(IntPtr*)(void*)ptr2;
@@ -52,7 +52,7 @@ public class GetPlayFabIDsFromFacebookIDsResult : PlayFabResultCommon
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
             // The write barrier keeps the native collector aware of the new list. A null value
             // clears Data.
@@ -69,7 +69,7 @@ public class GetPlayFabIDsFromFacebookIDsResult : PlayFabResultCommon
         // if any, is raised after the call returns.
         IntPtr exc = default(IntPtr);
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

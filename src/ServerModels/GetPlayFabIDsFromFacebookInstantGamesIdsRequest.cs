@@ -30,7 +30,7 @@ public class GetPlayFabIDsFromFacebookInstantGamesIdsRequest : PlayFabRequestCom
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr2 = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookInstantGamesIds));
             // Zero here means the native request has no id list assigned.
             IntPtr ptr3 = *(IntPtr*)(void*)ptr2;
@@ -52,7 +52,7 @@ public class GetPlayFabIDsFromFacebookInstantGamesIdsRequest : PlayFabRequestCom
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookInstantGamesIds));
             // The pointer is stored through the GC write barrier so the list stays reachable from
             // the native side. A null value clears the field.
@@ -69,7 +69,7 @@ public class GetPlayFabIDsFromFacebookInstantGamesIdsRequest : PlayFabRequestCom
         // exception is rethrown here.
         IntPtr exc = default(IntPtr);
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

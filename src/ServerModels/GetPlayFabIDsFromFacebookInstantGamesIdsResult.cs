@@ -30,7 +30,7 @@ public class GetPlayFabIDsFromFacebookInstantGamesIdsResult : PlayFabResultCommo
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr2 = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
             // The list pointer is read straight out of the native object.
             IntPtr ptr3 = *(IntPtr*)(void*)ptr2;
@@ -51,7 +51,7 @@ public class GetPlayFabIDsFromFacebookInstantGamesIdsResult : PlayFabResultCommo
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
             // Without the write barrier the native collector could miss the new list reference.
             // Null clears Data.
@@ -68,7 +68,7 @@ public class GetPlayFabIDsFromFacebookInstantGamesIdsResult : PlayFabResultCommo
         // constructor and converts a native exception into a managed throw.
         IntPtr exc = default(IntPtr);
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -30,7 +30,7 @@ public class GetPlayFabIDsFromGenericIDsRequest : PlayFabRequestCommon
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr2 = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GenericIDs));
             // Zero means no list has been assigned on the native request.
             IntPtr ptr3 = *(IntPtr*)(void*)ptr2;
@@ -51,7 +51,7 @@ public class GetPlayFabIDsFromGenericIDsRequest : PlayFabRequestCommon
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GenericIDs));
             // The write barrier lets the native collector track the assigned list. A null value
             // clears it.
@@ -68,7 +68,7 @@ public class GetPlayFabIDsFromGenericIDsRequest : PlayFabRequestCommon
         // Its exception surfaces here as a managed one.
         IntPtr exc = default(IntPtr);
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -13,7 +13,7 @@ public class GetUserDataResult : PlayFab.Internal.PlayFabResultCommon
 			// The field's address is the native object's address plus the offset looked up once in
 			// the static constructor. For an object at 1000 with offset 16, the reference is read
 			// from 1016.
-			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_Data));
+			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_Data));
 			void* intPtr2 = *(void**)(void*)intPtr;
 			global::Il2CppSystem.Collections.Generic.Dictionary<string, global::PlayFab.ServerModels.UserDataRecord> result;
 			// A zero field returns null instead of a wrapper around a null pointer.
@@ -32,7 +32,7 @@ public class GetUserDataResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector tracks the new
 			// reference. A null value clears the field.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_Data)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
@@ -45,11 +45,11 @@ public class GetUserDataResult : PlayFab.Internal.PlayFabResultCommon
 		{
 			// The version is a uint stored inline, so it is read and written in place with no
 			// barrier. It holds values from 0 to 4294967295.
-			return *(uint*)(void*)((byte*)(void*)((global::System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_DataVersion));
+			return *(uint*)(void*)((byte*)(void*)((global::System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_DataVersion));
 		}
 		set
 		{
-			*(uint*)(void*)((byte*)(void*)((global::System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_DataVersion)) = value;
+			*(uint*)(void*)((byte*)(void*)((global::System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_DataVersion)) = value;
 		}
 	}
 
@@ -57,12 +57,12 @@ public class GetUserDataResult : PlayFab.Internal.PlayFabResultCommon
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_PlayFabId));
+			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_PlayFabId));
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserDataResult.NativeFieldInfoPtr_PlayFabId)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -82,7 +82,7 @@ public class GetUserDataResult : PlayFab.Internal.PlayFabResultCommon
 	{
 		// il2cpp_object_new only allocates, so the native constructor must run here to set up the
 		// fields. A native exception comes back through ex and is rethrown as a managed one.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ServerModels.GetUserDataResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var ex);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ServerModels.GetUserDataResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

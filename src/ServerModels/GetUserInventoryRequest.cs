@@ -10,14 +10,14 @@ public class GetUserInventoryRequest : PlayFab.Internal.PlayFabRequestCommon
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryRequest.NativeFieldInfoPtr_PlayFabId));
+			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryRequest.NativeFieldInfoPtr_PlayFabId));
 			// Every read converts the native string into a new managed string. Assign the property
 			// to change the stored id.
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Assignment allocates a fresh native string and stores it through the write barrier
 			// so the collector keeps it alive.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryRequest.NativeFieldInfoPtr_PlayFabId)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
@@ -35,7 +35,7 @@ public class GetUserInventoryRequest : PlayFab.Internal.PlayFabRequestCommon
 	{
 		// Runs the native parameterless constructor on the object allocated above. A native
 		// failure is rethrown here rather than lost.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ServerModels.GetUserInventoryRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var ex);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ServerModels.GetUserInventoryRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

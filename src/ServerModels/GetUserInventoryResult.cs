@@ -10,7 +10,7 @@ public class GetUserInventoryResult : PlayFab.Internal.PlayFabResultCommon
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_Inventory));
+			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_Inventory));
 			// The field holds a pointer to the native list. A zero value means there is no list,
 			// and the getter returns null rather than an empty list.
 			void* intPtr2 = *(void**)(void*)intPtr;
@@ -30,7 +30,7 @@ public class GetUserInventoryResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The value is converted with Il2CppObjectBaseToPtr rather than the NotNull form, so
 			// assigning null clears the field. The barrier keeps the collector aware of the new
 			// list.
@@ -42,14 +42,14 @@ public class GetUserInventoryResult : PlayFab.Internal.PlayFabResultCommon
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_PlayFabId));
+			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_PlayFabId));
 			// The managed string is converted afresh on each read. Changing the id means assigning
 			// the property.
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_PlayFabId)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -62,7 +62,7 @@ public class GetUserInventoryResult : PlayFab.Internal.PlayFabResultCommon
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_VirtualCurrency));
+			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_VirtualCurrency));
 			void* intPtr2 = *(void**)(void*)intPtr;
 			global::Il2CppSystem.Collections.Generic.Dictionary<string, int> result;
 			// As with the other reference fields, a missing native dictionary comes back as null,
@@ -80,7 +80,7 @@ public class GetUserInventoryResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The reference is stored through the write barrier like the other reference fields.
 			// Null clears it.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_VirtualCurrency)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
@@ -91,7 +91,7 @@ public class GetUserInventoryResult : PlayFab.Internal.PlayFabResultCommon
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_VirtualCurrencyRechargeTimes));
+			global::System.IntPtr intPtr = (global::System.IntPtr)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_VirtualCurrencyRechargeTimes));
 			// A zero pointer here means no recharge times were set, and callers get null.
 			void* intPtr2 = *(void**)(void*)intPtr;
 			global::Il2CppSystem.Collections.Generic.Dictionary<string, global::PlayFab.ServerModels.VirtualCurrencyRechargeTime> result;
@@ -110,7 +110,7 @@ public class GetUserInventoryResult : PlayFab.Internal.PlayFabResultCommon
 		}
 		set
 		{
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ServerModels.GetUserInventoryResult.NativeFieldInfoPtr_VirtualCurrencyRechargeTimes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
@@ -132,7 +132,7 @@ public class GetUserInventoryResult : PlayFab.Internal.PlayFabResultCommon
 	{
 		// Allocation alone leaves the native constructor unrun. It is invoked here, and any
 		// exception it raises is rethrown as managed.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ServerModels.GetUserInventoryResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var ex);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayFab.ServerModels.GetUserInventoryResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -23,7 +23,7 @@ public class RevokeInventoryItemRequest : PlayFabRequestCommon
 	public unsafe RevokeInventoryItemRequest()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RevokeInventoryItemRequest>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		// Rethrows an exception raised by the native constructor as a managed one; without this a
 		// failed construction would pass unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -35,11 +35,11 @@ public class RevokeInventoryItemRequest : PlayFabRequestCommon
 		{
 			// Reads the native string reference at the field's offset and converts it, so each
 			// read builds a new managed string.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)((long)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId))));
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			// The write barrier tells the native garbage collector about the new reference; a
 			// plain pointer store could let it collect a string that is still in use.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterId)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -50,11 +50,11 @@ public class RevokeInventoryItemRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)((long)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemInstanceId))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemInstanceId))));
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemInstanceId)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -63,11 +63,11 @@ public class RevokeInventoryItemRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)((long)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId))));
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}

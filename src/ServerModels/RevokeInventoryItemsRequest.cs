@@ -19,7 +19,7 @@ public class RevokeInventoryItemsRequest : PlayFabRequestCommon
 	public unsafe RevokeInventoryItemsRequest()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RevokeInventoryItemsRequest>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -28,7 +28,7 @@ public class RevokeInventoryItemsRequest : PlayFabRequestCommon
 		get
 		{
 			// Reads the raw list pointer stored in the native field.
-			IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((long)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items)));
+			IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items)));
 			object result;
 			// An empty field gives null. Otherwise every read returns a new wrapper over the same
 			// native list, so compare by content or pointer, not by reference.
@@ -45,7 +45,7 @@ public class RevokeInventoryItemsRequest : PlayFabRequestCommon
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			// The list's native pointer is stored through the write barrier so the native
 			// collector keeps the list reachable.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items)), IL2CPP.Il2CppObjectBaseToPtr(value));

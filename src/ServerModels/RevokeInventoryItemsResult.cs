@@ -19,7 +19,7 @@ public class RevokeInventoryItemsResult : PlayFabResultCommon
 	public unsafe RevokeInventoryItemsResult()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RevokeInventoryItemsResult>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -28,7 +28,7 @@ public class RevokeInventoryItemsResult : PlayFabResultCommon
 		get
 		{
 			// Reads the raw list pointer stored in the native field.
-			IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((long)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Errors)));
+			IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Errors)));
 			object result;
 			// An empty native field gives null. Each read gives a separate wrapper over one native
 			// list.
@@ -45,7 +45,7 @@ public class RevokeInventoryItemsResult : PlayFabResultCommon
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			// The store goes through the write barrier so the native collector sees the new list.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Errors)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}

@@ -18,7 +18,7 @@ public class RevokeInventoryResult : PlayFabResultCommon
 	public unsafe RevokeInventoryResult()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RevokeInventoryResult>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		// Rethrows any exception from the native constructor as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -18,7 +18,7 @@ public class RevokeItemError : Il2CppSystem.Object
 	public unsafe RevokeItemError()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RevokeItemError>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -28,7 +28,7 @@ public class RevokeItemError : Il2CppSystem.Object
 		{
 			// The nullable is stored inline in the object, so this is the field's address and is
 			// not dereferenced.
-			IntPtr value = (IntPtr)((long)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error));
+			IntPtr value = (IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error));
 			// Boxing copies the inline value. There is no setter, so changing the returned value
 			// never updates this object.
 			return new Il2CppSystem.Nullable<GenericErrorCodes>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<GenericErrorCodes>>.NativeClassPtr, value));
@@ -39,7 +39,7 @@ public class RevokeItemError : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((long)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item)));
+			IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item)));
 			object result;
 			// An empty native field gives null; otherwise a new wrapper is made on each read.
 			if (!(intPtr == IntPtr.Zero))
@@ -55,7 +55,7 @@ public class RevokeItemError : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr intPtr = this.Pointer;
 			// The store goes through the write barrier so the native collector tracks the item
 			// reference.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item)), IL2CPP.Il2CppObjectBaseToPtr(value));
