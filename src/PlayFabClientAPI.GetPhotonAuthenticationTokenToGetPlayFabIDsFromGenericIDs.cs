@@ -31,9 +31,9 @@ namespace PlayFab
             // optional argument is passed as a null reference.
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             // The static native method is invoked with IntPtr.Zero as the instance. Any exception
             // thrown on the native side is not thrown here; it is reported through exc instead.
@@ -61,9 +61,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             // The method-info pointer has to match this exact overload, including its Task,
             // result, request, object and dictionary signature. Using a pointer from another call
@@ -85,9 +85,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI.NativeMethodInfoPtr_GetPlayerProfileAsync_Public_Static_Task_1_PlayFabResult_1_GetPlayerProfileResult_GetPlayerProfileRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -106,9 +106,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI.NativeMethodInfoPtr_GetPlayerSegmentsAsync_Public_Static_Task_1_PlayFabResult_1_GetPlayerSegmentsResult_GetPlayerSegmentsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -127,9 +127,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI.NativeMethodInfoPtr_GetPlayerStatisticsAsync_Public_Static_Task_1_PlayFabResult_1_GetPlayerStatisticsResult_GetPlayerStatisticsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -148,9 +148,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             // The name of this pointer carries the versions result and request types. It is a
             // separate native method from the plain statistics call.
@@ -171,9 +171,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI.NativeMethodInfoPtr_GetPlayerTagsAsync_Public_Static_Task_1_PlayFabResult_1_GetPlayerTagsResult_GetPlayerTagsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -192,9 +192,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI.NativeMethodInfoPtr_GetPlayerTradesAsync_Public_Static_Task_1_PlayFabResult_1_GetPlayerTradesResponse_GetPlayerTradesRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -215,9 +215,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI.NativeMethodInfoPtr_GetPlayFabIDsFromFacebookIDsAsync_Public_Static_Task_1_PlayFabResult_1_GetPlayFabIDsFromFacebookIDsResult_GetPlayFabIDsFromFacebookIDsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -236,9 +236,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             // This pointer must be the Instant Games overload. Using the plain Facebook pointer
             // would pass a request of the wrong type.
@@ -259,9 +259,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI.NativeMethodInfoPtr_GetPlayFabIDsFromGameCenterIDsAsync_Public_Static_Task_1_PlayFabResult_1_GetPlayFabIDsFromGameCenterIDsResult_GetPlayFabIDsFromGameCenterIDsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -280,9 +280,9 @@ namespace PlayFab
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr(request),
+                IL2CPP.Il2CppObjectBaseToPtr(customData),
+                IL2CPP.Il2CppObjectBaseToPtr(extraHeaders)
             };
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI.NativeMethodInfoPtr_GetPlayFabIDsFromGenericIDsAsync_Public_Static_Task_1_PlayFabResult_1_GetPlayFabIDsFromGenericIDsResult_GetPlayFabIDsFromGenericIDsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -55,7 +55,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             // A one-slot argument array on the stack; it lives only for this call, which is enough
             // because the runtime reads it synchronously.
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out var exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);

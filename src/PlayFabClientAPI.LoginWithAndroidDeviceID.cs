@@ -75,7 +75,7 @@ namespace PlayFab
                 // One pointer slot for the single state machine argument; a null argument is
                 // passed as zero.
                 void* ptr = stackalloc void*[1];
-                *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
@@ -162,7 +162,7 @@ namespace PlayFab
                 set
                 {
                     nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

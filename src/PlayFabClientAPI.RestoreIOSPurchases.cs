@@ -214,7 +214,7 @@ namespace PlayFab
                 // One-slot argument array holding the native pointer of the passed state machine;
                 // a null argument passes a zero pointer.
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr exc;
                 // Invoked on the unboxed struct data, like MoveNext.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RestoreIOSPurchasesAsync_d__125.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);

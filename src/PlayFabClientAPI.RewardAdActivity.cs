@@ -194,7 +194,7 @@ namespace PlayFab
                 // Single-slot argument buffer on the stack; a null stateMachine becomes a zero
                 // pointer.
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr exc;
                 // Target is the unboxed struct data, matching how MoveNext is called.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_RewardAdActivityAsync_d__126.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);

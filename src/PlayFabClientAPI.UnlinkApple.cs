@@ -61,7 +61,7 @@ namespace PlayFab
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 void** intPtr = stackalloc void*[1];
-                *intPtr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                *intPtr = (void*)Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr exc = default(IntPtr);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);

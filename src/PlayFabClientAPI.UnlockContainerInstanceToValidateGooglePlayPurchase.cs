@@ -34,11 +34,11 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 		// The cast to Il2CppObjectBase picks the overload that reads the object's native handle.
 		// The wrapper object has to stay alive until the invoke returns, or its handle could go
 		// stale.
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
 		// customData and extraHeaders default to null, and a null object is passed as a zero
 		// pointer. The native method then receives null for that parameter.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// Passing IntPtr.Zero as the instance is required because the native method is static. The
 		// three slots go in the order of the native signature. The call stores any managed
 		// exception thrown on the native side in ex instead of unwinding through native frames.
@@ -63,9 +63,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockContainerItemAsync_Public_Static_Task_1_PlayFabResult_1_UnlockContainerItemResult_UnlockContainerItemRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr intPtr2 = intPtr;
@@ -82,9 +82,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// This is the single place that routes the call to the avatar method. The pointer name
 		// encodes the full native signature, so a change in result or request type needs a
 		// matching pointer.
@@ -104,9 +104,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCharacterDataAsync_Public_Static_Task_1_PlayFabResult_1_UpdateCharacterDataResult_UpdateCharacterDataRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr intPtr2 = intPtr;
@@ -119,9 +119,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCharacterStatisticsAsync_Public_Static_Task_1_PlayFabResult_1_UpdateCharacterStatisticsResult_UpdateCharacterStatisticsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr intPtr2 = intPtr;
@@ -134,9 +134,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayerStatisticsAsync_Public_Static_Task_1_PlayFabResult_1_UpdatePlayerStatisticsResult_UpdatePlayerStatisticsRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr intPtr2 = intPtr;
@@ -153,9 +153,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSharedGroupDataAsync_Public_Static_Task_1_PlayFabResult_1_UpdateSharedGroupDataResult_UpdateSharedGroupDataRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr intPtr2 = intPtr;
@@ -168,9 +168,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUserDataAsync_Public_Static_Task_1_PlayFabResult_1_UpdateUserDataResult_UpdateUserDataRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr intPtr2 = intPtr;
@@ -188,9 +188,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// This pointer is the only thing that separates this call from UpdateUserDataAsync. It
 		// must name the publisher-data method.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUserPublisherDataAsync_Public_Static_Task_1_PlayFabResult_1_UpdateUserDataResult_UpdateUserDataRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
@@ -205,9 +205,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUserTitleDisplayNameAsync_Public_Static_Task_1_PlayFabResult_1_UpdateUserTitleDisplayNameResult_UpdateUserTitleDisplayNameRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr intPtr2 = intPtr;
@@ -224,9 +224,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateAmazonIAPReceiptAsync_Public_Static_Task_1_PlayFabResult_1_ValidateAmazonReceiptResult_ValidateAmazonReceiptRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr intPtr2 = intPtr;
@@ -243,9 +243,9 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)request);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customData);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraHeaders);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateGooglePlayPurchaseAsync_Public_Static_Task_1_PlayFabResult_1_ValidateGooglePlayPurchaseResult_ValidateGooglePlayPurchaseRequest_Object_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr intPtr2 = intPtr;

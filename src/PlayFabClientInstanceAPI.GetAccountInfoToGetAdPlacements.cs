@@ -21,7 +21,7 @@ namespace PlayFab
             {
                 System.IntPtr exception;
                 System.IntPtr* args = stackalloc System.IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // The instance is unboxed because a value-type method expects a pointer to the raw
                 // struct data, not to the boxed object.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
@@ -275,7 +275,7 @@ namespace PlayFab
             {
                 System.IntPtr exception;
                 System.IntPtr* args = stackalloc System.IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }

@@ -101,7 +101,7 @@ public partial class PlayFabClientInstanceAPI : Object
         // Reference fields are written through the GC write barrier so the native collector sees
         // the new reference; a raw pointer store could let the referenced object be collected or
         // left stale.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -115,7 +115,7 @@ public partial class PlayFabClientInstanceAPI : Object
       set
       {
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -140,7 +140,7 @@ public partial class PlayFabClientInstanceAPI : Object
       IntPtr* args = stackalloc IntPtr[1];
       // A null state machine becomes a zero pointer here rather than an error; only the wrapper
       // itself must be non-null.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
       // The argument array holds one native pointer per parameter, in declaration order; the count
       // must match the native signature exactly.
       IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr4);
@@ -182,7 +182,7 @@ public partial class PlayFabClientInstanceAPI : Object
       set
       {
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -196,7 +196,7 @@ public partial class PlayFabClientInstanceAPI : Object
       set
       {
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -299,7 +299,7 @@ public partial class PlayFabClientInstanceAPI : Object
       IntPtr intPtr2;
       IntPtr* args = stackalloc IntPtr[1];
       // A null argument is passed on as a zero pointer.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
       IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr2);
       Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }

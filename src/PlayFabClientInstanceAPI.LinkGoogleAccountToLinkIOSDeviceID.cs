@@ -31,7 +31,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             // Holds one slot because the native method takes one argument. The argument array must
             // live until il2cpp_runtime_invoke returns, and stackalloc memory does.
             void** ptr = stackalloc void*[(int)(UIntPtr)1];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // Value-type methods expect a pointer to the raw struct data, not to its box. Unboxing
             // first makes the native method see the fields at the offsets it was compiled for. The
             // return value is unused because the method returns void.
@@ -131,7 +131,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
                 // Stores through il2cpp_gc_wbarrier_set_field so the collector sees the new
                 // reference. Assigning null writes a zero pointer, because Il2CppObjectBaseToPtr
                 // is used here rather than the NotNull variant.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -150,7 +150,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -169,7 +169,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -188,7 +188,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -265,7 +265,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             IntPtr intPtr;
             // Holds the single argument slot, as in the Google variant.
             void** ptr = stackalloc void*[(int)(UIntPtr)1];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -338,7 +338,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -356,7 +356,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

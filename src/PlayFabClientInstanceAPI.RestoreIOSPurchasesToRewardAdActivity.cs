@@ -267,7 +267,7 @@ namespace PlayFab
                 nint* arguments = stackalloc nint[1];
                 // The cast throws InvalidCastException when stateMachine is not a wrapped native
                 // object, so only interop wrappers can be passed.
-                arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 nint instance = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 nint exception;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, instance, (void**)arguments, out exception);

@@ -213,7 +213,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			// passes zero.
 			nint* array = stackalloc nint[1]
 			{
-				IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)stateMachine)
+				IL2CPP.Il2CppObjectBaseToPtr(stateMachine)
 			};
 			// Runs on the unboxed struct data, the same as MoveNext.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)array, out var exc);

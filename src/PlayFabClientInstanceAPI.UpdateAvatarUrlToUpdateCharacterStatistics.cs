@@ -59,7 +59,7 @@ namespace PlayFab
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateAvatarUrlAsync_d__158.NativeFieldInfoPtr_extraHeaders
                         )),
-                        IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }
@@ -95,7 +95,7 @@ namespace PlayFab
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateAvatarUrlAsync_d__158.NativeFieldInfoPtr_customData
                         )),
-                        IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }
@@ -208,7 +208,7 @@ namespace PlayFab
                 // One slot on the stack holds the single argument; it lives only for this call,
                 // which is all the native invoke needs.
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IL2CPP.il2cpp_runtime_invoke(
                     _UpdateCharacterDataAsync_d__159.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,
                     IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
@@ -370,7 +370,7 @@ namespace PlayFab
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr_request
                         )),
-                        IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }
@@ -405,7 +405,7 @@ namespace PlayFab
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr___4__this
                         )),
-                        IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }
@@ -437,7 +437,7 @@ namespace PlayFab
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr_extraHeaders
                         )),
-                        IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }
@@ -469,7 +469,7 @@ namespace PlayFab
                         (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(
                             _UpdateCharacterDataAsync_d__159.NativeFieldInfoPtr_customData
                         )),
-                        IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }
@@ -598,7 +598,7 @@ namespace PlayFab
             {
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IL2CPP.il2cpp_runtime_invoke(
                     _UpdateCharacterStatisticsAsync_d__160.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,
                     IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),

@@ -170,7 +170,7 @@ namespace PlayFab
                     // References go through the GC write barrier so the collector sees the new
                     // link; a raw store could leave the referenced object unseen and freed while
                     // still in use. Setting null stores a zero pointer.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (nint)((byte*)b + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_request)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (nint)((byte*)b + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_request)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, string> extraHeaders
@@ -195,7 +195,7 @@ namespace PlayFab
                 set
                 {
                     nint b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (nint)((byte*)b + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_extraHeaders)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (nint)((byte*)b + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_extraHeaders)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe Il2CppSystem.Object customData
@@ -220,7 +220,7 @@ namespace PlayFab
                 set
                 {
                     nint b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (nint)((byte*)b + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_customData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (nint)((byte*)b + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForPlayerTriggeredActionAsync_d__10.NativeFieldInfoPtr_customData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -356,7 +356,7 @@ namespace PlayFab
                 set
                 {
                     nint b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (nint)((byte*)b + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr_request)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (nint)((byte*)b + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabCloudScriptAPI._PostFunctionResultForScheduledTaskAsync_d__11.NativeFieldInfoPtr_request)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

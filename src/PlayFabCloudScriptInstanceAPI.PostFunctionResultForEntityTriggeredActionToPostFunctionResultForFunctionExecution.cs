@@ -76,7 +76,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Assigning null stores zero, which the getter then reads back as null.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -94,7 +94,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -109,7 +109,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -124,7 +124,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -250,7 +250,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -265,7 +265,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, (nint)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -297,7 +297,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			// Native invoke takes an array of argument pointers; this method has one argument, so
 			// the array holds one slot.
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			nint ex = 0;
 			// A null stateMachine goes through as a zero pointer, because the object-to-pointer
 			// conversion here is the variant that accepts null.

@@ -67,7 +67,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 				// A null value stores a zero pointer, which the getter then returns as null.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)),
-					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -84,7 +84,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)),
-					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -104,7 +104,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)),
-					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -122,7 +122,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)),
-					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

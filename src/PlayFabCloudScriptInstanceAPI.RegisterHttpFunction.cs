@@ -85,7 +85,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)),
-					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -102,7 +102,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 				var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
 					(nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)),
-					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -131,7 +131,7 @@ public partial class PlayFabCloudScriptInstanceAPI : Il2CppSystem.Object
 			// One pointer slot holds the single argument. A null stateMachine is passed as a zero
 			// pointer, not rejected.
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// Both calls pass the unboxed address, so the native method works on the struct fields
 			// in place and not on a boxed copy.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);

@@ -218,7 +218,7 @@ namespace PlayFab
 				// The native invoke takes an array of argument pointers. There is one slot here,
 				// for the state machine, and a null stateMachine is passed as a zero pointer.
 				IntPtr* args = stackalloc IntPtr[1];
-				*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// The state machine is a value type, so the native method needs a pointer to the
 				// unboxed data, not to the boxed object header. Passing the boxed pointer would
 				// make the method read and write at the wrong offsets.
@@ -323,7 +323,7 @@ namespace PlayFab
 			{
 				IntPtr intPtr;
 				IntPtr* args = stackalloc IntPtr[1];
-				*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI._ListMembershipOpportunitiesAsync_d__24.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}

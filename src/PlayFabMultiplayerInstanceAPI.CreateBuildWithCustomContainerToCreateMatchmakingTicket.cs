@@ -37,7 +37,7 @@ namespace PlayFab
                     // Reference fields are written through the GC write barrier so the collector
                     // sees the new reference; a plain pointer store could let the object be
                     // collected or left untracked.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithCustomContainerAsync_d__11.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithCustomContainerAsync_d__11.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -121,7 +121,7 @@ namespace PlayFab
                 // The argument array holds exactly one entry because the native method takes one
                 // parameter; a null stateMachine is passed as a zero pointer rather than rejected.
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)stateMachine);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // SetStateMachine is also invoked on the unboxed field data, with the state
                 // machine passed as a single native object pointer through the one-slot argument
                 // array.
@@ -208,7 +208,7 @@ namespace PlayFab
                     nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The write barrier is required for storing an object reference into a managed
                     // heap object; a null value stores a zero pointer and clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -225,7 +225,7 @@ namespace PlayFab
                 set
                 {
                     nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -243,7 +243,7 @@ namespace PlayFab
                 set
                 {
                     nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -258,7 +258,7 @@ namespace PlayFab
                 set
                 {
                     nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(_CreateBuildWithManagedContainerAsync_d__12.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -332,7 +332,7 @@ namespace PlayFab
             {
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)stateMachine);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // The single argument slot carries the state machine pointer; the instance
                 // argument is the unboxed field data, not the box.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(_CreateMatchmakingTicketAsync_d__13.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);

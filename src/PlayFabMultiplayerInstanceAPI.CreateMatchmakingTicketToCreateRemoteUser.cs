@@ -113,7 +113,7 @@ namespace PlayFab
                     // Reference fields are set through the GC write barrier so the collector sees
                     // the new reference. A raw pointer store here could leave the new object
                     // untracked.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr6, intPtr7, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr6, intPtr7, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     return;
                 }
             }
@@ -141,7 +141,7 @@ namespace PlayFab
                     nint intPtr11;
                     intPtr10 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr11 = (nint) ((((byte*)intPtr10 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr___4__this))));
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr10, intPtr11, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr10, intPtr11, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     return;
                 }
             }
@@ -169,7 +169,7 @@ namespace PlayFab
                     nint intPtr15;
                     intPtr14 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr15 = (nint) ((((byte*)intPtr14 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_extraHeaders))));
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr14, intPtr15, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr14, intPtr15, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     return;
                 }
             }
@@ -197,7 +197,7 @@ namespace PlayFab
                     nint intPtr19;
                     intPtr18 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr19 = (nint) ((((byte*)intPtr18 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateMatchmakingTicketAsync_d__13.NativeFieldInfoPtr_customData))));
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr18, intPtr19, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr18, intPtr19, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     return;
                 }
             }
@@ -362,7 +362,7 @@ namespace PlayFab
                     intPtr34 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     intPtr35 = (nint) ((((byte*)intPtr34 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_request))));
                     // A write barrier keeps the collector aware of the new request reference.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr34, intPtr35, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr34, intPtr35, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     return;
                 }
             }
@@ -391,7 +391,7 @@ namespace PlayFab
                     intPtr39 = (nint) ((((byte*)intPtr38 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___4__this))));
                     // The owner reference is stored through the write barrier, like the other
                     // reference fields.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr38, intPtr39, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr38, intPtr39, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     return;
                 }
             }
@@ -420,7 +420,7 @@ namespace PlayFab
                     intPtr43 = (nint) ((((byte*)intPtr42 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_extraHeaders))));
                     // Null is accepted here and clears the reference. Only the receiver is
                     // required to be non-null.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr42, intPtr43, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr42, intPtr43, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     return;
                 }
             }

@@ -31,7 +31,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				// Reference fields are written through the GC write barrier so the native
 				// collector sees the new reference; a plain pointer store could let the referenced
 				// object be collected while still held here.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -136,7 +136,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -158,7 +158,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -180,7 +180,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -202,7 +202,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -250,7 +250,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			// The invoke call takes an array of argument pointers; one slot holds the only
 			// argument.
 			IntPtr* obj = stackalloc IntPtr[1];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
+			*obj = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerBackfillTicketAsync_d__15.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
@@ -326,7 +326,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 		{
 			nint num = default(nint);
 			IntPtr* obj = stackalloc IntPtr[1];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
+			*obj = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// Passes the argument array built above; a null stateMachine arrives as a zero
 			// pointer.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_CreateServerMatchmakingTicketAsync_d__16.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out num);

@@ -77,7 +77,7 @@ namespace PlayFab.ClientModels
                 // Stores through the write barrier so the native garbage collector sees the new
                 // reference; a plain pointer write could let the list be collected. A null value
                 // clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromXboxLiveIDsResult.NativeFieldInfoPtr_Data), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromXboxLiveIDsResult.NativeFieldInfoPtr_Data), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

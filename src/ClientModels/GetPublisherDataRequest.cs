@@ -68,7 +68,7 @@ namespace PlayFab.ClientModels
                 IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier keeps the native collector aware of the stored list; null
                 // clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(GetPublisherDataRequest.NativeFieldInfoPtr_Keys), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(GetPublisherDataRequest.NativeFieldInfoPtr_Keys), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -53,7 +53,7 @@ public class UpdateUserDataRequest : PlayFabRequestCommon
             System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A null value stores zero and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -69,7 +69,7 @@ public class UpdateUserDataRequest : PlayFabRequestCommon
         {
             System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored the same way as Data: barrier write, and null clears the list.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeysToRemove), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeysToRemove), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

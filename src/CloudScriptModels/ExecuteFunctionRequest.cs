@@ -61,7 +61,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 			// The setter takes one argument, so the argument array holds a single pointer slot on
 			// the stack.
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Entity_Public_set_Void_EntityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
@@ -110,7 +110,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 		{
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FunctionParameter_Public_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
@@ -133,7 +133,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 		{
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GeneratePlayStreamEvent_Public_set_Void_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
@@ -201,7 +201,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 			// Stores go through the GC write barrier rather than a raw pointer write so the native
 			// collector sees the new reference; a null value stores a null reference and clears
 			// the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Entity_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Entity_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -234,7 +234,7 @@ public class ExecuteFunctionRequest : PlayFabRequestCommon
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FunctionParameter_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FunctionParameter_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

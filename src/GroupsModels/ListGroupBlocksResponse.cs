@@ -68,7 +68,7 @@ public class ListGroupBlocksResponse : PlayFab.Internal.PlayFabResultCommon
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the write barrier so the native collector tracks the new list; null
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockedEntities)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockedEntities)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

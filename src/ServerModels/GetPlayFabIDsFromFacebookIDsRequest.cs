@@ -55,7 +55,7 @@ public class GetPlayFabIDsFromFacebookIDsRequest : PlayFabRequestCommon
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookIDs));
             // A write barrier is needed for the collector to track the reference. Passing null is
             // allowed and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

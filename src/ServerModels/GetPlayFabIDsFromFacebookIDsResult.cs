@@ -56,7 +56,7 @@ public class GetPlayFabIDsFromFacebookIDsResult : PlayFabResultCommon
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
             // The write barrier keeps the native collector aware of the new list. A null value
             // clears Data.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -56,7 +56,7 @@ public class GetPlayFabIDsFromFacebookInstantGamesIdsRequest : PlayFabRequestCom
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FacebookInstantGamesIds));
             // The pointer is stored through the GC write barrier so the list stays reachable from
             // the native side. A null value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

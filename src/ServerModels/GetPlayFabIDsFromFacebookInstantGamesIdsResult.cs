@@ -55,7 +55,7 @@ public class GetPlayFabIDsFromFacebookInstantGamesIdsResult : PlayFabResultCommo
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
             // Without the write barrier the native collector could miss the new list reference.
             // Null clears Data.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

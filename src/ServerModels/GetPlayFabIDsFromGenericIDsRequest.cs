@@ -55,7 +55,7 @@ public class GetPlayFabIDsFromGenericIDsRequest : PlayFabRequestCommon
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GenericIDs));
             // The write barrier lets the native collector track the assigned list. A null value
             // clears it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
