@@ -92,14 +92,14 @@ public sealed class ErrorCallback : Il2CppSystem.MulticastDelegate
     {
         // The native Delegate.Combine does the work. As in .NET, a null operand yields the other
         // operand unchanged.
-        return ((Il2CppSystem.Delegate)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)b, (Il2CppSystem.Delegate)c)).Cast<ErrorCallback>();
+        return Il2CppSystem.Delegate.Combine(b, c).Cast<ErrorCallback>();
     }
 
     public static ErrorCallback operator -(ErrorCallback b, ErrorCallback c)
     {
         // Remove returns null once no targets remain, which is why the cast below is
         // null-conditional.
-        Il2CppSystem.Delegate source = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)b, (Il2CppSystem.Delegate)c);
+        Il2CppSystem.Delegate source = Il2CppSystem.Delegate.Remove(b, c);
         return source?.Cast<ErrorCallback>();
     }
 }

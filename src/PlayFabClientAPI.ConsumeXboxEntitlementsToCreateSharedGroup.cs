@@ -72,7 +72,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                 // This boxes a copy of the builder. Changes made through the returned object never
                 // reach the state machine's own field.
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<ClientModels.ConsumeXboxEntitlementsResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<ClientModels.ConsumeXboxEntitlementsResult>>>.NativeClassPtr, (IntPtr)pointer));
@@ -87,7 +87,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
                 IntPtr intPtr = *(nint*)pointer;
                 ClientModels.ConsumeXboxEntitlementsRequest obj;
                 if (!(intPtr == IntPtr.Zero))
@@ -119,7 +119,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
                 IntPtr intPtr = *(nint*)pointer;
                 Il2CppSystem.Collections.Generic.Dictionary<string, string> obj;
                 if (!(intPtr == IntPtr.Zero))
@@ -151,7 +151,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
                 IntPtr intPtr = *(nint*)pointer;
                 Il2CppSystem.Object obj;
                 if (!(intPtr == IntPtr.Zero))
@@ -180,7 +180,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
                 return *(PlayFabUtil.SynchronizationContextRemover*)pointer;
             }
             set
@@ -197,7 +197,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2);
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)pointer));
             }
         }
@@ -302,7 +302,7 @@ public sealed partial class _CreateSharedGroupAsync_d__16 : Il2CppSystem.ValueTy
     {
         get
         {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                 // This returns a boxed copy of the builder. Changes to it do not write back.
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<ClientModels.CreateSharedGroupResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<ClientModels.CreateSharedGroupResult>>>.NativeClassPtr, (IntPtr)pointer));
         }
@@ -316,7 +316,7 @@ public sealed partial class _CreateSharedGroupAsync_d__16 : Il2CppSystem.ValueTy
     {
         get
         {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
                 IntPtr intPtr = *(nint*)pointer;
                 ClientModels.CreateSharedGroupRequest obj;
                 if (!(intPtr == IntPtr.Zero))
@@ -342,7 +342,7 @@ public sealed partial class _CreateSharedGroupAsync_d__16 : Il2CppSystem.ValueTy
     {
         get
         {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
                 IntPtr intPtr = *(nint*)pointer;
                 Il2CppSystem.Collections.Generic.Dictionary<string, string> obj;
                 if (!(intPtr == IntPtr.Zero))
@@ -369,7 +369,7 @@ public sealed partial class _CreateSharedGroupAsync_d__16 : Il2CppSystem.ValueTy
     {
         get
         {
-                void* pointer = (void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                void* pointer = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
                 IntPtr intPtr = *(nint*)pointer;
                 Il2CppSystem.Object obj;
                 if (!(intPtr == IntPtr.Zero))

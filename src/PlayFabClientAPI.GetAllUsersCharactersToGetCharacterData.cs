@@ -133,7 +133,7 @@ namespace PlayFab
                 *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // Like MoveNext, this runs against the unboxed struct data, so the state machine
                 // is attached to the boxed copy this wrapper owns.
-                IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetCatalogItemsAsync_d__21.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)array, out var ex);
+                IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetCatalogItemsAsync_d__21.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), array, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -348,7 +348,7 @@ namespace PlayFab
                 // zero pointer here, not an exception.
                 void** array = stackalloc void*[1];
                 *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetCharacterDataAsync_d__22.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)array, out var ex);
+                IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._GetCharacterDataAsync_d__22.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), array, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 

@@ -29,7 +29,7 @@ namespace PlayFab
                 {
                     // Il2CppObjectBaseToPtrNotNull throws on a null wrapper, so the read never
                     // adds an offset to address zero.
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__31.NativeFieldInfoPtr_customData));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__31.NativeFieldInfoPtr_customData));
                     IntPtr ptr = *(IntPtr*)(void*)num;
                     Object result;
                     // A zero slot maps to a C# null, so callers must null-check the result.
@@ -67,12 +67,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__31.NativeFieldInfoPtr___u__1));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__31.NativeFieldInfoPtr___u__1));
                     return *(PlayFabUtil.SynchronizationContextRemover*)(void*)num;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__31.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__31.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -85,7 +85,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__31.NativeFieldInfoPtr___u__2));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__31.NativeFieldInfoPtr___u__2));
                     return new TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Object>>.NativeClassPtr, num));
                 }
             }
@@ -150,12 +150,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___1__state));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___1__state));
                     return *(int*)(void*)num;
                 }
                 set
                 {
-                    *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -167,7 +167,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___t__builder));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___t__builder));
                     return new AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GameServerRegionsResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GameServerRegionsResult>>>.NativeClassPtr, num));
                 }
             }
@@ -180,7 +180,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr_request));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr_request));
                     IntPtr ptr = *(IntPtr*)(void*)num;
                     PlayFab.ClientModels.GameServerRegionsRequest result;
                     if (ptr == IntPtr.Zero)
@@ -208,7 +208,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr_extraHeaders));
                     IntPtr ptr = *(IntPtr*)(void*)num;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (ptr == IntPtr.Zero)
@@ -236,7 +236,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr_customData));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr_customData));
                     IntPtr ptr = *(IntPtr*)(void*)num;
                     Object result;
                     if (ptr == IntPtr.Zero)
@@ -264,12 +264,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___u__1));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___u__1));
                     return *(PlayFabUtil.SynchronizationContextRemover*)(void*)num;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -280,7 +280,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___u__2));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__32.NativeFieldInfoPtr___u__2));
                     return new TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Object>>.NativeClassPtr, num));
                 }
             }
@@ -369,12 +369,12 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetLeaderboardAsync_d__33.NativeFieldInfoPtr___1__state));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetLeaderboardAsync_d__33.NativeFieldInfoPtr___1__state));
                     return *(int*)(void*)num;
                 }
                 set
                 {
-                    *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetLeaderboardAsync_d__33.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetLeaderboardAsync_d__33.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -385,7 +385,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetLeaderboardAsync_d__33.NativeFieldInfoPtr___t__builder));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetLeaderboardAsync_d__33.NativeFieldInfoPtr___t__builder));
                     return new AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GetLeaderboardResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GetLeaderboardResult>>>.NativeClassPtr, num));
                 }
             }
@@ -398,7 +398,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetLeaderboardAsync_d__33.NativeFieldInfoPtr_request));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetLeaderboardAsync_d__33.NativeFieldInfoPtr_request));
                     IntPtr ptr = *(IntPtr*)(void*)num;
                     PlayFab.ClientModels.GetLeaderboardRequest result;
                     if (ptr == IntPtr.Zero)

@@ -13,7 +13,7 @@ namespace PlayFab
                     // Address of the builder inside the native struct: object base plus the field
                     // offset looked up at runtime, so layout changes in the game need no rebuild
                     // here.
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr___t__builder));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr___t__builder));
                     // The builder is a value type, so it is boxed into a new native object; the
                     // returned wrapper is a copy, and changes made through it do not reach this
                     // state machine. That is why there is no setter.
@@ -26,7 +26,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr_request));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr_request));
                     // Reads the stored reference; a zero pointer means no request and maps to null
                     // instead of a wrapper around address zero.
                     IntPtr intPtr = *(IntPtr*)ptr;
@@ -46,7 +46,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr_extraHeaders));
                     // Zero maps to null, so callers must handle missing headers.
                     IntPtr intPtr = *(IntPtr*)ptr;
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
@@ -63,7 +63,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr_customData));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr_customData));
                     // customData is arbitrary; only the base object wrapper is returned, and
                     // callers must cast it themselves.
                     IntPtr intPtr = *(IntPtr*)ptr;
@@ -82,14 +82,14 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr___u__1));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr___u__1));
                     // Blittable struct copied straight out of native memory by value; no boxing is
                     // needed since the managed layout matches.
                     return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -97,7 +97,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr___u__2));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardAroundPlayerAsync_d__35.NativeFieldInfoPtr___u__2));
                     // Boxed copy of the awaiter, read-only for the same reason as the builder.
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, ptr));
                 }
@@ -144,14 +144,14 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___1__state));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___1__state));
                     // State of the async method as a raw int in the native struct; writing it
                     // changes where the next MoveNext resumes.
                     return *(int*)ptr;
                 }
                 set
                 {
-                    *(int*)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -159,7 +159,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___t__builder));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___t__builder));
                     // Returns a boxed copy, so mutating the result does not affect the running
                     // method.
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GetLeaderboardForUsersCharactersResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GetLeaderboardForUsersCharactersResult>>>.NativeClassPtr, ptr));
@@ -171,7 +171,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr_request));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr_request));
                     IntPtr intPtr = *(IntPtr*)ptr;
                     // Null when the field is zero; otherwise a new wrapper each call, so reference
                     // equality between calls does not hold.
@@ -190,7 +190,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr = *(IntPtr*)ptr;
                     // Zero pointer becomes null, never an empty dictionary.
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
@@ -207,7 +207,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr_customData));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr_customData));
                     IntPtr intPtr = *(IntPtr*)ptr;
                     // Returns a base object wrapper, or null when the field is empty.
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
@@ -224,13 +224,13 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___u__1));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___u__1));
                     // Raw value copy of a blittable struct.
                     return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -238,7 +238,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___u__2));
+                    IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetLeaderboardForUserCharactersAsync_d__36.NativeFieldInfoPtr___u__2));
                     // The awaiter is copied into a new box; completion checks on this copy reflect
                     // the task, but any state stored in the copy does not write back.
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, ptr));

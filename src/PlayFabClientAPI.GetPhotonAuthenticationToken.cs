@@ -97,11 +97,11 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -112,7 +112,7 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 		{
 			get
 			{
-				return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.GetPhotonAuthenticationTokenResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.GetPhotonAuthenticationTokenResult>>>.NativeClassPtr, (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+				return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.GetPhotonAuthenticationTokenResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<global::PlayFab.ClientModels.GetPhotonAuthenticationTokenResult>>>.NativeClassPtr, (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
 			}
 		}
 
@@ -121,7 +121,7 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 			get
 			{
 				// A zero field yields null instead of a wrapper.
-				nint reference = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+				nint reference = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				global::PlayFab.ClientModels.GetPhotonAuthenticationTokenRequest result;
 				if (reference == 0)
 				{
@@ -138,7 +138,7 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores through the GC write barrier so the native collector tracks the new
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((long)value2 + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -147,7 +147,7 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 			get
 			{
 				// A missing header dictionary is returned as null.
-				nint reference = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+				nint reference = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
 				if (reference == 0)
 				{
@@ -162,7 +162,7 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 			set
 			{
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((long)value2 + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -171,7 +171,7 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 			get
 			{
 				// The custom data object may be absent; zero maps to null.
-				nint reference = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+				nint reference = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				global::Il2CppSystem.Object result;
 				if (reference == 0)
 				{
@@ -186,7 +186,7 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 			set
 			{
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((long)value2 + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -197,11 +197,11 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 		{
 			get
 			{
-				return *(PlayFabUtil.SynchronizationContextRemover*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				return *(PlayFabUtil.SynchronizationContextRemover*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 			}
 			set
 			{
-				*(PlayFabUtil.SynchronizationContextRemover*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+				*(PlayFabUtil.SynchronizationContextRemover*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
 			}
 		}
 
@@ -213,7 +213,7 @@ public abstract partial class PlayFabClientAPI : global::Il2CppSystem.Object
 		{
 			get
 			{
-				return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2))));
+				return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2))));
 			}
 		}
 	}

@@ -146,7 +146,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             // The nested type is found by its runtime name under the enclosing client API class,
             // so that class pointer must already be registered before this runs.
-            Il2CppClassPointerStore<_GetPlayFabIDsFromSteamIDsAsync_d__54>.NativeClassPtr = (IntPtr)IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::PlayFab.PlayFabClientAPI>.NativeClassPtr, "<GetPlayFabIDsFromSteamIDsAsync>d__54");
+            Il2CppClassPointerStore<_GetPlayFabIDsFromSteamIDsAsync_d__54>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::PlayFab.PlayFabClientAPI>.NativeClassPtr, "<GetPlayFabIDsFromSteamIDsAsync>d__54");
             // The native class is initialised before fields and methods are looked up so its
             // static data and metadata are ready.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetPlayFabIDsFromSteamIDsAsync_d__54>.NativeClassPtr);

@@ -168,7 +168,7 @@ namespace PlayFab
         {
           var num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr_request));
           var pointer = *(IntPtr*)(void*)num;
-          return pointer != IntPtr.Zero ? new GetPlayerSegmentsRequest(pointer) : (GetPlayerSegmentsRequest) null;
+          return pointer != IntPtr.Zero ? new GetPlayerSegmentsRequest(pointer) : null;
         }
         // The store goes through the GC write barrier, so the collector sees the new reference. A
         // plain pointer write could let the referenced object be collected or moved unnoticed. A
@@ -178,7 +178,7 @@ namespace PlayFab
           // Il2CppObjectBaseToPtrNotNull makes sure the wrapper itself has a native object before
           // the field address is worked out from it.
           var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -191,12 +191,12 @@ namespace PlayFab
         {
           var num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr_extraHeaders));
           var pointer = *(IntPtr*)(void*)num;
-          return pointer != IntPtr.Zero ? new Dictionary<string, string>(pointer) : (Dictionary<string, string>) null;
+          return pointer != IntPtr.Zero ? new Dictionary<string, string>(pointer) : null;
         }
         set
         {
           var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -210,12 +210,12 @@ namespace PlayFab
         {
           var num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr_customData));
           var pointer = *(IntPtr*)(void*)num;
-          return pointer != IntPtr.Zero ? new Il2CppSystem.Object(pointer) : (Il2CppSystem.Object) null;
+          return pointer != IntPtr.Zero ? new Il2CppSystem.Object(pointer) : null;
         }
         set
         {
           var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerSegmentsAsync_d__41.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -356,14 +356,14 @@ namespace PlayFab
           var num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerStatisticsAsync_d__42.NativeFieldInfoPtr_request));
           var pointer = *(IntPtr*)(void*)num;
           // A zero pointer maps to null.
-          return pointer != IntPtr.Zero ? new GetPlayerStatisticsRequest(pointer) : (GetPlayerStatisticsRequest) null;
+          return pointer != IntPtr.Zero ? new GetPlayerStatisticsRequest(pointer) : null;
         }
         set
         {
           // The reference store goes through the GC write barrier so the collector tracks the new
           // value.
           var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerStatisticsAsync_d__42.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerStatisticsAsync_d__42.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -377,12 +377,12 @@ namespace PlayFab
         {
           var num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerStatisticsAsync_d__42.NativeFieldInfoPtr_extraHeaders));
           var pointer = *(IntPtr*)(void*)num;
-          return pointer != IntPtr.Zero ? new Dictionary<string, string>(pointer) : (Dictionary<string, string>) null;
+          return pointer != IntPtr.Zero ? new Dictionary<string, string>(pointer) : null;
         }
         set
         {
           var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerStatisticsAsync_d__42.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) (void*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._GetPlayerStatisticsAsync_d__42.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
     }

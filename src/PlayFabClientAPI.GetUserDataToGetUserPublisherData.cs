@@ -210,7 +210,7 @@ namespace PlayFab
                 // pointer.
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) intPtr, out exceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
 
@@ -255,12 +255,12 @@ namespace PlayFab
             {
                 get
                 {
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___1__state));
+                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___1__state));
                     return *(int*)ptr;
                 }
                 set
                 {
-                    *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_request));
+                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_request));
                     nint nativePointer = *(nint*)ptr;
                     if (nativePointer == 0)
                         return null;
@@ -293,8 +293,8 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -302,7 +302,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_extraHeaders));
+                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_extraHeaders));
                     nint nativePointer = *(nint*)ptr;
                     if (nativePointer == 0)
                         return null;
@@ -310,8 +310,8 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -319,7 +319,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_customData));
+                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_customData));
                     nint nativePointer = *(nint*)ptr;
                     if (nativePointer == 0)
                         return null;
@@ -327,8 +327,8 @@ namespace PlayFab
                 }
                 set
                 {
-                    nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -339,12 +339,12 @@ namespace PlayFab
             {
                 get
                 {
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___u__1));
+                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___u__1));
                     return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -352,7 +352,7 @@ namespace PlayFab
             {
                 get
                 {
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___u__2));
+                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserInventoryAsync_d__67.NativeFieldInfoPtr___u__2));
                     return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, ptr));
                 }
             }
@@ -402,7 +402,7 @@ namespace PlayFab
                 // This is a one-slot argument array for the state machine pointer.
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) intPtr, out exceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
 
@@ -438,12 +438,12 @@ namespace PlayFab
             {
                 get
                 {
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserPublisherDataAsync_d__68.NativeFieldInfoPtr___1__state));
+                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserPublisherDataAsync_d__68.NativeFieldInfoPtr___1__state));
                     return *(int*)ptr;
                 }
                 set
                 {
-                    *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserPublisherDataAsync_d__68.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GetUserPublisherDataAsync_d__68.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
         }

@@ -241,7 +241,7 @@ namespace PlayFab
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     PlayFabClientAPI._GetUserPublisherReadOnlyDataAsync_d__69
                         .NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -538,7 +538,7 @@ namespace PlayFab
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     PlayFabClientAPI._GetUserReadOnlyDataAsync_d__70
                         .NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }

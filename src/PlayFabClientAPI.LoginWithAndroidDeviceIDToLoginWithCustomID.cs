@@ -20,7 +20,7 @@ namespace PlayFab
 				{
 					// Reads the raw reference stored at the field's offset inside this instance.
 					// The NotNull conversion throws if the wrapper has no native pointer.
-					IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr_extraHeaders));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr_extraHeaders));
 					// A zero pointer maps to null. Otherwise a new managed wrapper is built on
 					// every read, so reference equality between reads does not hold.
 					return (intPtr == (IntPtr)0) ? null : new Dictionary<string, string>(intPtr);
@@ -38,7 +38,7 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr_customData));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr_customData));
 					// Same null mapping as the other reference fields. The object is exposed only
 					// as its base type.
 					return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
@@ -53,7 +53,7 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr__result_5__2));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr__result_5__2));
 					// Stays null until the routine has stored a result.
 					return (intPtr == (IntPtr)0) ? null : new LoginResult(intPtr);
 				}
@@ -69,12 +69,12 @@ namespace PlayFab
 				{
 					// A value-type field is copied directly out of the field's memory, so the
 					// caller receives its own copy.
-					return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr___u__1));
+					return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr___u__1));
 				}
 				// The setter overwrites the field bytes in place, without a write barrier.
 				set
 				{
-					*(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr___u__1)) = value;
+					*(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr___u__1)) = value;
 				}
 			}
 			public unsafe TaskAwaiter<Il2CppSystem.Object> __u__2
@@ -83,7 +83,7 @@ namespace PlayFab
 				{
 					// il2cpp_value_box copies the field into a new boxed object. The awaiter
 					// returned here is a snapshot, and no setter exists to write it back.
-					return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr___u__2))));
+					return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr___u__2))));
 				}
 			}
 			public unsafe TaskAwaiter<PlayFabResultAttributeInstallResult> __u__3
@@ -92,7 +92,7 @@ namespace PlayFab
 				{
 					// Same snapshot rule as the other awaiter field: reading never changes the
 					// state machine.
-					return new TaskAwaiter<PlayFabResultAttributeInstallResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<PlayFabResultAttributeInstallResult>>.NativeClassPtr, (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr___u__3))));
+					return new TaskAwaiter<PlayFabResultAttributeInstallResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<PlayFabResultAttributeInstallResult>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr___u__3))));
 				}
 			}
 		}
@@ -147,11 +147,11 @@ namespace PlayFab
 				{
 					// The int state is read in place at the field's offset, which is looked up
 					// again on every access.
-					return *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___1__state));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___1__state));
 				}
 				set
 				{
-					*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___1__state)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___1__state)) = value;
 				}
 			}
 			public unsafe AsyncTaskMethodBuilder<PlayFabResultLoginResult> __t__builder
@@ -161,14 +161,14 @@ namespace PlayFab
 					// Boxing copies the builder out of the field. Changes made through the
 					// returned wrapper do not reach the state machine, which is why there is no
 					// setter.
-					return new AsyncTaskMethodBuilder<PlayFabResultLoginResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResultLoginResult>>.NativeClassPtr, (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___t__builder))));
+					return new AsyncTaskMethodBuilder<PlayFabResultLoginResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResultLoginResult>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___t__builder))));
 				}
 			}
 			public unsafe LoginWithAppleRequest request
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr_request));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr_request));
 					// A zero pointer maps to null. Otherwise a new wrapper is created on each
 					// read, so two reads give distinct managed objects over the same native
 					// object.
@@ -186,7 +186,7 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr_extraHeaders));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr_extraHeaders));
 					return (intPtr == (IntPtr)0) ? null : new Dictionary<string, string>(intPtr);
 				}
 				set
@@ -199,7 +199,7 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr_customData));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr_customData));
 					return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
 				}
 				set
@@ -212,7 +212,7 @@ namespace PlayFab
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr__result_5__2));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr__result_5__2));
 					return (intPtr == (IntPtr)0) ? null : new LoginResult(intPtr);
 				}
 				set
@@ -227,12 +227,12 @@ namespace PlayFab
 				{
 					// This struct field is copied by value straight from the field's memory, with
 					// no boxing and no write barrier.
-					return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___u__1));
+					return *(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___u__1));
 				}
 				// Writing overwrites the field's bytes in place.
 				set
 				{
-					*(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___u__1)) = value;
+					*(PlayFabUtil.SynchronizationContextRemover*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___u__1)) = value;
 				}
 			}
 			public unsafe TaskAwaiter<Il2CppSystem.Object> __u__2
@@ -241,14 +241,14 @@ namespace PlayFab
 				{
 					// Each read boxes a fresh copy of the awaiter, so awaiting or changing it
 					// leaves the stored field untouched.
-					return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___u__2))));
+					return new TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___u__2))));
 				}
 			}
 			public unsafe TaskAwaiter<PlayFabResultAttributeInstallResult> __u__3
 			{
 				get
 				{
-					return new TaskAwaiter<PlayFabResultAttributeInstallResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<PlayFabResultAttributeInstallResult>>.NativeClassPtr, (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___u__3))));
+					return new TaskAwaiter<PlayFabResultAttributeInstallResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<PlayFabResultAttributeInstallResult>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr___u__3))));
 				}
 			}
 			/// <summary>

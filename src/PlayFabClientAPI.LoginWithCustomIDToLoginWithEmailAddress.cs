@@ -51,7 +51,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new LoginWithCustomIDRequest((IntPtr)intPtr);
+					result = new LoginWithCustomIDRequest(intPtr);
 				}
 				return result;
 			}
@@ -61,7 +61,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				// Reference fields are written through the GC write barrier so the collector sees
 				// the new reference; a plain pointer store could let the referenced object be
 				// collected or missed. A null value stores zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), (IntPtr)Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -80,14 +80,14 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>((IntPtr)intPtr);
+					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 				}
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), (IntPtr)Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -106,14 +106,14 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new Il2CppSystem.Object((IntPtr)intPtr);
+					result = new Il2CppSystem.Object(intPtr);
 				}
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), (IntPtr)Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -133,14 +133,14 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new LoginResult((IntPtr)intPtr);
+					result = new LoginResult(intPtr);
 				}
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2)), (IntPtr)Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2)), Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -299,7 +299,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new LoginWithEmailAddressRequest((IntPtr)intPtr);
+					result = new LoginWithEmailAddressRequest(intPtr);
 				}
 				return result;
 			}
@@ -308,7 +308,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 				// As with the custom-ID machine, this goes through the write barrier, and a null
 				// value clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), (IntPtr)Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -324,14 +324,14 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>((IntPtr)intPtr);
+					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 				}
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), (IntPtr)Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -347,14 +347,14 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new Il2CppSystem.Object((IntPtr)intPtr);
+					result = new Il2CppSystem.Object(intPtr);
 				}
 				return result;
 			}
 			set
 			{
 				IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), (IntPtr)Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), Il2CppObjectBaseToPtr(value));
 			}
 		}
 

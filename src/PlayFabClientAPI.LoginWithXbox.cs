@@ -51,7 +51,7 @@ namespace PlayFab
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // Invoked on the unboxed storage, like MoveNext, so the builder field inside this
                 // struct is the one updated.
-                IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._LoginWithXboxAsync_d__108.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
                 // Rethrows a native exception as a managed one, so failures here surface to the
                 // caller.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -91,7 +91,7 @@ namespace PlayFab
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookAccountAsync_d__136.NativeFieldInfoPtr_request));
                     nint requestPtr = *(nint*)fieldPtr;
                     // A zero slot maps to null rather than to a wrapper around address zero.
-                    return requestPtr != 0L ? new UnlinkFacebookAccountRequest(requestPtr) : (UnlinkFacebookAccountRequest)null;
+                    return requestPtr != 0L ? new UnlinkFacebookAccountRequest(requestPtr) : null;
                 }
                 set
                 {
@@ -115,7 +115,7 @@ namespace PlayFab
                 {
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookAccountAsync_d__136.NativeFieldInfoPtr_extraHeaders));
                     nint requestPtr = *(nint*)fieldPtr;
-                    return requestPtr != 0L ? new Dictionary<string, string>(requestPtr) : (Dictionary<string, string>)null;
+                    return requestPtr != 0L ? new Dictionary<string, string>(requestPtr) : null;
                 }
                 set
                 {
@@ -134,7 +134,7 @@ namespace PlayFab
                 {
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookAccountAsync_d__136.NativeFieldInfoPtr_customData));
                     nint requestPtr = *(nint*)fieldPtr;
-                    return requestPtr != 0L ? new Object(requestPtr) : (Object)null;
+                    return requestPtr != 0L ? new Object(requestPtr) : null;
                 }
                 set
                 {
@@ -290,7 +290,7 @@ namespace PlayFab
                 {
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookInstantGamesIdAsync_d__137.NativeFieldInfoPtr_request));
                     nint requestPtr = *(nint*)fieldPtr;
-                    return requestPtr != 0L ? new UnlinkFacebookInstantGamesIdRequest(requestPtr) : (UnlinkFacebookInstantGamesIdRequest)null;
+                    return requestPtr != 0L ? new UnlinkFacebookInstantGamesIdRequest(requestPtr) : null;
                 }
                 set
                 {
@@ -307,7 +307,7 @@ namespace PlayFab
                 {
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookInstantGamesIdAsync_d__137.NativeFieldInfoPtr_extraHeaders));
                     nint requestPtr = *(nint*)fieldPtr;
-                    return requestPtr != 0L ? new Dictionary<string, string>(requestPtr) : (Dictionary<string, string>)null;
+                    return requestPtr != 0L ? new Dictionary<string, string>(requestPtr) : null;
                 }
                 set
                 {
@@ -322,7 +322,7 @@ namespace PlayFab
                 {
                     nint fieldPtr = (nint)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_UnlinkFacebookInstantGamesIdAsync_d__137.NativeFieldInfoPtr_customData));
                     nint requestPtr = *(nint*)fieldPtr;
-                    return requestPtr != 0L ? new Object(requestPtr) : (Object)null;
+                    return requestPtr != 0L ? new Object(requestPtr) : null;
                 }
                 set
                 {

@@ -20,7 +20,7 @@ namespace PlayFab
                 // The awaiter is a struct stored inline, so the getter boxes a copy taken at the
                 // field's address; mutating the returned wrapper leaves the live awaiter
                 // unchanged.
-                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerInstanceAsync_d__150.NativeFieldInfoPtr___u__2));
+                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerInstanceAsync_d__150.NativeFieldInfoPtr___u__2));
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, num));
               }
             }
@@ -47,7 +47,7 @@ namespace PlayFab
               // The state machine is a value type, so the call runs on the unboxed data of this
               // instance; state advanced by the native MoveNext is visible through the field
               // properties afterwards.
-              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
               // Any exception thrown on the native side is surfaced here as a managed exception
               // after the call returns.
               Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,9 +60,9 @@ namespace PlayFab
               // One argument slot is enough for the single state machine parameter; a null
               // stateMachine passes a zero pointer.
               IntPtr* args = stackalloc IntPtr[1];
-              *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
+              *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
               IntPtr exc;
-              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
               Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -104,11 +104,11 @@ namespace PlayFab
               {
                 // Reads the state integer straight from the field offset; writing it changes which
                 // step the operation resumes at on the next MoveNext.
-                return *(int*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___1__state));
+                return *(int*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___1__state));
               }
               set
               {
-                *(int*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___1__state)) = value;
+                *(int*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___1__state)) = value;
               }
             }
 
@@ -119,7 +119,7 @@ namespace PlayFab
                 // The builder is a value type embedded in the state machine, so it is boxed from
                 // its field address; the returned wrapper holds a copy and changes to it do not
                 // reach the running operation.
-                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___t__builder));
+                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___t__builder));
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlockContainerItemResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UnlockContainerItemResult>>>.NativeClassPtr, num));
               }
             }
@@ -131,21 +131,21 @@ namespace PlayFab
             {
               get
               {
-                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_request));
+                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_request));
                 // The field holds a reference, so the slot is read as a pointer; a zero slot
                 // yields null rather than a wrapper around a null handle.
                 nint nativeHandle = *(nint*) num1;
-                return nativeHandle != IntPtr.Zero ? new UnlockContainerItemRequest(nativeHandle) : (UnlockContainerItemRequest) null;
+                return nativeHandle != IntPtr.Zero ? new UnlockContainerItemRequest(nativeHandle) : null;
               }
               set
               {
                 // Throws if this wrapper has no native object, while a null value is stored as a
                 // zero pointer and clears the field.
-                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the garbage collector's write barrier because the field
                 // holds a managed reference; a raw pointer store could leave the collector unaware
                 // of the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
 
@@ -156,14 +156,14 @@ namespace PlayFab
             {
               get
               {
-                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_extraHeaders));
+                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_extraHeaders));
                 nint nativeHandle = *(nint*) num1;
-                return nativeHandle != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(nativeHandle) : (Il2CppSystem.Collections.Generic.Dictionary<string, string>) null;
+                return nativeHandle != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(nativeHandle) : null;
               }
               set
               {
-                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
 
@@ -174,14 +174,14 @@ namespace PlayFab
             {
               get
               {
-                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_customData));
+                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_customData));
                 nint nativeHandle = *(nint*) num1;
-                return nativeHandle != IntPtr.Zero ? new Il2CppSystem.Object(nativeHandle) : (Il2CppSystem.Object) null;
+                return nativeHandle != IntPtr.Zero ? new Il2CppSystem.Object(nativeHandle) : null;
               }
               set
               {
-                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
 
@@ -189,14 +189,14 @@ namespace PlayFab
             {
               get
               {
-                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___u__1));
+                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___u__1));
                 // SynchronizationContextRemover is read and written directly as a blittable struct
                 // at the field offset, so both directions act on the live field without boxing.
                 return *(PlayFabUtil.SynchronizationContextRemover*) num;
               }
               set
               {
-                *(PlayFabUtil.SynchronizationContextRemover*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___u__1)) = value;
+                *(PlayFabUtil.SynchronizationContextRemover*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___u__1)) = value;
               }
             }
 
@@ -206,7 +206,7 @@ namespace PlayFab
               {
                 // Returns a boxed copy of the inline awaiter, so there is no setter and edits to
                 // the result are not written back.
-                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___u__2));
+                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UnlockContainerItemAsync_d__151.NativeFieldInfoPtr___u__2));
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, num));
               }
             }
@@ -232,7 +232,7 @@ namespace PlayFab
               IntPtr exc;
               // Advances the avatar update on this instance's unboxed data and rethrows native
               // failures as managed exceptions.
-              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
               Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -243,9 +243,9 @@ namespace PlayFab
               // Single argument slot for the state machine pointer, zero when stateMachine is
               // null.
               IntPtr* args = stackalloc IntPtr[1];
-              *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
+              *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
               IntPtr exc;
-              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) args, out exc);
+              IL2CPP.il2cpp_runtime_invoke(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
               Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -277,14 +277,14 @@ namespace PlayFab
             {
               get
               {
-                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr___1__state));
+                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr___1__state));
                 // Changing the state integer alters the step at which the next MoveNext resumes
                 // the operation.
                 return *(int*) num;
               }
               set
               {
-                *(int*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr___1__state)) = value;
+                *(int*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr___1__state)) = value;
               }
             }
 
@@ -294,7 +294,7 @@ namespace PlayFab
               {
                 // Boxes a copy of the inline builder for the empty result type; edits to the
                 // returned wrapper do not reach the running operation.
-                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr___t__builder));
+                nint num = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr___t__builder));
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<EmptyResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<EmptyResponse>>>.NativeClassPtr, num));
               }
             }
@@ -303,16 +303,16 @@ namespace PlayFab
             {
               get
               {
-                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr_request));
+                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr_request));
                 nint nativeHandle = *(nint*) num1;
-                return nativeHandle != IntPtr.Zero ? new UpdateAvatarUrlRequest(nativeHandle) : (UpdateAvatarUrlRequest) null;
+                return nativeHandle != IntPtr.Zero ? new UpdateAvatarUrlRequest(nativeHandle) : null;
               }
               set
               {
-                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the write barrier so the collector tracks the new request
                 // reference; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
 
@@ -320,16 +320,16 @@ namespace PlayFab
             {
               get
               {
-                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr_extraHeaders));
+                nint num1 = (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr_extraHeaders));
                 nint nativeHandle = *(nint*) num1;
                 // Returns null when no header dictionary is set, instead of wrapping a zero
                 // handle.
-                return nativeHandle != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(nativeHandle) : (Il2CppSystem.Collections.Generic.Dictionary<string, string>) null;
+                return nativeHandle != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(nativeHandle) : null;
               }
               set
               {
-                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._UpdateAvatarUrlAsync_d__152.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
         }

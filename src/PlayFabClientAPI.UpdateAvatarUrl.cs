@@ -15,7 +15,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             {
                 // Field offset is looked up from the native field handle on every access, so the
                 // wrapper never relies on a fixed layout.
-                IntPtr obj = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                IntPtr obj = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                 IntPtr ptr = *(IntPtr*)(void*)obj;
                 Il2CppSystem.Object result;
                 // A zero pointer in the native slot maps to null rather than a wrapper around
@@ -44,19 +44,19 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             {
                 // The remover is read and written by raw copy at the field's address, so it is
                 // treated as plain data with no GC bookkeeping.
-                IntPtr ptr = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                IntPtr ptr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 return *(PlayFabUtil.SynchronizationContextRemover*)(void*)ptr;
             }
             set
             {
-                *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+                *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
             }
         }
         public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object> __u__2
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                IntPtr ptr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
                 // The awaiter is boxed from the field's address, so the result is a separate box
                 // and changes to it do not reach the field.
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, ptr));

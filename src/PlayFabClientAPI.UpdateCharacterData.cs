@@ -89,12 +89,12 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                IntPtr ptr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 return *(int*)(void*)ptr;
             }
             set
             {
-                *(int*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                *(int*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
         private static readonly IntPtr NativeFieldInfoPtr___t__builder;
@@ -104,7 +104,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             {
                 // The builder is boxed from the field's address, so the returned value is a
                 // separate box and there is no setter to write it back.
-                IntPtr ptr = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                IntPtr ptr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFab.PlayFabResult<PlayFab.ClientModels.UpdateCharacterDataResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFab.PlayFabResult<PlayFab.ClientModels.UpdateCharacterDataResult>>>.NativeClassPtr, ptr));
             }
         }
@@ -113,7 +113,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+                IntPtr ptr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                 IntPtr ptr2 = *(IntPtr*)(void*)ptr;
                 PlayFab.ClientModels.UpdateCharacterDataRequest result;
                 // A null request field gives null instead of a wrapper.
@@ -143,7 +143,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr obj = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+                IntPtr obj = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                 IntPtr ptr = *(IntPtr*)(void*)obj;
                 Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                 if (ptr == IntPtr.Zero)
@@ -171,7 +171,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr obj = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+                IntPtr obj = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                 IntPtr ptr = *(IntPtr*)(void*)obj;
                 Il2CppSystem.Object result;
                 if (ptr == IntPtr.Zero)
@@ -198,12 +198,12 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                IntPtr ptr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 return *(PlayFabUtil.SynchronizationContextRemover*)(void*)ptr;
             }
             set
             {
-                *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+                *(PlayFabUtil.SynchronizationContextRemover*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
             }
         }
         private static readonly IntPtr NativeFieldInfoPtr___u__2;
@@ -213,7 +213,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
             {
                 // The awaiter is boxed from the field's address and is read-only through this
                 // wrapper.
-                IntPtr ptr = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                IntPtr ptr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, ptr));
             }
         }

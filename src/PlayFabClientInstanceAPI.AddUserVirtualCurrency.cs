@@ -43,7 +43,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             get
             {
                 void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                void* ptr2 = (void*)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                void* ptr2 = (byte*)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                 // il2cpp_value_box copies the struct at this address into a new heap object of the
                 // builder's class.
                 IntPtr intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.ModifyUserVirtualCurrencyResult>>>.NativeClassPtr, (nint)ptr2);
@@ -198,7 +198,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             get
             {
                 void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                void* ptr2 = (void*)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                void* ptr2 = (byte*)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2);
                 IntPtr intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (nint)ptr2);
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(intPtr);
             }

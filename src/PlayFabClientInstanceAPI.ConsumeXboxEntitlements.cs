@@ -256,7 +256,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The argument array holds one pointer-sized slot for the single argument; the slot is
 			// written as a 64-bit value, so this assumes 64-bit pointers.
-			void* ptr = stackalloc void*[1 * (int)sizeof(void*)];
+			void* ptr = stackalloc void*[1 * sizeof(void*)];
 			*(long*)ptr = (long)value;
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);

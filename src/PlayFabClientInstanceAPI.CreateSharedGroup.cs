@@ -84,7 +84,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			// A null state machine is passed on as a zero pointer; the native method decides how
 			// to handle it.
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			void* ptr = stackalloc void*[1 * (int)sizeof(void*)];
+			void* ptr = stackalloc void*[1 * sizeof(void*)];
 			*(long*)ptr = (long)value;
 			IntPtr intPtr;
 			// The target is the unboxed struct data, so the stored state machine reference lands

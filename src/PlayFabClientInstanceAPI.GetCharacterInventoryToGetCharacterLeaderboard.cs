@@ -174,7 +174,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			*intPtrPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The state machine is a value type, so the call receives the unboxed data pointer
 			// rather than the boxed object header.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtrPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtrPtr, out exc);
 			// Any managed exception thrown inside the native call is surfaced here as a wrapper
 			// exception instead of being lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -330,7 +330,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			void** intPtrPtr = null;
 			// MoveNext takes no arguments, so a null argument array is passed; the receiver is the
 			// unboxed struct so the native code advances the same state stored in this box.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtrPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtrPtr, out exc);
 			// A failure during the step is rethrown here, after the native call has returned.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -343,7 +343,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			// One slot holds the single argument; a null stateMachine is passed as a zero pointer.
 			void** intPtrPtr = stackalloc void*[1];
 			*intPtrPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtrPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtrPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

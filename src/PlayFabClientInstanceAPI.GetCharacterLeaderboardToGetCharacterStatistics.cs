@@ -109,7 +109,7 @@ namespace PlayFab
                 // and 2 on a 32-bit one, so the buffer always holds at least the single pointer
                 // argument.
                 var stackAllocatedZeroed = stackalloc IntPtr[1 * 8 / sizeof(IntPtr)];
-                *(IntPtr*)stackAllocatedZeroed = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                *stackAllocatedZeroed = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr il2CppException;
                 // Arguments are passed as an array of pointers; a null stateMachine goes through
                 // as a zero pointer rather than throwing here.
@@ -186,7 +186,7 @@ namespace PlayFab
                     // The builder is boxed from the field's address, so the result is a snapshot:
                     // calling methods on it does not advance or complete the builder held in this
                     // state machine.
-                    return new((IntPtr)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GetCharacterDataResult>>>.NativeClassPtr, ptr));
+                    return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.ClientModels.GetCharacterDataResult>>>.NativeClassPtr, ptr));
                 }
             }
             public PlayFab.ClientModels.GetCharacterDataRequest request
@@ -267,7 +267,7 @@ namespace PlayFab
                     var ptr = (nint)((byte*)(nint)this.Pointer + IL2CPP.il2cpp_field_get_offset(_GetCharacterReadOnlyDataAsync_d__31.NativeFieldInfoPtr___u__2));
                     // Boxes a copy of the inline awaiter; there is no setter because writing a
                     // copy back would not update the awaiter the native state machine resumes on.
-                    return new((IntPtr)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, ptr));
+                    return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, ptr));
                 }
             }
         }
@@ -291,7 +291,7 @@ namespace PlayFab
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 var stackAllocatedZeroed = stackalloc IntPtr[1 * 8 / sizeof(IntPtr)];
-                *(IntPtr*)stackAllocatedZeroed = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                *stackAllocatedZeroed = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr il2CppException;
                 IL2CPP.il2cpp_runtime_invoke(_GetCharacterStatisticsAsync_d__32.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)stackAllocatedZeroed, out il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);

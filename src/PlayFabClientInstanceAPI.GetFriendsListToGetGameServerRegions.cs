@@ -29,7 +29,7 @@ namespace PlayFab
                 // Invoked on the unboxed payload, not the box, so the native method sees the
                 // struct fields directly, the same layout the property offsets below are taken
                 // from.
-                global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**)args, out exc);
+                global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 // Any exception thrown on the native side comes back through exc and is
                 // rethrown here, so a failing native call never returns normally.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ namespace PlayFab
                     // The field address is the object base plus the runtime-reported offset. The
                     // NotNull conversion makes a wrapper whose pointer has been cleared fail here
                     // instead of reading at the raw offset.
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___1__state));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___1__state));
                     // A plain int read straight from native memory, with no boxing and no write
                     // barrier, since it holds no reference.
                     return *(global::System.Int32*)ptr;
@@ -84,7 +84,7 @@ namespace PlayFab
                 {
                     // The state is written in place, so the native machine sees the new value on
                     // its next step.
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___1__state));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___1__state));
                     *((global::System.Int32*) ptr) = value;
                 }
             }
@@ -94,7 +94,7 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___t__builder));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___t__builder));
                     // Only a getter. The builder is boxed from the field's address, so the result
                     // is a separate box and changes to it do not reach the stored builder.
                     return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.GetFriendsListResult>>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box((Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.GetFriendsListResult>>>.NativeClassPtr), ptr));
@@ -106,7 +106,7 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_request));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_request));
                     // The field holds a raw object reference; zero maps to null rather than to a
                     // wrapper around a null pointer.
                     IntPtr obj = *(IntPtr*)ptr;
@@ -114,11 +114,11 @@ namespace PlayFab
                 }
                 set
                 {
-                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields are stored through the GC write barrier instead of a plain
                     // pointer write, so the collector tracks the new reference. A null value
                     // stores zero.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_request)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_request)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -127,14 +127,14 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___4__this));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___4__this));
                     IntPtr obj = *(IntPtr*)ptr;
                     return obj == IntPtr.Zero ? null : new global::PlayFab.PlayFabClientInstanceAPI(obj);
                 }
                 set
                 {
-                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -143,14 +143,14 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_extraHeaders));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_extraHeaders));
                     IntPtr obj = *(IntPtr*)ptr;
                     return obj == IntPtr.Zero ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<global::System.String, global::System.String>(obj);
                 }
                 set
                 {
-                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_extraHeaders)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_extraHeaders)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -159,14 +159,14 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_customData));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_customData));
                     IntPtr obj = *(IntPtr*)ptr;
                     return obj == IntPtr.Zero ? null : new global::Il2CppSystem.Object(obj);
                 }
                 set
                 {
-                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_customData)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr_customData)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -175,14 +175,14 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___u__1));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___u__1));
                     // Read and written by value as a blittable struct; this only works while the
                     // managed struct layout matches the native one.
                     return *(global::PlayFab.PlayFabUtil.SynchronizationContextRemover*)ptr;
                 }
                 set
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___u__1));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___u__1));
                     *((global::PlayFab.PlayFabUtil.SynchronizationContextRemover*) ptr) = value;
                 }
             }
@@ -192,7 +192,7 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___u__2));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetFriendsListAsync_d__37.NativeFieldInfoPtr___u__2));
                     // Only a getter; the awaiter is boxed from the field's address, so edits to
                     // the result do not reach the stored awaiter.
                     return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box((Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Object>>.NativeClassPtr), ptr));
@@ -241,7 +241,7 @@ namespace PlayFab
                 global::System.IntPtr exc;
                 // The call runs on the unboxed struct, so any state the native step changes stays
                 // in this object's memory and the accessors below can read it.
-                global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**)args, out exc);
+                global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 // Native exceptions raised while stepping the machine come back to the caller
                 // here.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -255,7 +255,7 @@ namespace PlayFab
                 // A null stateMachine becomes a null pointer instead of throwing.
                 args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 global::System.IntPtr exc;
-                global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**)args, out exc);
+                global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -291,13 +291,13 @@ namespace PlayFab
                 {
                     // Each access fetches the field offset again from the cached field handle;
                     // nothing is cached per instance.
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___1__state));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___1__state));
                     return *(global::System.Int32*)ptr;
                 }
                 set
                 {
                     // A direct int store with no barrier, since the state holds no reference.
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___1__state));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___1__state));
                     *((global::System.Int32*) ptr) = value;
                 }
             }
@@ -307,7 +307,7 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___t__builder));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___t__builder));
                     // A boxed copy of the builder; no setter is exposed for it.
                     return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.GameServerRegionsResult>>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box((Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::PlayFab.PlayFabResult<global::PlayFab.ClientModels.GameServerRegionsResult>>>.NativeClassPtr), ptr));
                 }
@@ -318,7 +318,7 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr_request));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr_request));
                     // A zero pointer reads back as null, so callers should check for a null
                     // request.
                     IntPtr obj = *(IntPtr*)ptr;
@@ -326,10 +326,10 @@ namespace PlayFab
                 }
                 set
                 {
-                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Stores go through the write barrier so the GC sees the new reference;
                     // assigning null clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr_request)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr_request)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -338,7 +338,7 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___4__this));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___4__this));
                     // Each call builds a new wrapper around the same native instance, so two reads
                     // are not reference-equal as managed objects.
                     IntPtr obj = *(IntPtr*)ptr;
@@ -346,9 +346,9 @@ namespace PlayFab
                 }
                 set
                 {
-                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // A null value stores zero, and reading it back then returns null.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -357,7 +357,7 @@ namespace PlayFab
             {
                 get
                 {
-                    global::System.IntPtr ptr = (IntPtr) ((byte*) (IntPtr) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr_extraHeaders));
+                    global::System.IntPtr ptr = (IntPtr) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr_extraHeaders));
                     IntPtr obj = *(IntPtr*)ptr;
                     // The dictionary wrapper points at the live native dictionary, so its contents
                     // are not copied.
@@ -365,10 +365,10 @@ namespace PlayFab
                 }
                 set
                 {
-                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                    global::System.IntPtr objPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The dictionary reference is replaced, not merged; headers already in the old
                     // dictionary are not carried over.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr_extraHeaders)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + (int) IL2CPP.il2cpp_field_get_offset(_GetGameServerRegionsAsync_d__38.NativeFieldInfoPtr_extraHeaders)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

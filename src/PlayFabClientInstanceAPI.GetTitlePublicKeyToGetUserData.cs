@@ -24,7 +24,7 @@ namespace PlayFab
 					// null rather than to a wrapper.
 					IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetTitlePublicKeyAsync_d__70.NativeFieldInfoPtr_request));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-					return (GetTitlePublicKeyRequest)((intPtr2 == IntPtr.Zero) ? null : new GetTitlePublicKeyRequest(intPtr2));
+					return (intPtr2 == IntPtr.Zero) ? null : new GetTitlePublicKeyRequest(intPtr2);
 				}
 				set
 				{
@@ -43,7 +43,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetTitlePublicKeyAsync_d__70.NativeFieldInfoPtr___4__this));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-					return (PlayFabClientInstanceAPI)((intPtr2 == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr2));
+					return (intPtr2 == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr2);
 				}
 				set
 				{
@@ -58,7 +58,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetTitlePublicKeyAsync_d__70.NativeFieldInfoPtr_extraHeaders));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-					return (Il2CppSystem.Collections.Generic.Dictionary<string, string>)((intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2));
+					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
 				}
 				set
 				{
@@ -73,7 +73,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetTitlePublicKeyAsync_d__70.NativeFieldInfoPtr_customData));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-					return (Il2CppSystem.Object)((intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2));
+					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 				}
 				set
 				{
@@ -191,7 +191,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetTradeStatusAsync_d__71.NativeFieldInfoPtr_request));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-					return (GetTradeStatusRequest)((intPtr2 == IntPtr.Zero) ? null : new GetTradeStatusRequest(intPtr2));
+					return (intPtr2 == IntPtr.Zero) ? null : new GetTradeStatusRequest(intPtr2);
 				}
 				set
 				{
@@ -209,7 +209,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetTradeStatusAsync_d__71.NativeFieldInfoPtr___4__this));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-					return (PlayFabClientInstanceAPI)((intPtr2 == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr2));
+					return (intPtr2 == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr2);
 				}
 				set
 				{
@@ -227,7 +227,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetTradeStatusAsync_d__71.NativeFieldInfoPtr_extraHeaders));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-					return (Il2CppSystem.Collections.Generic.Dictionary<string, string>)((intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2));
+					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
 				}
 				set
 				{
@@ -246,7 +246,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = (IntPtr)((byte*)((void*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._GetTradeStatusAsync_d__71.NativeFieldInfoPtr_customData));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-					return (Il2CppSystem.Object)((intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2));
+					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 				}
 				set
 				{

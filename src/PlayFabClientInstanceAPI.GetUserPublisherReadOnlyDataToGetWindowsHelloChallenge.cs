@@ -17,7 +17,7 @@ namespace PlayFab
                     // il2cpp_value_box copies the builder struct out of the state machine into a
                     // new box. Changes made through the returned wrapper therefore never reach the
                     // running state machine's own builder.
-                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetUserDataResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetUserDataResult>>>.NativeClassPtr, (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___t__builder))));
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetUserDataResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetUserDataResult>>>.NativeClassPtr, (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___t__builder))));
                 }
             }
 
@@ -25,7 +25,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr_request));
                     // The field holds a raw object pointer that is read in place. A zero pointer
                     // means no request is set, and the getter maps it to null.
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -59,7 +59,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     PlayFabClientInstanceAPI result;
                     if (intPtr2 == IntPtr.Zero)
@@ -87,7 +87,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (intPtr2 == IntPtr.Zero)
@@ -115,7 +115,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
@@ -143,14 +143,14 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___u__1));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___u__1));
                     // The field is read and written as a raw struct in place. No box is made, and
                     // no write barrier is used.
                     return *(PlayFabUtil.SynchronizationContextRemover*)(void*)intPtr;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -161,7 +161,7 @@ namespace PlayFab
                     // The awaiter is returned as a boxed copy, and no setter exists. To inspect
                     // the pending await, read this again after each MoveNext; an earlier copy goes
                     // stale.
-                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___u__2))));
+                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserPublisherReadOnlyDataAsync_d__75.NativeFieldInfoPtr___u__2))));
                 }
             }
         }
@@ -204,14 +204,14 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___1__state));
                     // This is the async state number stored in the struct. It is read and written
                     // directly at the native field offset.
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace PlayFab
                     // This boxes a copy of the builder at the field's current offset. Reading it
                     // twice gives two independent boxes, and writing to either one leaves this
                     // state machine unchanged.
-                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetUserDataResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetUserDataResult>>>.NativeClassPtr, (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___t__builder))));
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetUserDataResult>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<GetUserDataResult>>>.NativeClassPtr, (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___t__builder))));
                 }
             }
 
@@ -230,7 +230,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr_request));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     PlayFab.ClientModels.GetUserDataRequest result;
                     if (intPtr2 == IntPtr.Zero)
@@ -256,7 +256,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     PlayFabClientInstanceAPI result;
                     if (intPtr2 == IntPtr.Zero)
@@ -282,7 +282,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr_extraHeaders));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (intPtr2 == IntPtr.Zero)
@@ -310,7 +310,7 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr_customData));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
@@ -336,14 +336,14 @@ namespace PlayFab
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___u__1));
+                    IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___u__1));
                     // The struct is copied out by value. Changing the returned copy does not
                     // update the field.
                     return *(PlayFabUtil.SynchronizationContextRemover*)(void*)intPtr;
                 }
                 set
                 {
-                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___u__1)) = value;
+                    *(PlayFabUtil.SynchronizationContextRemover*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 
@@ -353,7 +353,7 @@ namespace PlayFab
                 {
                     // This is a snapshot of the awaiter struct. It does not follow later changes
                     // the state machine makes to its own field.
-                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___u__2))));
+                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_GetUserReadOnlyDataAsync_d__76.NativeFieldInfoPtr___u__2))));
                 }
             }
 

@@ -35,7 +35,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             // Value-type methods expect a pointer to the raw struct data, not to its box. Unboxing
             // first makes the native method see the fields at the offsets it was compiled for. The
             // return value is unused because the method returns void.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
             // Turns a native exception into a managed one here, so callers never continue after a
             // failed native call as if it had succeeded.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -253,7 +253,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             void** ptr = null;
             // Unboxed for the same reason as in SetStateMachine: value-type methods take the raw
             // struct address.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
             // Exceptions thrown inside the native step surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -266,7 +266,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             // Holds the single argument slot, as in the Google variant.
             void** ptr = stackalloc void*[(int)(UIntPtr)1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -115,7 +115,7 @@ namespace PlayFab
                 IntPtr ex;
                 // As with MoveNext, the struct is unboxed so the native method receives the raw
                 // field data as its receiver.
-                IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkKongregateAsync_d__87.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)ptr, out ex);
+                IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkKongregateAsync_d__87.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -327,7 +327,7 @@ namespace PlayFab
                 *ptr = (void*)intPtr;
                 IntPtr ex;
                 // The native method receives the unboxed struct data as its receiver.
-                IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkNintendoSwitchAccountAsync_d__88.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)ptr, out ex);
+                IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._LinkNintendoSwitchAccountAsync_d__88.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 

@@ -28,9 +28,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		// freeing. On a 64-bit process slot 1 sits at byte offset 8 and slot 2 at offset 16.
 		// Adding a parameter means growing this count and the offsets together.
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// A null request, customData or extraHeaders is passed as a zero pointer rather than
 		// rejected here. Whether null is accepted is left to the native method.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithGoogleAccountAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithGoogleAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
@@ -55,9 +55,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		// The method-info pointer picks this exact native overload. Passing another login's
 		// pointer with this request type would hand the native code a mismatched object.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithIOSDeviceIDAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithIOSDeviceIDRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
@@ -79,9 +79,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithKongregateAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithKongregateRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// This must run before the result is inspected. After an exception the returned pointer
 		// carries no meaning.
@@ -101,9 +101,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithNintendoSwitchAccountAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithNintendoSwitchAccountRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
@@ -121,9 +121,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithNintendoSwitchDeviceIdAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithNintendoSwitchDeviceIdRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
@@ -141,9 +141,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithOpenIdConnectAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithOpenIdConnectRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
@@ -161,9 +161,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithPlayFabAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithPlayFabRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
@@ -180,9 +180,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithPSNAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithPSNRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
@@ -199,9 +199,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithSteamAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithSteamRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
@@ -218,9 +218,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithTwitchAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithTwitchRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
@@ -239,9 +239,9 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 		// These slots live only for this call. The native side must not keep the array itself past
 		// the return, though it may keep the objects the slots point to.
 		IntPtr* intPtr = stackalloc IntPtr[3];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		*(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
-		*(IntPtr*)((nuint)intPtr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(request);
+		*(IntPtr*)((nuint)intPtr + 1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(customData);
+		*(IntPtr*)((nuint)intPtr + 2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(extraHeaders);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginWithWindowsHelloAsync_Public_Task_1_PlayFabResult_1_LoginResult_LoginWithWindowsHelloRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;

@@ -47,12 +47,12 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             {
                 // Field offsets come from the native runtime on each access, so this wrapper holds
                 // no layout of its own; reads and writes go straight to native memory.
-                IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr___1__state));
+                IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr___1__state));
                 return *(int*) (void*) ptr;
             }
             set
             {
-                *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr___1__state))) = value;
+                *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr___1__state))) = value;
             }
         }
 
@@ -60,7 +60,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                void* pointer = (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The builder struct is boxed from native memory, so the returned wrapper is a
                 // copy and changes to it never reach the state machine.
                 return new AsyncTaskMethodBuilder<PlayFabResult<AttributeInstallResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<AttributeInstallResult>>>.NativeClassPtr, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr___t__builder))));
@@ -71,17 +71,17 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                void* pointer = (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr instance = *(IntPtr*) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr___4__this));
                 // A zero native pointer maps to null rather than to a wrapper around address zero.
                 return instance == IntPtr.Zero ? null : new PlayFabClientInstanceAPI(instance);
             }
             set
             {
-                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A reference field in a managed heap object must be written through the GC write
                 // barrier; a raw pointer store could let the collector miss the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -92,14 +92,14 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr_needsAttribution));
+                IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr_needsAttribution));
                 // The native bool is one byte; any nonzero value reads as true, and writes store
                 // only 0 or 1.
-                return *(sbyte*) (void*) ptr != (sbyte) 0;
+                return *(sbyte*) (void*) ptr != 0;
             }
             set
             {
-                *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr_needsAttribution))) = value ? (sbyte) 1 : (sbyte) 0;
+                *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr_needsAttribution))) = value ? (sbyte) 1 : (sbyte) 0;
             }
         }
 
@@ -107,7 +107,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             get
             {
-                void* pointer = (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                void* pointer = (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Like the builder, the awaiter is boxed as a copy; no setter exists, so managed
                 // code can read but not replace the pending await.
                 return new TaskAwaiter<PlayFabResult<AttributeInstallResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<PlayFabResult<AttributeInstallResult>>>.NativeClassPtr, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._MultiStepClientLogin_d__173.NativeFieldInfoPtr___u__1))));

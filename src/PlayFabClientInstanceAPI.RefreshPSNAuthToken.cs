@@ -23,7 +23,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			// The struct is boxed on the managed side, so the call needs the unboxed data address
 			// as its "this"; passing the box itself would shift every field read by the native
 			// code.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), (void**)ptr, out exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -64,11 +64,11 @@ public partial class PlayFabClientInstanceAPI : Object
 			{
 				// Every accessor adds the field offset to the boxed object's address;
 				// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object.
-				return *(int*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 		
@@ -78,7 +78,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			{
 				// Builds a wrapper around a boxed copy of the builder, so changes made through the
 				// returned value do not reach the field in this state machine.
-				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<EmptyResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<EmptyResponse>>>.NativeClassPtr, (IntPtr)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<EmptyResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<EmptyResponse>>>.NativeClassPtr, (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
 			}
 		}
 		
@@ -86,7 +86,7 @@ public partial class PlayFabClientInstanceAPI : Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                 // A zero pointer maps to null so callers never get a wrapper around no object.
                 return intPtr == (IntPtr)0 ? null : new RefreshPSNAuthTokenRequest(intPtr);
 			}
@@ -97,7 +97,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				// Reference fields go through the GC write barrier rather than a raw store, so the
 				// collector sees the new reference; a direct write could let it free or miss the
 				// stored object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), intPtr);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), intPtr);
 			}
 		}
 		
@@ -105,14 +105,14 @@ public partial class PlayFabClientInstanceAPI : Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return intPtr == (IntPtr)0 ? null : new PlayFabClientInstanceAPI(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = value != null ? value.Pointer : (IntPtr)0;
 				void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), intPtr);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), intPtr);
 			}
 		}
 		
@@ -120,14 +120,14 @@ public partial class PlayFabClientInstanceAPI : Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
+				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				return intPtr == (IntPtr)0 ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = value != null ? value.Pointer : (IntPtr)0;
 				void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), intPtr);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), intPtr);
 			}
 		}
 		
@@ -135,14 +135,14 @@ public partial class PlayFabClientInstanceAPI : Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
+				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				return intPtr == (IntPtr)0 ? null : new Object(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = value != null ? value.Pointer : (IntPtr)0;
 				void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), intPtr);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), intPtr);
 			}
 		}
 		
@@ -152,11 +152,11 @@ public partial class PlayFabClientInstanceAPI : Object
 			{
 				// The remover is read and written as a raw struct copy at the field offset, with
 				// no boxing and no write barrier.
-				return *(PlayFabUtil.SynchronizationContextRemover*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				return *(PlayFabUtil.SynchronizationContextRemover*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 			}
 			set
 			{
-				*(PlayFabUtil.SynchronizationContextRemover*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+				*(PlayFabUtil.SynchronizationContextRemover*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
 			}
 		}
 		
@@ -166,7 +166,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			{
 				// Like the builder, this returns a boxed copy; awaiting or changing it does not
 				// touch the stored awaiter.
-				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, (IntPtr)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2))));
+				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2))));
 			}
 		}
 	}

@@ -54,7 +54,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			void** ptr = &intPtr;
 			// The one-element argument array points at the local holding the state machine
 			// pointer, which stays valid only while this call runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), (void**)ptr, out exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -87,11 +87,11 @@ public partial class PlayFabClientInstanceAPI : Object
 		{
 			get
 			{
-				return *(int*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 		
@@ -101,7 +101,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			{
 				// The result type differs from the refresh builder; the box copies the builder, so
 				// state read here is a snapshot.
-				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<RegisterForIOSPushNotificationResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<RegisterForIOSPushNotificationResult>>>.NativeClassPtr, (IntPtr)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<RegisterForIOSPushNotificationResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<RegisterForIOSPushNotificationResult>>>.NativeClassPtr, (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
 			}
 		}
 		
@@ -109,7 +109,7 @@ public partial class PlayFabClientInstanceAPI : Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
+				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				// A null native reference comes back as null, not as an empty request wrapper.
 				return intPtr == (IntPtr)0 ? null : new RegisterForIOSPushNotificationRequest(intPtr);
 			}
@@ -121,7 +121,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The barrier call gets both the owning object and the exact field address, so the
 				// collector can track the reference held by this object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)ptr, (nint)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), intPtr);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)ptr, (nint)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), intPtr);
 			}
 		}
 		
@@ -129,7 +129,7 @@ public partial class PlayFabClientInstanceAPI : Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return intPtr == (IntPtr)0 ? null : new PlayFabClientInstanceAPI(intPtr);
 			}
 			set
@@ -138,7 +138,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				// it clears the request.
 				IntPtr intPtr = ((Object)value)?.Pointer ?? IntPtr.Zero;
 				void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)ptr, (nint)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), intPtr);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)ptr, (nint)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), intPtr);
 			}
 		}
 	}

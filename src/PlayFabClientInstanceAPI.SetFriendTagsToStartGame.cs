@@ -319,7 +319,7 @@ namespace PlayFab
                 // pointer.
                 void** ptr2 = stackalloc void*[1];
                 *ptr2 = (void*)Il2CppObjectBaseToPtr(stateMachine);
-                void** parameters = (void**)ptr2;
+                void** parameters = ptr2;
                 // The builder calls this with the boxed machine; a null stateMachine is passed to
                 // native code as a null pointer, since the parameter conversion does not require a
                 // non-null value.

@@ -257,7 +257,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // As in MoveNext, the receiver is the unboxed struct data.
-            IL2CPP.il2cpp_runtime_invoke(_UnlinkFacebookInstantGamesIdAsync_d__143.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(_UnlinkFacebookInstantGamesIdAsync_d__143.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out var exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -343,7 +343,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
         {
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IL2CPP.il2cpp_runtime_invoke(_UnlinkGameCenterAccountAsync_d__144.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(_UnlinkGameCenterAccountAsync_d__144.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out var exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

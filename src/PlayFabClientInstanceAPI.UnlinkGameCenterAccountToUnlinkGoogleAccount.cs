@@ -52,11 +52,11 @@ public partial class PlayFabClientInstanceAPI : Object
 				// Every accessor adds the native field offset to the object address.
 				// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object behind
 				// it.
-				return *(int*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 		
@@ -77,7 +77,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				// A zero slot maps to null. Any other value gets a new wrapper on each read, so
 				// two reads can differ by reference while pointing at the same native object.
 				nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
-				if (num == (nint)0) return null; else return new ClientModels.UnlinkGameCenterAccountRequest(num);
+				if (num == 0) return null; else return new ClientModels.UnlinkGameCenterAccountRequest(num);
 			}
 			set
 			{
@@ -85,7 +85,7 @@ public partial class PlayFabClientInstanceAPI : Object
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference. Writing the pointer directly would skip it. Assigning null stores
 				// zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -95,14 +95,14 @@ public partial class PlayFabClientInstanceAPI : Object
 			get
 			{
 				nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				if (num == (nint)0)
+				if (num == 0)
 					return null;
 				return new PlayFabClientInstanceAPI(num);
 			}
 			set
 			{
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -253,11 +253,11 @@ public partial class PlayFabClientInstanceAPI : Object
 		{
 			get
 			{
-				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -266,7 +266,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			get
 			{
 				// Boxed copy of the builder. Its state cannot be changed through this property.
-				return new AsyncTaskMethodBuilder<PlayFabResult<ClientModels.UnlinkGoogleAccountResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<ClientModels.UnlinkGoogleAccountResult>>>.NativeClassPtr, (nint)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+				return new AsyncTaskMethodBuilder<PlayFabResult<ClientModels.UnlinkGoogleAccountResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayFabResult<ClientModels.UnlinkGoogleAccountResult>>>.NativeClassPtr, (nint)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
 			}
 		}
 

@@ -25,7 +25,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				nint pointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._UnlinkGoogleAccountAsync_d__145.NativeFieldInfoPtr_customData));
 				nint pointer2 = *(IntPtr*)(void*)pointer;
-				return (pointer2 == (nint)0) ? null : new Il2CppSystem.Object(pointer2);
+				return (pointer2 == 0) ? null : new Il2CppSystem.Object(pointer2);
 			}
 			set
 			{

@@ -91,7 +91,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				nint pointer2 = *(IntPtr*)(void*)pointer;
 				// A zero pointer becomes null; otherwise a new wrapper is made on each read, so
 				// two reads do not give the same managed instance.
-				return (pointer2 == (nint)0) ? null : new PlayFab.ClientModels.UnlinkIOSDeviceIDRequest(pointer2);
+				return (pointer2 == 0) ? null : new PlayFab.ClientModels.UnlinkIOSDeviceIDRequest(pointer2);
 			}
 			set
 			{
@@ -111,7 +111,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				nint pointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._UnlinkIOSDeviceIDAsync_d__146.NativeFieldInfoPtr___4__this));
 				nint pointer2 = *(IntPtr*)(void*)pointer;
-				return (pointer2 == (nint)0) ? null : new PlayFabClientInstanceAPI(pointer2);
+				return (pointer2 == 0) ? null : new PlayFabClientInstanceAPI(pointer2);
 			}
 			set
 			{
@@ -130,7 +130,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				nint pointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._UnlinkIOSDeviceIDAsync_d__146.NativeFieldInfoPtr_extraHeaders));
 				nint pointer2 = *(IntPtr*)(void*)pointer;
-				return (pointer2 == (nint)0) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(pointer2);
+				return (pointer2 == 0) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(pointer2);
 			}
 			set
 			{
@@ -145,7 +145,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				nint pointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._UnlinkIOSDeviceIDAsync_d__146.NativeFieldInfoPtr_customData));
 				nint pointer2 = *(IntPtr*)(void*)pointer;
-				return (pointer2 == (nint)0) ? null : new Il2CppSystem.Object(pointer2);
+				return (pointer2 == 0) ? null : new Il2CppSystem.Object(pointer2);
 			}
 			set
 			{

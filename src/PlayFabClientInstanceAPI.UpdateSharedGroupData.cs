@@ -179,7 +179,7 @@ namespace PlayFab
 				IntPtr intPtr;
 				// One slot for the single argument; a null stateMachine is passed on as a zero
 				// pointer.
-				IntPtr* ptr = stackalloc IntPtr[(int)1];
+				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// The instance is unboxed for the same reason as in MoveNext.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UpdateSharedGroupDataAsync_d__162.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);

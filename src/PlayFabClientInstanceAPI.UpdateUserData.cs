@@ -70,7 +70,7 @@ namespace PlayFab
 			{
 				IntPtr intPtr;
 				// Room for exactly one argument.
-				IntPtr* ptr = stackalloc IntPtr[(int)1];
+				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// Unboxed for the same reason as in MoveNext.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayFabClientInstanceAPI._UpdateUserDataAsync_d__163.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);

@@ -286,7 +286,7 @@ namespace PlayFab
                 // payload, not the object header. Passing the boxed pointer would shift every
                 // field the native MoveNext reads. MoveNext takes no arguments, so the argument
                 // array is left null.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr2, out ptr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out ptr);
                 // A managed exception thrown on the native side comes back through ptr and is
                 // rethrown here. Without this check a failed step would return as if it had
                 // succeeded.

@@ -409,7 +409,7 @@ namespace PlayFab
 					// The builder is a struct. Boxing copies it, so changes made to the returned
 					// value never reach the state machine, and there is no setter.
 					IntPtr NativeFieldInfoPtr___t__builder = _AbortFileUploadsAsync_d__6.NativeFieldInfoPtr___t__builder;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.AbortFileUploadsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.AbortFileUploadsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -521,7 +521,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _AbortFileUploadsAsync_d__6.NativeFieldInfoPtr___u__1;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					// Copied out by value with a raw read. The struct layout must match the native
 					// one byte for byte.
 					return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
@@ -532,7 +532,7 @@ namespace PlayFab
 					IntPtr NativeFieldInfoPtr___u__ = _AbortFileUploadsAsync_d__6.NativeFieldInfoPtr___u__1;
 					// Written back by raw copy, with no barrier, because the value is stored
 					// inline.
-					void* dest = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* dest = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					*(PlayFabUtil.SynchronizationContextRemover*)dest = value;
 				}
 			}
@@ -543,7 +543,7 @@ namespace PlayFab
 				{
 					// The awaiter is boxed as a copy, like the builder, and is read-only here.
 					IntPtr NativeFieldInfoPtr___u__ = _AbortFileUploadsAsync_d__6.NativeFieldInfoPtr___u__2;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -640,7 +640,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___t__builder = _DeleteFilesAsync_d__7.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.DeleteFilesResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.DeleteFilesResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -750,14 +750,14 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _DeleteFilesAsync_d__7.NativeFieldInfoPtr___u__1;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
 				}
 				[param: In]
 				set
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _DeleteFilesAsync_d__7.NativeFieldInfoPtr___u__1;
-					void* dest = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* dest = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					*(PlayFabUtil.SynchronizationContextRemover*)dest = value;
 				}
 			}
@@ -767,7 +767,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _DeleteFilesAsync_d__7.NativeFieldInfoPtr___u__2;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -859,7 +859,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___t__builder = _FinalizeFileUploadsAsync_d__8.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.FinalizeFileUploadsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.FinalizeFileUploadsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -969,14 +969,14 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _FinalizeFileUploadsAsync_d__8.NativeFieldInfoPtr___u__1;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
 				}
 				[param: In]
 				set
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _FinalizeFileUploadsAsync_d__8.NativeFieldInfoPtr___u__1;
-					void* dest = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* dest = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					*(PlayFabUtil.SynchronizationContextRemover*)dest = value;
 				}
 			}
@@ -986,7 +986,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _FinalizeFileUploadsAsync_d__8.NativeFieldInfoPtr___u__2;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -1078,7 +1078,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___t__builder = _GetFilesAsync_d__9.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetFilesResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetFilesResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -1188,14 +1188,14 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _GetFilesAsync_d__9.NativeFieldInfoPtr___u__1;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
 				}
 				[param: In]
 				set
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _GetFilesAsync_d__9.NativeFieldInfoPtr___u__1;
-					void* dest = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* dest = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					*(PlayFabUtil.SynchronizationContextRemover*)dest = value;
 				}
 			}
@@ -1205,7 +1205,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _GetFilesAsync_d__9.NativeFieldInfoPtr___u__2;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -1297,7 +1297,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___t__builder = _GetObjectsAsync_d__10.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetObjectsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.GetObjectsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -1407,14 +1407,14 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _GetObjectsAsync_d__10.NativeFieldInfoPtr___u__1;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
 				}
 				[param: In]
 				set
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _GetObjectsAsync_d__10.NativeFieldInfoPtr___u__1;
-					void* dest = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* dest = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					*(PlayFabUtil.SynchronizationContextRemover*)dest = value;
 				}
 			}
@@ -1424,7 +1424,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _GetObjectsAsync_d__10.NativeFieldInfoPtr___u__2;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -1516,7 +1516,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___t__builder = _InitiateFileUploadsAsync_d__11.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.InitiateFileUploadsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.InitiateFileUploadsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -1626,14 +1626,14 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _InitiateFileUploadsAsync_d__11.NativeFieldInfoPtr___u__1;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
 				}
 				[param: In]
 				set
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _InitiateFileUploadsAsync_d__11.NativeFieldInfoPtr___u__1;
-					void* dest = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* dest = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					*(PlayFabUtil.SynchronizationContextRemover*)dest = value;
 				}
 			}
@@ -1643,7 +1643,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _InitiateFileUploadsAsync_d__11.NativeFieldInfoPtr___u__2;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -1735,7 +1735,7 @@ namespace PlayFab
 				{
 					IntPtr NativeFieldInfoPtr___t__builder = _SetObjectsAsync_d__12.NativeFieldInfoPtr___t__builder;
 					// Boxed copy of the builder: edits to the returned value are not stored back.
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
 					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.SetObjectsResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<PlayFab.DataModels.SetObjectsResponse>>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
@@ -1845,14 +1845,14 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _SetObjectsAsync_d__12.NativeFieldInfoPtr___u__1;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return *(PlayFabUtil.SynchronizationContextRemover*)ptr;
 				}
 				[param: In]
 				set
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _SetObjectsAsync_d__12.NativeFieldInfoPtr___u__1;
-					void* dest = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* dest = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					*(PlayFabUtil.SynchronizationContextRemover*)dest = value;
 				}
 			}
@@ -1862,7 +1862,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr NativeFieldInfoPtr___u__ = _SetObjectsAsync_d__12.NativeFieldInfoPtr___u__2;
-					void* ptr = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__));
+					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__);
 					return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Object>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}

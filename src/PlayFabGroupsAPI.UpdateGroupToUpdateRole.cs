@@ -66,11 +66,11 @@ public abstract partial class PlayFabGroupsAPI : Object
       {
         // Reads the native int in place; the offset comes from the field handle resolved in the
         // static constructor, so nothing here works before that runs.
-        return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___1__state));
+        return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___1__state));
       }
       set
       {
-        *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___1__state)) = value;
+        *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___1__state)) = value;
       }
     }
 
@@ -80,7 +80,7 @@ public abstract partial class PlayFabGroupsAPI : Object
       {
         // Boxes a copy of the builder struct from the native field, so changes made through the
         // returned wrapper never reach the state machine's own builder.
-        return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UpdateGroupResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UpdateGroupResponse>>>.NativeClassPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___t__builder))));
+        return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UpdateGroupResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UpdateGroupResponse>>>.NativeClassPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___t__builder))));
       }
     }
 
@@ -88,18 +88,18 @@ public abstract partial class PlayFabGroupsAPI : Object
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) (num1 + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr_request));
         // A zero native pointer maps to null; otherwise a new managed wrapper is made on each
         // read, so two reads give distinct wrapper objects over the same native request.
-        return !(num2 == IntPtr.Zero) ? new UpdateGroupRequest(num2) : (UpdateGroupRequest) null;
+        return !(num2 == IntPtr.Zero) ? new UpdateGroupRequest(num2) : null;
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Stores through the runtime's write barrier rather than a raw pointer write, so the
         // collector sees the new reference; a null value stores a null pointer.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -107,16 +107,16 @@ public abstract partial class PlayFabGroupsAPI : Object
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Same pattern as the request: zero maps to null, and any other pointer gets a fresh
         // wrapper.
         IntPtr num2 = *(IntPtr*) (num1 + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr_extraHeaders));
-        return !(num2 == IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(num2) : (Il2CppSystem.Collections.Generic.Dictionary<string, string>) null;
+        return !(num2 == IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(num2) : null;
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -124,14 +124,14 @@ public abstract partial class PlayFabGroupsAPI : Object
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) (num1 + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr_customData));
-        return !(num2 == IntPtr.Zero) ? new Object(num2) : (Object) null;
+        return !(num2 == IntPtr.Zero) ? new Object(num2) : null;
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -141,11 +141,11 @@ public abstract partial class PlayFabGroupsAPI : Object
       {
         // Copies the struct straight out of native memory at the field offset; this relies on the
         // managed struct having the same layout as the native field.
-        return *(SynchronizationContextRemover*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___u__1));
+        return *(SynchronizationContextRemover*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___u__1));
       }
       set
       {
-        *(SynchronizationContextRemover*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___u__1)) = value;
+        *(SynchronizationContextRemover*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___u__1)) = value;
       }
     }
 
@@ -155,7 +155,7 @@ public abstract partial class PlayFabGroupsAPI : Object
       {
         // Like the builder, the awaiter is boxed from a copy of the field, so the result is a
         // snapshot and not a view of the live awaiter.
-        return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___u__2))));
+        return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateGroupAsync_d__25.NativeFieldInfoPtr___u__2))));
       }
     }
   }
@@ -187,7 +187,7 @@ public abstract partial class PlayFabGroupsAPI : Object
       IntPtr exc;
       // The receiver is unboxed first because the native method runs on the raw struct data, not
       // on the boxed object header.
-      IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
       // Converts any exception raised on the native side into a managed throw after the call
       // returns.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -200,9 +200,9 @@ public abstract partial class PlayFabGroupsAPI : Object
       // The one argument is passed as a pointer array; a null state machine is passed as a null
       // pointer instead of throwing, since the conversion here does not require a value.
       void** voidPtr = stackalloc void*[1];
-      *voidPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
+      *voidPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), voidPtr, out exc);
+      IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), voidPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -235,11 +235,11 @@ public abstract partial class PlayFabGroupsAPI : Object
     {
       get
       {
-        return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___1__state));
+        return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___1__state));
       }
       set
       {
-        *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___1__state)) = value;
+        *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___1__state)) = value;
       }
     }
 
@@ -253,7 +253,7 @@ public abstract partial class PlayFabGroupsAPI : Object
       {
         // A boxed copy of the builder, so changes through it do not write back to the native
         // field.
-        return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UpdateGroupRoleResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UpdateGroupRoleResponse>>>.NativeClassPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___t__builder))));
+        return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UpdateGroupRoleResponse>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayFabResult<UpdateGroupRoleResponse>>>.NativeClassPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___t__builder))));
       }
     }
 
@@ -261,16 +261,16 @@ public abstract partial class PlayFabGroupsAPI : Object
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) (num1 + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr_request));
         // Zero gives null; any other pointer gets a new wrapper around the same native request.
-        return !(num2 == IntPtr.Zero) ? new UpdateGroupRoleRequest(num2) : (UpdateGroupRoleRequest) null;
+        return !(num2 == IntPtr.Zero) ? new UpdateGroupRoleRequest(num2) : null;
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Uses the write barrier so the collector tracks the stored reference.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr_request)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -278,14 +278,14 @@ public abstract partial class PlayFabGroupsAPI : Object
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) (num1 + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr_extraHeaders));
-        return !(num2 == IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(num2) : (Il2CppSystem.Collections.Generic.Dictionary<string, string>) null;
+        return !(num2 == IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<string, string>(num2) : null;
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr_extraHeaders)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -293,14 +293,14 @@ public abstract partial class PlayFabGroupsAPI : Object
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) (num1 + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr_customData));
-        return !(num2 == IntPtr.Zero) ? new Object(num2) : (Object) null;
+        return !(num2 == IntPtr.Zero) ? new Object(num2) : null;
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (num + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr_customData)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -309,11 +309,11 @@ public abstract partial class PlayFabGroupsAPI : Object
       get
       {
         // Raw struct copy at the field offset; the managed and native layouts must match.
-        return *(SynchronizationContextRemover*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___u__1));
+        return *(SynchronizationContextRemover*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___u__1));
       }
       set
       {
-        *(SynchronizationContextRemover*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___u__1)) = value;
+        *(SynchronizationContextRemover*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___u__1)) = value;
       }
     }
 
@@ -322,7 +322,7 @@ public abstract partial class PlayFabGroupsAPI : Object
       get
       {
         // A snapshot copy of the awaiter, boxed from the field and not kept in sync with it.
-        return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___u__2))));
+        return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Object>>.NativeClassPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._UpdateRoleAsync_d__26.NativeFieldInfoPtr___u__2))));
       }
     }
   }

@@ -141,7 +141,7 @@ namespace PlayFab
             // exception, so any null check is left to the native side.
             var args = stackalloc IntPtr[1]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) context)
+                IL2CPP.Il2CppObjectBaseToPtr( context)
             };
             // This invokes the native constructor on the object that the chained constructor just
             // allocated. Until this returns, the native fields behind apiSettings and
@@ -171,8 +171,8 @@ namespace PlayFab
             // compile-time check would catch it.
             var args = stackalloc IntPtr[2]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) settings),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) context)
+                IL2CPP.Il2CppObjectBaseToPtr( settings),
+                IL2CPP.Il2CppObjectBaseToPtr( context)
             };
             // This runs the two-argument native constructor. Both arguments may be zero pointers,
             // and what a null settings or context means is decided natively, not here.
@@ -235,9 +235,9 @@ namespace PlayFab
             // native method reads as "not supplied".
             var args = stackalloc IntPtr[3]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr( request),
+                IL2CPP.Il2CppObjectBaseToPtr( customData),
+                IL2CPP.Il2CppObjectBaseToPtr( extraHeaders)
             };
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AcceptGroupApplicationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupApplicationRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             // This must run before the return pointer is read. When the native call throws, the
@@ -277,9 +277,9 @@ namespace PlayFab
             // left to the native method.
             var args = stackalloc IntPtr[3]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr( request),
+                IL2CPP.Il2CppObjectBaseToPtr( customData),
+                IL2CPP.Il2CppObjectBaseToPtr( extraHeaders)
             };
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AcceptGroupInvitationAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AcceptGroupInvitationRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -314,9 +314,9 @@ namespace PlayFab
             // headers dictionary into the customData slot without any compile-time error.
             var args = stackalloc IntPtr[3]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr( request),
+                IL2CPP.Il2CppObjectBaseToPtr( customData),
+                IL2CPP.Il2CppObjectBaseToPtr( extraHeaders)
             };
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_AddMembersAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_AddMembersRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -350,9 +350,9 @@ namespace PlayFab
             // still the same three slots.
             var args = stackalloc IntPtr[3]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr( request),
+                IL2CPP.Il2CppObjectBaseToPtr( customData),
+                IL2CPP.Il2CppObjectBaseToPtr( extraHeaders)
             };
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ApplyToGroupAsync_Public_Task_1_PlayFabResult_1_ApplyToGroupResponse_ApplyToGroupRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -387,9 +387,9 @@ namespace PlayFab
             // The slot order is the same as the other request wrappers.
             var args = stackalloc IntPtr[3]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr( request),
+                IL2CPP.Il2CppObjectBaseToPtr( customData),
+                IL2CPP.Il2CppObjectBaseToPtr( extraHeaders)
             };
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_BlockEntityAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_BlockEntityRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -422,9 +422,9 @@ namespace PlayFab
             // The slot order is the same as the other request wrappers.
             var args = stackalloc IntPtr[3]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr( request),
+                IL2CPP.Il2CppObjectBaseToPtr( customData),
+                IL2CPP.Il2CppObjectBaseToPtr( extraHeaders)
             };
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_ChangeMemberRoleAsync_Public_Task_1_PlayFabResult_1_EmptyResponse_ChangeMemberRoleRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -458,9 +458,9 @@ namespace PlayFab
             // extraHeaders goes across as a zero pointer.
             var args = stackalloc IntPtr[3]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) request),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) customData),
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) extraHeaders)
+                IL2CPP.Il2CppObjectBaseToPtr( request),
+                IL2CPP.Il2CppObjectBaseToPtr( customData),
+                IL2CPP.Il2CppObjectBaseToPtr( extraHeaders)
             };
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(PlayFabGroupsInstanceAPI.NativeMethodInfoPtr_CreateGroupAsync_Public_Task_1_PlayFabResult_1_CreateGroupResponse_CreateGroupRequest_Object_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

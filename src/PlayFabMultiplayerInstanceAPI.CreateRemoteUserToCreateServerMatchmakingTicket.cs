@@ -46,7 +46,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			}
 			set
 			{
-				*(PlayFabUtil.SynchronizationContextRemover*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___u__1)) = value;
+				*(PlayFabUtil.SynchronizationContextRemover*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_CreateRemoteUserAsync_d__14.NativeFieldInfoPtr___u__1)) = value;
 			}
 		}
 
@@ -105,7 +105,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			}
 			set
 			{
-				*(int*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -215,7 +215,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			}
 			set
 			{
-				*(PlayFabUtil.SynchronizationContextRemover*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___u__1)) = value;
+				*(PlayFabUtil.SynchronizationContextRemover*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_CreateServerBackfillTicketAsync_d__15.NativeFieldInfoPtr___u__1)) = value;
 			}
 		}
 

@@ -115,7 +115,7 @@ namespace PlayFab
                     // Reference fields are written through the GC write barrier, so the collector
                     // sees the new reference. A plain pointer store here could let the referenced
                     // object be collected or missed during a concurrent mark.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), value == null ? IntPtr.Zero : value.Pointer);
                 }
             }
             
@@ -133,7 +133,7 @@ namespace PlayFab
                 set
                 {
                     var mem = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value == null ? IntPtr.Zero : value.Pointer);
                 }
             }
             
@@ -150,7 +150,7 @@ namespace PlayFab
                 set
                 {
                     var mem = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), value == null ? IntPtr.Zero : value.Pointer);
                 }
             }
             
@@ -167,7 +167,7 @@ namespace PlayFab
                 set
                 {
                     var mem = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), value == null ? IntPtr.Zero : value.Pointer);
                 }
             }
             
@@ -276,7 +276,7 @@ namespace PlayFab
                     var mem = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The write goes through the GC barrier, for the same reason as the other
                     // reference setters.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request)), value == null ? IntPtr.Zero : value.Pointer);
                 }
             }
             
@@ -292,7 +292,7 @@ namespace PlayFab
                 set
                 {
                     var mem = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value == null ? IntPtr.Zero : value.Pointer);
                 }
             }
             
@@ -308,7 +308,7 @@ namespace PlayFab
                 set
                 {
                     var mem = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(mem, (IntPtr)((byte*)mem + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), value == null ? IntPtr.Zero : value.Pointer);
                 }
             }
             

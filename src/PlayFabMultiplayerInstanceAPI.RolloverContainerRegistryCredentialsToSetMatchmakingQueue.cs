@@ -66,7 +66,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
                 // A zero pointer maps to null. Any other value gets a fresh wrapper on each call,
                 // so two reads compare unequal by reference even when they point at the same
                 // native object.
-                return (intPtr2 == IntPtr.Zero) ? ((PlayFab.MultiplayerModels.RolloverContainerRegistryCredentialsRequest)null) : new PlayFab.MultiplayerModels.RolloverContainerRegistryCredentialsRequest(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : new PlayFab.MultiplayerModels.RolloverContainerRegistryCredentialsRequest(intPtr2);
             }
             set
             {
@@ -86,7 +86,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr intPtr = (IntPtr)(void*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? ((PlayFabMultiplayerInstanceAPI)null) : new PlayFabMultiplayerInstanceAPI(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : new PlayFabMultiplayerInstanceAPI(intPtr2);
             }
             set
             {
@@ -101,7 +101,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr intPtr = (IntPtr)(void*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.Dictionary<string, string>)null) : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
             }
             set
             {
@@ -116,7 +116,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr intPtr = (IntPtr)(void*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? ((Il2CppSystem.Object)null) : new Il2CppSystem.Object(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
             }
             set
             {
@@ -251,7 +251,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr intPtr = (IntPtr)(void*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? ((PlayFab.MultiplayerModels.SetMatchmakingQueueRequest)null) : new PlayFab.MultiplayerModels.SetMatchmakingQueueRequest(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : new PlayFab.MultiplayerModels.SetMatchmakingQueueRequest(intPtr2);
             }
             set
             {
@@ -266,7 +266,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr intPtr = (IntPtr)(void*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? ((PlayFabMultiplayerInstanceAPI)null) : new PlayFabMultiplayerInstanceAPI(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : new PlayFabMultiplayerInstanceAPI(intPtr2);
             }
             set
             {

@@ -51,7 +51,7 @@ namespace PlayFab.AdminModels
                 // The field address is the native object pointer plus the offset the runtime
                 // reports for PlayFabId, and the native string there is converted to a managed
                 // string.
-                IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
+                IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
             }
             set
@@ -68,7 +68,7 @@ namespace PlayFab.AdminModels
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagName));
+                IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TagName));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
             }
             set

@@ -84,7 +84,7 @@ namespace PlayFab.AdminModels
       /// </summary>
       public unsafe Il2CppSystem.Object Parameter
       {
-        get { nint pointer = *(nint*)(nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ScheduledTask.NativeFieldInfoPtr_Parameter)); return pointer == (nint)0 ? null : new Il2CppSystem.Object(pointer); }
+        get { nint pointer = *(nint*)(nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ScheduledTask.NativeFieldInfoPtr_Parameter)); return pointer == 0 ? null : new Il2CppSystem.Object(pointer); }
         set { Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ScheduledTask.NativeFieldInfoPtr_Parameter)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)); }
       }
 

@@ -24,7 +24,7 @@ public class GetPlayersSegmentsRequest : PlayFab.Internal.PlayFabRequestCommon
             nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The managed value becomes a new native string, stored through the write barrier so
             // the native collector tracks it.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)(((byte*)(nint)nativeObjectPointer) + ((int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId))), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)(((byte*)nativeObjectPointer) + ((int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId))), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 

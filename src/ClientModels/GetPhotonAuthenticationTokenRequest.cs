@@ -21,7 +21,7 @@ public class GetPhotonAuthenticationTokenRequest : PlayFab.Internal.PlayFabReque
     public unsafe GetPhotonAuthenticationTokenRequest() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GetPhotonAuthenticationTokenRequest>.NativeClassPtr))
     {
       IntPtr exception;
-      IL2CPP.il2cpp_runtime_invoke(GetPhotonAuthenticationTokenRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(GetPhotonAuthenticationTokenRequest.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     

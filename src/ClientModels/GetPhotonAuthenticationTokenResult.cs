@@ -21,7 +21,7 @@ public class GetPhotonAuthenticationTokenResult : PlayFab.Internal.PlayFabResult
     public unsafe GetPhotonAuthenticationTokenResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GetPhotonAuthenticationTokenResult>.NativeClassPtr))
     {
       IntPtr exception;
-      IL2CPP.il2cpp_runtime_invoke(GetPhotonAuthenticationTokenResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(GetPhotonAuthenticationTokenResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     

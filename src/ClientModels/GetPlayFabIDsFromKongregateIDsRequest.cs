@@ -64,7 +64,7 @@ namespace PlayFab.ClientModels
             }
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A raw write into the slot would skip that.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromKongregateIDsRequest.NativeFieldInfoPtr_KongregateIDs)), (IntPtr) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromKongregateIDsRequest.NativeFieldInfoPtr_KongregateIDs)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

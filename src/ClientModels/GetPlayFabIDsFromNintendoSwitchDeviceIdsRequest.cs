@@ -64,7 +64,7 @@ namespace PlayFab.ClientModels
             }
             // The store uses the GC write barrier. A plain pointer write into the slot could leave
             // the native collector unaware of the new list.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromNintendoSwitchDeviceIdsRequest.NativeFieldInfoPtr_NintendoSwitchDeviceIds)), (IntPtr) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GetPlayFabIDsFromNintendoSwitchDeviceIdsRequest.NativeFieldInfoPtr_NintendoSwitchDeviceIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

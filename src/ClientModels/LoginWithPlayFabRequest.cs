@@ -30,7 +30,7 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoRequestParameters));
+			IntPtr fieldValue = *(IntPtr*)(num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoRequestParameters));
 			// A zero pointer maps to null, and any other pointer gets a new wrapper on each read,
 			// so two reads need not be the same managed object.
 			return (fieldValue == IntPtr.Zero) ? null : new GetPlayerCombinedInfoRequestParams(fieldValue);
@@ -41,7 +41,7 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores go through the GC write barrier so the native collector sees the new
 			// reference; a plain pointer write could let it be missed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoRequestParameters)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoRequestParameters)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -50,13 +50,13 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password)));
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -65,13 +65,13 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TitleId)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TitleId)));
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TitleId)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TitleId)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -80,13 +80,13 @@ public class LoginWithPlayFabRequest : PlayFabRequestCommon
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username)));
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Username)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -51,7 +51,7 @@ namespace PlayFab.ClientModels
 				System.IntPtr intPtr = this.Pointer;
 				// The write barrier lets the native garbage collector see the new reference.
 				// Assigning null stores zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)(void*)intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateIOSReceiptResult.NativeFieldInfoPtr_Fulfillments)), (value != null) ? ((Il2CppObjectBase)value).Pointer : System.IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)(void*)intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateIOSReceiptResult.NativeFieldInfoPtr_Fulfillments)), (value != null) ? value.Pointer : System.IntPtr.Zero);
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace PlayFab.ClientModels
 				System.IntPtr intPtr = this.Pointer;
 				// The write barrier keeps the native collector aware of the stored list. Assigning
 				// null clears the field to zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)(void*)intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptResult.NativeFieldInfoPtr_Fulfillments)), (value != null) ? ((Il2CppObjectBase)value).Pointer : System.IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((System.IntPtr)(void*)intPtr, (System.IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ValidateWindowsReceiptResult.NativeFieldInfoPtr_Fulfillments)), (value != null) ? value.Pointer : System.IntPtr.Zero);
 			}
 		}
 

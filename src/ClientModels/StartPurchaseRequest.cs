@@ -41,7 +41,7 @@ public class StartPurchaseRequest : PlayFabRequestCommon
         get
         {
             var intPointer =
-                ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                     NativeFieldInfoPtr_CatalogVersion));
             var intPtr = *(IntPtr*)intPointer;
             // Each read converts the native string again, so it returns a new managed string.
@@ -60,7 +60,7 @@ public class StartPurchaseRequest : PlayFabRequestCommon
     {
         get
         {
-            var intPointer = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items);
+            var intPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items);
             var intPtr1 = *(IntPtr*)intPointer;
             Il2CppSystem.Collections.Generic.List<ItemPurchaseRequest> list;
             // A zero native pointer gives null rather than a wrapper around address zero.
@@ -87,7 +87,7 @@ public class StartPurchaseRequest : PlayFabRequestCommon
         get
         {
             var intPointer =
-                ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + 
+                (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + 
                  (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StoreId));
             var intPtr = *(IntPtr*)intPointer;
             return IL2CPP.Il2CppStringToManaged(intPtr);

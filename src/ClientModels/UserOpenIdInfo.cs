@@ -60,7 +60,7 @@ public class UserOpenIdInfo : Il2CppSystem.Object
         get
         {
             // The field address is the object's base pointer plus the field's native offset.
-            nint num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionId));
+            nint num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionId));
             // Each read converts the native string into a new managed string.
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
         }
@@ -69,7 +69,7 @@ public class UserOpenIdInfo : Il2CppSystem.Object
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
             // Stores through the GC write barrier so the collector sees the new string reference.
             // A plain pointer write could leave it untracked.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (System.IntPtr)((byte*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionId)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (System.IntPtr)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConnectionId)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -77,13 +77,13 @@ public class UserOpenIdInfo : Il2CppSystem.Object
     {
         get
         {
-            nint num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Issuer));
+            nint num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Issuer));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
         }
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (System.IntPtr)((byte*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Issuer)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (System.IntPtr)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Issuer)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -91,13 +91,13 @@ public class UserOpenIdInfo : Il2CppSystem.Object
     {
         get
         {
-            nint num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Subject));
+            nint num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Subject));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
         }
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (System.IntPtr)((byte*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Subject)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (System.IntPtr)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Subject)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

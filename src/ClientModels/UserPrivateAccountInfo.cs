@@ -49,7 +49,7 @@ public class UserPrivateAccountInfo : Il2CppSystem.Object
     {
         get
         {
-            nint num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Email));
+            nint num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Email));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
         }
         set
@@ -57,7 +57,7 @@ public class UserPrivateAccountInfo : Il2CppSystem.Object
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
             // Each set converts value to a new native string and stores it through the GC write
             // barrier so the collector tracks it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (System.IntPtr)((byte*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Email)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (System.IntPtr)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Email)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -28,14 +28,14 @@ public class FunctionExecutionError : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reads the native string reference at the object's address plus the field offset,
 			// then converts it to a managed string.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)(nint)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error)));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier instead of a raw pointer write, so the native
 			// collector tracks the new string reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -44,12 +44,12 @@ public class FunctionExecutionError : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)(nint)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message)));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -58,12 +58,12 @@ public class FunctionExecutionError : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)(nint)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace)));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

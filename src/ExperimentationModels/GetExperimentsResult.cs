@@ -65,7 +65,7 @@ public class GetExperimentsResult : PlayFab.Internal.PlayFabResultCommon
             System.IntPtr intPtr1 = (System.IntPtr) ((byte*) intPtr0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ExperimentationModels.GetExperimentsResult.NativeFieldInfoPtr_Experiments));
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A null value writes zero, which clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr0, intPtr1, ((Il2CppSystem.Object) value)!=null?((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Pointer:System.IntPtr.Zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr0, intPtr1, value != null ? value.Pointer:System.IntPtr.Zero);
         }
     }
     

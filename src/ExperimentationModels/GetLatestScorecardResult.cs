@@ -64,7 +64,7 @@ public class GetLatestScorecardResult : PlayFab.Internal.PlayFabResultCommon
             System.IntPtr intPtr1 = (System.IntPtr) ((byte*) intPtr0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.ExperimentationModels.GetLatestScorecardResult.NativeFieldInfoPtr_Scorecard));
             // A null value stores zero and clears the field. Otherwise the wrapped object's native
             // pointer is stored through the GC write barrier, not by a raw memory write.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr0, intPtr1, ((Il2CppSystem.Object) value)!=null?((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Pointer:System.IntPtr.Zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr0, intPtr1, value != null ? value.Pointer:System.IntPtr.Zero);
         }
     }
     

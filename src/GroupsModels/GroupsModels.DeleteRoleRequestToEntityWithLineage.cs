@@ -80,7 +80,7 @@ namespace PlayFab.GroupsModels
                 // Stores through the garbage collector's write barrier so the collector sees the
                 // new reference. Storing with a plain memory write could let the referenced object
                 // be collected or moved unseen. Null is written as a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(DeleteRoleRequest.NativeFieldInfoPtr_Group)), ((Il2CppObjectBase)value) != null ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(DeleteRoleRequest.NativeFieldInfoPtr_Group)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
         
@@ -327,7 +327,7 @@ namespace PlayFab.GroupsModels
             {
                 // Assigning replaces the list reference only; existing items are not copied.
                 // Assigning null clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EntityMemberRole.NativeFieldInfoPtr_Members)), ((Il2CppObjectBase)value) != null ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EntityMemberRole.NativeFieldInfoPtr_Members)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
         
@@ -409,7 +409,7 @@ namespace PlayFab.GroupsModels
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EntityWithLineage.NativeFieldInfoPtr_Key)), ((Il2CppObjectBase)value) != null ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EntityWithLineage.NativeFieldInfoPtr_Key)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
         
@@ -440,7 +440,7 @@ namespace PlayFab.GroupsModels
             {
                 // Only the dictionary reference is stored; its entries stay shared with whoever
                 // else holds that dictionary.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EntityWithLineage.NativeFieldInfoPtr_Lineage)), ((Il2CppObjectBase)value) != null ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EntityWithLineage.NativeFieldInfoPtr_Lineage)), value != null ? value.Pointer : IntPtr.Zero);
             }
         }
     }

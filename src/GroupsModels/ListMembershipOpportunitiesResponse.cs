@@ -62,7 +62,7 @@ public class ListMembershipOpportunitiesResponse : PlayFabResultCommon
       // A null native field maps to null, never to an empty list, so callers must check for null.
       if (num == IntPtr.Zero)
       {
-        groupApplicationList = (List<GroupApplication>) null;
+        groupApplicationList = null;
       }else
       {
           // The wrapper shares the native list, so edits through it change this response.
@@ -74,7 +74,7 @@ public class ListMembershipOpportunitiesResponse : PlayFabResultCommon
     {
       // Writes go through the GC write barrier so the native collector tracks the new reference; a
       // null value stores a zero pointer.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ListMembershipOpportunitiesResponse.NativeFieldInfoPtr_Applications)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ListMembershipOpportunitiesResponse.NativeFieldInfoPtr_Applications)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -87,7 +87,7 @@ public class ListMembershipOpportunitiesResponse : PlayFabResultCommon
       List<GroupInvitation> groupInvitationList;
       if (num == IntPtr.Zero)
       {
-        groupInvitationList = (List<GroupInvitation>) null;
+        groupInvitationList = null;
       }else
       {
           groupInvitationList = new List<GroupInvitation>(num);
@@ -97,7 +97,7 @@ public class ListMembershipOpportunitiesResponse : PlayFabResultCommon
     set
     {
       // Same barrier rule as the setter for Applications.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ListMembershipOpportunitiesResponse.NativeFieldInfoPtr_Invitations)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ListMembershipOpportunitiesResponse.NativeFieldInfoPtr_Invitations)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

@@ -57,7 +57,7 @@ public class ListMembershipRequest : PlayFabRequestCommon
       // An unset native field yields null rather than a default key.
       if (num == IntPtr.Zero)
       {
-        entityKey = (EntityKey) null;
+        entityKey = null;
       }else
       {
           entityKey = new EntityKey(num);
@@ -68,7 +68,7 @@ public class ListMembershipRequest : PlayFabRequestCommon
     {
       // Stores through the write barrier so the collector sees the reference; a null value clears
       // the field.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ListMembershipRequest.NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ListMembershipRequest.NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

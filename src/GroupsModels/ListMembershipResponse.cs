@@ -56,7 +56,7 @@ public class ListMembershipResponse : PlayFabResultCommon
       // Null means the native list was never set; it is not turned into an empty list.
       if (num == IntPtr.Zero)
       {
-        groupWithRolesList = (List<GroupWithRoles>) null;
+        groupWithRolesList = null;
       }else
       {
           // The wrapper aliases the native list instead of copying it.
@@ -68,7 +68,7 @@ public class ListMembershipResponse : PlayFabResultCommon
     {
       // The write barrier is required for the collector to track the stored list; a null value
       // clears the field.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ListMembershipResponse.NativeFieldInfoPtr_Groups)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ListMembershipResponse.NativeFieldInfoPtr_Groups)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

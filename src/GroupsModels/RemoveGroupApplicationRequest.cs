@@ -58,7 +58,7 @@ public class RemoveGroupApplicationRequest : PlayFabRequestCommon
       // A missing key comes back as null, so check before use.
       if (num == IntPtr.Zero)
       {
-        entityKey = (EntityKey) null;
+        entityKey = null;
       }else
       {
           // Each get builds a new wrapper over the same native key, so two reads are different
@@ -70,7 +70,7 @@ public class RemoveGroupApplicationRequest : PlayFabRequestCommon
     set
     {
       // Stored via the write barrier so the collector keeps the key alive; null clears it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(RemoveGroupApplicationRequest.NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(RemoveGroupApplicationRequest.NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -84,7 +84,7 @@ public class RemoveGroupApplicationRequest : PlayFabRequestCommon
       // Same null rule as Entity.
       if (num == IntPtr.Zero)
       {
-        entityKey = (EntityKey) null;
+        entityKey = null;
       }else
       {
           entityKey = new EntityKey(num);
@@ -94,7 +94,7 @@ public class RemoveGroupApplicationRequest : PlayFabRequestCommon
     set
     {
       // Same barrier rule as the setter for Entity.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(RemoveGroupApplicationRequest.NativeFieldInfoPtr_Group)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(RemoveGroupApplicationRequest.NativeFieldInfoPtr_Group)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

@@ -58,7 +58,7 @@ public class RemoveGroupInvitationRequest : PlayFabRequestCommon
       // A null native pointer gives null, not an empty key.
       if (num == IntPtr.Zero)
       {
-        entityKey = (EntityKey) null;
+        entityKey = null;
       }else
       {
           // Each get makes a new wrapper over the same native key.
@@ -69,7 +69,7 @@ public class RemoveGroupInvitationRequest : PlayFabRequestCommon
     set
     {
       // The write barrier keeps the collector aware of the stored key; null clears it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(RemoveGroupInvitationRequest.NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(RemoveGroupInvitationRequest.NativeFieldInfoPtr_Entity)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -83,7 +83,7 @@ public class RemoveGroupInvitationRequest : PlayFabRequestCommon
       // Same null rule as Entity.
       if (num == IntPtr.Zero)
       {
-        entityKey = (EntityKey) null;
+        entityKey = null;
       }else
       {
           entityKey = new EntityKey(num);
@@ -93,7 +93,7 @@ public class RemoveGroupInvitationRequest : PlayFabRequestCommon
     set
     {
       // Same barrier rule as the setter for Entity.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(RemoveGroupInvitationRequest.NativeFieldInfoPtr_Group)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr) ((nint) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(RemoveGroupInvitationRequest.NativeFieldInfoPtr_Group)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

@@ -24,12 +24,12 @@ public class InsightsSetPerformanceRequest : PlayFabRequestCommon
 			// The field address is the object base plus the offset the native runtime reports for
 			// the field. The int is read in place, so each read returns the native object's
 			// current value.
-			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PerformanceLevel));
+			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PerformanceLevel));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PerformanceLevel)) = value;
+			*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PerformanceLevel)) = value;
 		}
 	}
 
@@ -77,12 +77,12 @@ public class InsightsSetStorageRetentionRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetentionDays));
+			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetentionDays));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetentionDays)) = value;
+			*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetentionDays)) = value;
 		}
 	}
 

@@ -38,7 +38,7 @@ public class PlayFabRequestCommon : Il2CppSystem.Object
 		{
 			// The field holds a pointer to a native object, and a zero pointer is returned as
 			// null.
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuthenticationContext));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuthenticationContext));
 			PlayFabAuthenticationContext result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -58,7 +58,7 @@ public class PlayFabRequestCommon : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector tracks the new
 			// reference, which a plain pointer write would not ensure. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuthenticationContext)), value?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuthenticationContext)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -132,7 +132,7 @@ public class PlayFabLoginResultCommon : PlayFabResultCommon
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuthenticationContext));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuthenticationContext));
 			PlayFabAuthenticationContext result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -150,7 +150,7 @@ public class PlayFabLoginResultCommon : PlayFabResultCommon
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier is required for this reference field as well. Null clears the
 			// field to zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuthenticationContext)), value?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuthenticationContext)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 

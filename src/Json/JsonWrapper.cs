@@ -153,7 +153,7 @@ namespace PlayFab.Json
 				IntPtr intPtr;
 				// The static field's value is copied into the local pointer, which stays zero if
 				// the field holds null.
-				IL2CPP.il2cpp_field_static_get_value(JsonWrapper.NativeFieldInfoPtr__instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(JsonWrapper.NativeFieldInfoPtr__instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 != IntPtr.Zero) ? new ISerializerPlugin(intPtr2) : null;
 			}

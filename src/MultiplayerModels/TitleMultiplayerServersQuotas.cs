@@ -10,7 +10,7 @@ public class TitleMultiplayerServersQuotas : Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CallerCount(2365)]
     public unsafe TitleMultiplayerServersQuotas() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TitleMultiplayerServersQuotas>.NativeClassPtr))
     {
-        nint exc = (nint)0;
+        nint exc = 0;
         // Runs the native parameterless constructor on the object just allocated. Any native
         // exception is rethrown as managed.
         var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TitleMultiplayerServersQuotas.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);

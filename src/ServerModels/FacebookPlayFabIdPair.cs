@@ -49,7 +49,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                nint value = (nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FacebookPlayFabIdPair.NativeFieldInfoPtr_FacebookId));
+                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FacebookPlayFabIdPair.NativeFieldInfoPtr_FacebookId);
                 // The field holds a native string pointer at the looked-up offset, and it is
                 // converted to a managed string on each read.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
@@ -67,7 +67,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                nint value = (nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId));
+                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayFabId);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
             }
             set

@@ -48,7 +48,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ServiceName));
+                System.IntPtr ptr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ServiceName));
                 return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)ptr);
             }
             set
@@ -62,7 +62,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId));
+                System.IntPtr ptr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId));
                 return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)ptr);
             }
             set

@@ -47,7 +47,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Segments));
+                System.IntPtr ptr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Segments));
                 System.IntPtr intPtr = *(System.IntPtr*)ptr;
                 Il2CppSystem.Collections.Generic.List<GetSegmentResult> result;
                 if (intPtr == System.IntPtr.Zero)

@@ -46,7 +46,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CatalogVersion));
+                System.IntPtr ptr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CatalogVersion));
                 return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)ptr);
             }
             set

@@ -17,7 +17,7 @@ public class GetPlayFabIDsFromGenericIDsResult : PlayFabResultCommon
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			return (!(intPtr2 == IntPtr.Zero)) ? new List<GenericPlayFabIdPair>(intPtr2) : null;
 		}

@@ -17,7 +17,7 @@ public class GetPlayFabIDsFromNintendoSwitchDeviceIdsRequest : PlayFabRequestCom
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NintendoSwitchDeviceIds);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NintendoSwitchDeviceIds);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			return (!(intPtr2 == IntPtr.Zero)) ? new List<string>(intPtr2) : null;
 		}

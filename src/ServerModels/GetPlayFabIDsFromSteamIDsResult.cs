@@ -24,7 +24,7 @@ public class GetPlayFabIDsFromSteamIDsResult : PlayFabResultCommon
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
 			// A zero reference means the native list is unset, so null is returned instead of a
 			// wrapper around address zero.
 			if (intPtr == IntPtr.Zero)

@@ -21,7 +21,7 @@ public class GetPlayFabIDsFromXboxLiveIDsResult : PlayFabResultCommon
 		get
 		{
 			// Reads the raw reference stored at the field's offset inside the native object.
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
 			// An unset native field yields null. Every non-null read builds a new wrapper over the
 			// same native list, so wrappers from two reads are distinct objects.
 			if (intPtr == IntPtr.Zero)

@@ -20,7 +20,7 @@ public class GetPublisherDataRequest : PlayFabRequestCommon
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Keys));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Keys));
 			// A null native list comes back as null. Callers must check before enumerating.
 			if (intPtr == IntPtr.Zero)
 			{

@@ -21,7 +21,7 @@ public class GetPublisherDataResult : PlayFabResultCommon
 		get
 		{
 			// Raw read of the dictionary reference at the field's offset in the native object.
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
 			// A zero reference returns null. Otherwise a new wrapper is made on each read over the
 			// same native dictionary.
 			if (intPtr == IntPtr.Zero)

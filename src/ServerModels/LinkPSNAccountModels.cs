@@ -49,7 +49,7 @@ namespace PlayFab.ServerModels {
 
         public unsafe string AuthCode {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_AuthCode));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_AuthCode));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set {
@@ -63,7 +63,7 @@ namespace PlayFab.ServerModels {
         public unsafe Il2CppSystem.Nullable<bool> ForceLink {
             get {
                 // Reads the field in place: object base plus the offset of ForceLink.
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_ForceLink));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_ForceLink));
                 // The nullable is boxed as a copy, so the result is a read-only snapshot. There is
                 // no setter for ForceLink.
                 return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, fieldPtr));
@@ -72,7 +72,7 @@ namespace PlayFab.ServerModels {
 
         public unsafe Il2CppSystem.Nullable<int> IssuerId {
             get {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_IssuerId));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_IssuerId));
                 // Same boxing as ForceLink. IssuerId is read-only through this wrapper.
                 return new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, fieldPtr));
             }
@@ -80,7 +80,7 @@ namespace PlayFab.ServerModels {
 
         public unsafe string PlayFabId {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_PlayFabId));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_PlayFabId));
                 // Dereferences the native string pointer stored in the field and converts it to a
                 // managed string.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
@@ -93,7 +93,7 @@ namespace PlayFab.ServerModels {
 
         public unsafe string RedirectUri {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_RedirectUri));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkPSNAccountRequest.NativeFieldInfoPtr_RedirectUri));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set {

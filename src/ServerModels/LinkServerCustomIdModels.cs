@@ -48,7 +48,7 @@ namespace PlayFab.ServerModels {
         public unsafe Il2CppSystem.Nullable<bool> ForceLink {
             get {
                 // Address of ForceLink equals object start plus field offset.
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkServerCustomIdRequest.NativeFieldInfoPtr_ForceLink));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkServerCustomIdRequest.NativeFieldInfoPtr_ForceLink));
                 // Boxing copies the nullable, so edits to the result do not reach the object. The
                 // property is read-only.
                 return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, fieldPtr));
@@ -57,7 +57,7 @@ namespace PlayFab.ServerModels {
 
         public unsafe string PlayFabId {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkServerCustomIdRequest.NativeFieldInfoPtr_PlayFabId));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkServerCustomIdRequest.NativeFieldInfoPtr_PlayFabId));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set {
@@ -69,7 +69,7 @@ namespace PlayFab.ServerModels {
 
         public unsafe string ServerCustomId {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkServerCustomIdRequest.NativeFieldInfoPtr_ServerCustomId));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkServerCustomIdRequest.NativeFieldInfoPtr_ServerCustomId));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set {

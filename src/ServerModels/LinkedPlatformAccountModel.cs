@@ -51,7 +51,7 @@ namespace PlayFab.ServerModels {
             get {
                 // The field address is the object's start plus the field's offset. The native
                 // string reference stored there is read and converted.
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_Email));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_Email));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set {
@@ -64,7 +64,7 @@ namespace PlayFab.ServerModels {
 
         public unsafe Il2CppSystem.Nullable<LoginIdentityProvider> Platform {
             get {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_Platform));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_Platform));
                 // Boxing copies the value out of the field, so changing the result leaves the
                 // object unchanged. This property has no setter.
                 return new Il2CppSystem.Nullable<LoginIdentityProvider>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<LoginIdentityProvider>>.NativeClassPtr, fieldPtr));
@@ -73,7 +73,7 @@ namespace PlayFab.ServerModels {
 
         public unsafe string PlatformUserId {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_PlatformUserId));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_PlatformUserId));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set {
@@ -84,7 +84,7 @@ namespace PlayFab.ServerModels {
 
         public unsafe string Username {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_Username));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkedPlatformAccountModel.NativeFieldInfoPtr_Username));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set {

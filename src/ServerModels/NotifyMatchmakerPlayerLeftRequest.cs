@@ -26,7 +26,7 @@ namespace PlayFab.ServerModels
             {
                 // The field offset is looked up on every access. The native string reference
                 // stored at that address is read in place.
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotifyMatchmakerPlayerLeftRequest.NativeFieldInfoPtr_LobbyId));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotifyMatchmakerPlayerLeftRequest.NativeFieldInfoPtr_LobbyId));
                 string result;
                 // A zero pointer means the native field is unset, and it is returned as null
                 // rather than an empty string.
@@ -54,7 +54,7 @@ namespace PlayFab.ServerModels
             get
             {
                 // Same layout and null rule as LobbyId.
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotifyMatchmakerPlayerLeftRequest.NativeFieldInfoPtr_PlayFabId));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotifyMatchmakerPlayerLeftRequest.NativeFieldInfoPtr_PlayFabId));
                 string result;
                 if (!(*(IntPtr*)intPtr == IntPtr.Zero))
                 {

@@ -27,7 +27,7 @@ namespace PlayFab.ServerModels
 			{
 				// The nullable is a value type stored inline in the object. The address therefore
 				// points at the value itself, not at a reference.
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotifyMatchmakerPlayerLeftResult.NativeFieldInfoPtr_PlayerState));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotifyMatchmakerPlayerLeftResult.NativeFieldInfoPtr_PlayerState));
 				// Boxes the inline value and wraps the box, so every read yields a new wrapper
 				// object.
 				return new Il2CppSystem.Nullable<PlayerConnectionState>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<PlayerConnectionState>>.NativeClassPtr, intPtr));

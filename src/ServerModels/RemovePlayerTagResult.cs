@@ -12,7 +12,7 @@ namespace PlayFab.ServerModels
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(136)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 22292, RefRangeEnd = 22428, XrefRangeStart = 22292, XrefRangeEnd = 22428, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe RemovePlayerTagResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RemovePlayerTagResult>.NativeClassPtr)) { nint num; nint* intPtr1 = null; nint num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RemovePlayerTagResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (this)), (void**) intPtr1, out num); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);  }
+        public unsafe RemovePlayerTagResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RemovePlayerTagResult>.NativeClassPtr)) { nint num; nint* intPtr1 = null; nint num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RemovePlayerTagResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out num); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);  }
 
         /// <summary>
         /// The class pointer must be stored and initialized before the constructor lookup, which

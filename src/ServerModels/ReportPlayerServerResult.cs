@@ -13,7 +13,7 @@ namespace PlayFab.ServerModels
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(136)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 22292, RefRangeEnd = 22428, XrefRangeStart = 22292, XrefRangeEnd = 22428, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe ReportPlayerServerResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReportPlayerServerResult>.NativeClassPtr)) { nint num; nint* intPtr1 = null; nint num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReportPlayerServerResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (this)), (void**) intPtr1, out num); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);  }
+        public unsafe ReportPlayerServerResult() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReportPlayerServerResult>.NativeClassPtr)) { nint num; nint* intPtr1 = null; nint num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReportPlayerServerResult.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out num); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);  }
 
         /// <summary>
         /// The field lookup needs the class pointer, so it follows the class store and init.
@@ -29,7 +29,7 @@ namespace PlayFab.ServerModels
         /// offset of 16, the four bytes starting 16 bytes past the object start are used. The
         /// setter stores any int as given, negatives included.
         /// </summary>
-        public unsafe int SubmissionsRemaining { get { nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReportPlayerServerResult.NativeFieldInfoPtr_SubmissionsRemaining)); return *(int*) num; } set { nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReportPlayerServerResult.NativeFieldInfoPtr_SubmissionsRemaining)); *(int*) num = value; }
+        public unsafe int SubmissionsRemaining { get { nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReportPlayerServerResult.NativeFieldInfoPtr_SubmissionsRemaining)); return *(int*) num; } set { nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReportPlayerServerResult.NativeFieldInfoPtr_SubmissionsRemaining)); *(int*) num = value; }
         }
     }
 }

@@ -76,7 +76,7 @@ namespace PlayFab.ServerModels
                 // The field offset is looked up from the field info on every access and added to
                 // the object's base address. The NotNull conversion throws instead of reading
                 // through a zero address when the wrapper has no native object.
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AndroidPayload));
+                IntPtr fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AndroidPayload));
                 // This reads the raw reference stored in the native field, which may be zero when
                 // the field was never set.
                 IntPtr value = *(IntPtr*)fieldPtr;
@@ -97,7 +97,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
+                IntPtr fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
                 IntPtr value = *(IntPtr*)fieldPtr;
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
             }
@@ -113,7 +113,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IOSPayload));
+                IntPtr fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IOSPayload));
                 IntPtr value = *(IntPtr*)fieldPtr;
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
             }
@@ -133,7 +133,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalizedPushNotificationTemplates));
+                IntPtr fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalizedPushNotificationTemplates));
                 IntPtr value = *(IntPtr*)fieldPtr;
                 Il2CppSystem.Collections.Generic.Dictionary<string, LocalizedPushNotificationProperties> returnValue;
                 // A zero native reference maps to null here. Otherwise wrapping it would produce a
@@ -161,7 +161,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
+                IntPtr fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
                 IntPtr value = *(IntPtr*)fieldPtr;
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
             }
@@ -208,7 +208,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PushNotificationTemplateId));
+                IntPtr fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PushNotificationTemplateId));
                 IntPtr value = *(IntPtr*)fieldPtr;
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
             }
@@ -259,7 +259,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error));
+                IntPtr fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Error));
                 IntPtr value = *(IntPtr*)fieldPtr;
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
             }
@@ -275,7 +275,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message));
+                IntPtr fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message));
                 IntPtr value = *(IntPtr*)fieldPtr;
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
             }
@@ -291,7 +291,7 @@ namespace PlayFab.ServerModels
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace));
+                IntPtr fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StackTrace));
                 IntPtr value = *(IntPtr*)fieldPtr;
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
             }
