@@ -94,7 +94,7 @@ public class ISerializerPlugin : Il2CppObjectBase
 		IntPtr intPtr3 = intPtr2;
 		Object result;
 		// A null native result becomes null rather than a wrapper around a zero pointer.
-		if (intPtr2 == (IntPtr)0)
+		if (intPtr2 == IntPtr.Zero)
 		{
 			result = null;
 		}

@@ -66,7 +66,7 @@ namespace PlayFab
             Task<PlayFabResult<GetEntityTokenResponse>> result;
             // A zero return pointer maps to null rather than to a wrapper around an invalid
             // pointer. Callers therefore have to handle a null task.
-            if (intPtr == (IntPtr)0)
+            if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
@@ -92,7 +92,7 @@ namespace PlayFab
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Task<PlayFabResult<ValidateEntityTokenResponse>> result;
             // A zero pointer yields null, so callers must check the task before awaiting it.
-            if (intPtr == (IntPtr)0)
+            if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
@@ -182,7 +182,7 @@ namespace PlayFab
                     // A zero field pointer maps to null so that no wrapper is ever built around a
                     // null native object. The same rule applies to every reference getter in this
                     // type.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -210,7 +210,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabAuthenticationAPI._GetEntityTokenAsync_d__2.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Dictionary<string, string> result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -234,7 +234,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabAuthenticationAPI._GetEntityTokenAsync_d__2.NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Object result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -382,7 +382,7 @@ namespace PlayFab
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     ValidateEntityTokenRequest result;
                     // A zero field pointer becomes null, and no wrapper is made around it.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -408,7 +408,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabAuthenticationAPI._ValidateEntityTokenAsync_d__3.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Dictionary<string, string> result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -432,7 +432,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabAuthenticationAPI._ValidateEntityTokenAsync_d__3.NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Object result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }

@@ -136,7 +136,7 @@ namespace PlayFab
                     // of a wrapper around an invalid address.
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     PlayFab.ClientModels.GetFriendLeaderboardAroundPlayerRequest result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -164,7 +164,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     Dictionary<string, string> result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -190,7 +190,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     global::Il2CppSystem.Object result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -328,7 +328,7 @@ namespace PlayFab
                     // wrapped.
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     PlayFab.ClientModels.GetFriendsListRequest result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -354,7 +354,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     Dictionary<string, string> result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }

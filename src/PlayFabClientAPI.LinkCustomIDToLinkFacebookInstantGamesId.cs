@@ -146,7 +146,7 @@ namespace PlayFab
                     // A zero pointer in the field maps to null rather than to a wrapper around
                     // address zero. Otherwise each read returns a new wrapper over the same native
                     // object, so reference equality between two reads does not hold.
-                    return intPtr == (IntPtr)0 ? null : new LinkFacebookAccountRequest(intPtr);
+                    return intPtr == IntPtr.Zero ? null : new LinkFacebookAccountRequest(intPtr);
                 }
                 set
                 {
@@ -167,7 +167,7 @@ namespace PlayFab
                     // Returns null when no header dictionary is stored. Otherwise the wrapper
                     // refers to the live native dictionary, so changes made through it are seen by
                     // the task.
-                    return intPtr == (IntPtr)0 ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
+                    return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
@@ -186,7 +186,7 @@ namespace PlayFab
                     IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
                     // The caller data is wrapped as a plain Il2CppSystem.Object. A caller that
                     // needs the concrete type must cast it through the interop layer.
-                    return intPtr == (IntPtr)0 ? null : new Il2CppSystem.Object(intPtr);
+                    return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
                 {
@@ -323,7 +323,7 @@ namespace PlayFab
                     IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
                     // Returns null when no request has been stored in the task yet.
-                    return intPtr == (IntPtr)0 ? null : new LinkFacebookInstantGamesIdRequest(intPtr);
+                    return intPtr == IntPtr.Zero ? null : new LinkFacebookInstantGamesIdRequest(intPtr);
                 }
                 set
                 {

@@ -92,7 +92,7 @@ namespace PlayFab
 					// distinct wrappers over the same native object.
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LinkPSNAccountAsync_d__85.NativeFieldInfoPtr_request));
 					LinkPSNAccountRequest result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -122,7 +122,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LinkPSNAccountAsync_d__85.NativeFieldInfoPtr_extraHeaders));
 					Dictionary<string, string> result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -149,7 +149,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LinkPSNAccountAsync_d__85.NativeFieldInfoPtr_customData));
 					Il2CppSystem.Object result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -302,7 +302,7 @@ namespace PlayFab
 					// A zero pointer maps to null; otherwise a fresh wrapper is made on each read.
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LinkSteamAccountAsync_d__86.NativeFieldInfoPtr_request));
 					LinkSteamAccountRequest result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -327,7 +327,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LinkSteamAccountAsync_d__86.NativeFieldInfoPtr_extraHeaders));
 					Dictionary<string, string> result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -350,7 +350,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LinkSteamAccountAsync_d__86.NativeFieldInfoPtr_customData));
 					Il2CppSystem.Object result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}

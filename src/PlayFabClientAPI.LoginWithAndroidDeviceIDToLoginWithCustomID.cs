@@ -23,7 +23,7 @@ namespace PlayFab
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr_extraHeaders));
 					// A zero pointer maps to null. Otherwise a new managed wrapper is built on
 					// every read, so reference equality between reads does not hold.
-					return (intPtr == (IntPtr)0) ? null : new Dictionary<string, string>(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new Dictionary<string, string>(intPtr);
 				}
 				set
 				{
@@ -41,7 +41,7 @@ namespace PlayFab
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr_customData));
 					// Same null mapping as the other reference fields. The object is exposed only
 					// as its base type.
-					return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 				}
 				set
 				{
@@ -55,7 +55,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAndroidDeviceIDAsync_d__90.NativeFieldInfoPtr__result_5__2));
 					// Stays null until the routine has stored a result.
-					return (intPtr == (IntPtr)0) ? null : new LoginResult(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new LoginResult(intPtr);
 				}
 				set
 				{
@@ -172,7 +172,7 @@ namespace PlayFab
 					// A zero pointer maps to null. Otherwise a new wrapper is created on each
 					// read, so two reads give distinct managed objects over the same native
 					// object.
-					return (intPtr == (IntPtr)0) ? null : new LoginWithAppleRequest(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new LoginWithAppleRequest(intPtr);
 				}
 				set
 				{
@@ -187,7 +187,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr_extraHeaders));
-					return (intPtr == (IntPtr)0) ? null : new Dictionary<string, string>(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new Dictionary<string, string>(intPtr);
 				}
 				set
 				{
@@ -200,7 +200,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr_customData));
-					return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 				}
 				set
 				{
@@ -213,7 +213,7 @@ namespace PlayFab
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithAppleAsync_d__91.NativeFieldInfoPtr__result_5__2));
-					return (intPtr == (IntPtr)0) ? null : new LoginResult(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : new LoginResult(intPtr);
 				}
 				set
 				{

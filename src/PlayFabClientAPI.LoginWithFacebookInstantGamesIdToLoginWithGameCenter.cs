@@ -31,7 +31,7 @@ namespace PlayFab
                     Il2CppSystem.Object result;
                     // A zero pointer means the native field is unset, and it maps to null instead
                     // of a wrapper around address zero.
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -123,7 +123,7 @@ namespace PlayFab
                     // Same null mapping as customData: an unset request returns null.
                     IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithFacebookInstantGamesIdAsync_d__95.NativeFieldInfoPtr_request));
                     PlayFab.ClientModels.LoginWithFacebookInstantGamesIdRequest result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -148,7 +148,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithFacebookInstantGamesIdAsync_d__95.NativeFieldInfoPtr_extraHeaders));
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -175,7 +175,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithFacebookInstantGamesIdAsync_d__95.NativeFieldInfoPtr__result_5__2));
                     PlayFab.ClientModels.LoginResult result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -330,7 +330,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithGameCenterAsync_d__96.NativeFieldInfoPtr_request));
                     PlayFab.ClientModels.LoginWithGameCenterRequest result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -354,7 +354,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientAPI._LoginWithGameCenterAsync_d__96.NativeFieldInfoPtr_extraHeaders));
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }

@@ -40,7 +40,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				// built.
 				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2));
 				ClientModels.LoginResult result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -161,7 +161,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 				// that it is a native sign-in request.
 				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				ClientModels.LoginWithTwitchRequest result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -188,7 +188,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				Collections.Dictionary<string, string> result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -211,7 +211,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				Il2CppSystem.Object result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -234,7 +234,7 @@ public abstract partial class PlayFabClientAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__result_5__2));
 				ClientModels.LoginResult result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}

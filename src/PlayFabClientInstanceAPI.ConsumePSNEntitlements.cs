@@ -26,7 +26,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				Il2CppSystem.Object result;
 				// A zero field pointer comes back as null instead of a wrapper around an empty
 				// address.
-				if (value2 == (IntPtr)0)
+				if (value2 == IntPtr.Zero)
 				{
 					result = null;
 				}

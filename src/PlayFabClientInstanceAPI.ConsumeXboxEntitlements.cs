@@ -99,7 +99,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				IntPtr value2 = *(IntPtr*)(void*)value;
 				ConsumeXboxEntitlementsRequest result;
-				if (value2 == (IntPtr)0)
+				if (value2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -129,7 +129,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				IntPtr value2 = *(IntPtr*)(void*)value;
 				PlayFabClientInstanceAPI result;
-				if (value2 == (IntPtr)0)
+				if (value2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -158,7 +158,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				IntPtr value2 = *(IntPtr*)(void*)value;
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-				if (value2 == (IntPtr)0)
+				if (value2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -184,7 +184,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				IntPtr value2 = *(IntPtr*)(void*)value;
 				Il2CppSystem.Object result;
-				if (value2 == (IntPtr)0)
+				if (value2 == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -48,7 +48,7 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 				// instead of a wrapper around address zero.
 				IntPtr intPtr = *(IntPtr*)objectPointer;
 				global::PlayFab.ClientModels.CreateSharedGroupRequest result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -76,7 +76,7 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 				IntPtr objectPointer = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._CreateSharedGroupAsync_d__22.NativeFieldInfoPtr___4__this));
 				IntPtr intPtr = *(IntPtr*)objectPointer;
 				PlayFabClientInstanceAPI result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -101,7 +101,7 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 				IntPtr objectPointer = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._CreateSharedGroupAsync_d__22.NativeFieldInfoPtr_extraHeaders));
 				IntPtr intPtr = *(IntPtr*)objectPointer;
 				global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -127,7 +127,7 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 				IntPtr objectPointer = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._CreateSharedGroupAsync_d__22.NativeFieldInfoPtr_customData));
 				IntPtr intPtr = *(IntPtr*)objectPointer;
 				global::Il2CppSystem.Object result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -302,7 +302,7 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 				global::PlayFab.ClientModels.ExecuteCloudScriptRequest result;
 				// Zero means no request is stored; null is returned rather than a wrapper over a
 				// null address.
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -328,7 +328,7 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 				IntPtr objectPointer = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._ExecuteCloudScriptAsync_d__23.NativeFieldInfoPtr___4__this));
 				IntPtr intPtr = *(IntPtr*)objectPointer;
 				PlayFabClientInstanceAPI result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -352,7 +352,7 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 				IntPtr objectPointer = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._ExecuteCloudScriptAsync_d__23.NativeFieldInfoPtr_extraHeaders));
 				IntPtr intPtr = *(IntPtr*)objectPointer;
 				global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -376,7 +376,7 @@ public partial class PlayFabClientInstanceAPI : global::Il2CppSystem.Object
 				IntPtr objectPointer = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._ExecuteCloudScriptAsync_d__23.NativeFieldInfoPtr_customData));
 				IntPtr intPtr = *(IntPtr*)objectPointer;
 				global::Il2CppSystem.Object result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}

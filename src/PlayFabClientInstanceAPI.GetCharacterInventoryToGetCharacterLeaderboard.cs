@@ -47,7 +47,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				GetCharacterInventoryRequest result;
 				// A zero pointer means the field is unset and maps to null instead of a wrapper
 				// around address zero.
-				if (intPtr2 != (IntPtr)0)
+				if (intPtr2 != IntPtr.Zero)
 				{
 					result = new GetCharacterInventoryRequest(intPtr2);
 				}
@@ -74,7 +74,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				PlayFabClientInstanceAPI result;
-				if (intPtr2 != (IntPtr)0)
+				if (intPtr2 != IntPtr.Zero)
 				{
 					result = new PlayFabClientInstanceAPI(intPtr2);
 				}
@@ -98,7 +98,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-				if (intPtr2 != (IntPtr)0)
+				if (intPtr2 != IntPtr.Zero)
 				{
 					result = new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
 				}
@@ -122,7 +122,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Object result;
-				if (intPtr2 != (IntPtr)0)
+				if (intPtr2 != IntPtr.Zero)
 				{
 					result = new Il2CppSystem.Object(intPtr2);
 				}
@@ -275,7 +275,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				GetCharacterLeaderboardRequest result;
 				// An unset request reads back as null rather than as a wrapper over a zero
 				// pointer.
-				if (intPtr2 != (IntPtr)0)
+				if (intPtr2 != IntPtr.Zero)
 				{
 					result = new GetCharacterLeaderboardRequest(intPtr2);
 				}
@@ -301,7 +301,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				PlayFabClientInstanceAPI result;
-				if (intPtr2 != (IntPtr)0)
+				if (intPtr2 != IntPtr.Zero)
 				{
 					// Each read makes a fresh wrapper over the same native object, so reference
 					// equality between two reads cannot be relied on.

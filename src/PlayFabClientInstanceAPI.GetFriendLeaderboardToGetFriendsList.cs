@@ -38,7 +38,7 @@ namespace PlayFab
                             // unset and the getter returns null instead of wrapping it.
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             PlayFab.ClientModels.GetFriendLeaderboardRequest result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -67,7 +67,7 @@ namespace PlayFab
                             IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendLeaderboardAsync_d__35.NativeFieldInfoPtr___4__this));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             PlayFabClientInstanceAPI result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -91,7 +91,7 @@ namespace PlayFab
                             IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendLeaderboardAsync_d__35.NativeFieldInfoPtr_extraHeaders));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -115,7 +115,7 @@ namespace PlayFab
                             IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendLeaderboardAsync_d__35.NativeFieldInfoPtr_customData));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             Il2CppSystem.Object result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -243,7 +243,7 @@ namespace PlayFab
                             IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendLeaderboardAroundPlayerAsync_d__36.NativeFieldInfoPtr_request));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             PlayFab.ClientModels.GetFriendLeaderboardAroundPlayerRequest result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -271,7 +271,7 @@ namespace PlayFab
                             IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendLeaderboardAroundPlayerAsync_d__36.NativeFieldInfoPtr___4__this));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             PlayFabClientInstanceAPI result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -299,7 +299,7 @@ namespace PlayFab
                             IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendLeaderboardAroundPlayerAsync_d__36.NativeFieldInfoPtr_extraHeaders));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -327,7 +327,7 @@ namespace PlayFab
                             IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(_GetFriendLeaderboardAroundPlayerAsync_d__36.NativeFieldInfoPtr_customData));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             Il2CppSystem.Object result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }

@@ -296,7 +296,7 @@ namespace PlayFab
                     PlayFab.ClientModels.GetPlayFabIDsFromKongregateIDsRequest result;
                     // A zero field pointer means no request is attached, and null is returned
                     // instead of a wrapper around address zero.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -323,7 +323,7 @@ namespace PlayFab
                     IntPtr intPtr2 = *(IntPtr*)(void*)ptr;
                     PlayFabClientInstanceAPI result;
                     // Zero means no calling client is recorded.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }

@@ -25,7 +25,7 @@ namespace PlayFab
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     // A zero slot maps to null instead of a wrapper around a null pointer, so
                     // callers can test the result with an ordinary null check.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -54,7 +54,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Object result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -204,7 +204,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     PlayFab.ClientModels.GetPlayFabIDsFromTwitchIDsRequest result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -232,7 +232,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     PlayFabClientInstanceAPI result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -260,7 +260,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -288,7 +288,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Object result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }

@@ -123,7 +123,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 // A zero pointer maps to null, so callers can test for a missing request without
                 // touching native memory.
-                return (intPtr == (IntPtr)0) ? null : new PlayFab.ClientModels.LinkGoogleAccountRequest(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : new PlayFab.ClientModels.LinkGoogleAccountRequest(intPtr);
             }
             set
             {
@@ -145,7 +145,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr___4__this));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
-                return (intPtr == (IntPtr)0) ? null : new PlayFabClientInstanceAPI(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr);
             }
             set
             {
@@ -164,7 +164,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_extraHeaders));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
-                return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
             }
             set
             {
@@ -183,7 +183,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkGoogleAccountAsync_d__85.NativeFieldInfoPtr_customData));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
-                return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
             }
             set
             {
@@ -333,7 +333,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr_request));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
-                return (intPtr == (IntPtr)0) ? null : new PlayFab.ClientModels.LinkIOSDeviceIDRequest(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : new PlayFab.ClientModels.LinkIOSDeviceIDRequest(intPtr);
             }
             set
             {
@@ -351,7 +351,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
             {
                 IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LinkIOSDeviceIDAsync_d__86.NativeFieldInfoPtr___4__this));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
-                return (intPtr == (IntPtr)0) ? null : new PlayFabClientInstanceAPI(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr);
             }
             set
             {

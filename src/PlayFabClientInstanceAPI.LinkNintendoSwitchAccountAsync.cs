@@ -48,7 +48,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 				LinkNintendoSwitchAccountRequest result;
 				// A zero pointer means the field is unset and maps to null rather than to a
 				// wrapper around address zero.
-				if (!(intPtr == (IntPtr)0))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = new LinkNintendoSwitchAccountRequest(intPtr);
 					return result;
@@ -72,7 +72,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				PlayFabClientInstanceAPI result;
-				if (!(intPtr == (IntPtr)0))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					// A new wrapper is built on every read, so two reads give distinct managed
 					// objects over the same native instance.
@@ -95,7 +95,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				Dictionary<string, string> result;
-				if (!(intPtr == (IntPtr)0))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = new Dictionary<string, string>(intPtr);
 					return result;
@@ -116,7 +116,7 @@ public partial class PlayFabClientInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				Il2CppSystem.Object result;
-				if (!(intPtr == (IntPtr)0))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(intPtr);
 					return result;

@@ -54,7 +54,7 @@ namespace PlayFab
                     System.IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_LinkTwitchAsync_d__93.NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     // A zero pointer means the native field holds no object.
-                    bool flag2 = intPtr2 == (IntPtr)0;
+                    bool flag2 = intPtr2 == IntPtr.Zero;
                     PlayFab.ClientModels.LinkTwitchAccountRequest result;
                     if (flag2)
                     {
@@ -83,7 +83,7 @@ namespace PlayFab
                 {
                     System.IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_LinkTwitchAsync_d__93.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    bool flag2 = intPtr2 == (IntPtr)0;
+                    bool flag2 = intPtr2 == IntPtr.Zero;
                     PlayFabClientInstanceAPI result;
                     if (flag2)
                     {
@@ -108,7 +108,7 @@ namespace PlayFab
                 {
                     System.IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_LinkTwitchAsync_d__93.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    bool flag2 = intPtr2 == (IntPtr)0;
+                    bool flag2 = intPtr2 == IntPtr.Zero;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (flag2)
                     {
@@ -133,7 +133,7 @@ namespace PlayFab
                 {
                     System.IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_LinkTwitchAsync_d__93.NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    bool flag2 = intPtr2 == (IntPtr)0;
+                    bool flag2 = intPtr2 == IntPtr.Zero;
                     Il2CppSystem.Object result;
                     if (flag2)
                     {
@@ -281,7 +281,7 @@ namespace PlayFab
                 {
                     System.IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_LinkWindowsHelloAsync_d__94.NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    bool flag2 = intPtr2 == (IntPtr)0;
+                    bool flag2 = intPtr2 == IntPtr.Zero;
                     PlayFab.ClientModels.LinkWindowsHelloAccountRequest result;
                     if (flag2)
                     {
@@ -306,7 +306,7 @@ namespace PlayFab
                 {
                     System.IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_LinkWindowsHelloAsync_d__94.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    bool flag2 = intPtr2 == (IntPtr)0;
+                    bool flag2 = intPtr2 == IntPtr.Zero;
                     PlayFabClientInstanceAPI result;
                     if (flag2)
                     {
@@ -331,7 +331,7 @@ namespace PlayFab
                 {
                     System.IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_LinkWindowsHelloAsync_d__94.NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    bool flag2 = intPtr2 == (IntPtr)0;
+                    bool flag2 = intPtr2 == IntPtr.Zero;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
                     if (flag2)
                     {

@@ -152,7 +152,7 @@ namespace PlayFab
                     var intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LoginWithSteamAsync_d__111.NativeFieldInfoPtr_request));
                     // A zero pointer in the field becomes null instead of a wrapper around address
                     // zero.
-                    return (intPtr == (IntPtr)0) ? null : new PlayFab.ClientModels.LoginWithSteamRequest(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : new PlayFab.ClientModels.LoginWithSteamRequest(intPtr);
                 }
                 set
                 {
@@ -171,7 +171,7 @@ namespace PlayFab
                 get
                 {
                     var intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LoginWithSteamAsync_d__111.NativeFieldInfoPtr___4__this));
-                    return (intPtr == (IntPtr)0) ? null : new PlayFabClientInstanceAPI(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : new PlayFabClientInstanceAPI(intPtr);
                 }
                 set
                 {
@@ -186,7 +186,7 @@ namespace PlayFab
                 get
                 {
                     var intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LoginWithSteamAsync_d__111.NativeFieldInfoPtr_extraHeaders));
-                    return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
                 }
                 set
                 {
@@ -201,7 +201,7 @@ namespace PlayFab
                 get
                 {
                     var intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LoginWithSteamAsync_d__111.NativeFieldInfoPtr_customData));
-                    return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
                 set
                 {
@@ -216,7 +216,7 @@ namespace PlayFab
                 get
                 {
                     var intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._LoginWithSteamAsync_d__111.NativeFieldInfoPtr__result_5__2));
-                    return (intPtr == (IntPtr)0) ? null : new PlayFab.ClientModels.LoginResult(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : new PlayFab.ClientModels.LoginResult(intPtr);
                 }
                 set
                 {

@@ -88,11 +88,11 @@ public partial class PlayFabClientInstanceAPI : Object
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                 // A zero pointer maps to null so callers never get a wrapper around no object.
-                return intPtr == (IntPtr)0 ? null : new RefreshPSNAuthTokenRequest(intPtr);
+                return intPtr == IntPtr.Zero ? null : new RefreshPSNAuthTokenRequest(intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = value != null ? value.Pointer : (IntPtr)0;
+				IntPtr intPtr = value != null ? value.Pointer : IntPtr.Zero;
 				void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields go through the GC write barrier rather than a raw store, so the
 				// collector sees the new reference; a direct write could let it free or miss the
@@ -106,11 +106,11 @@ public partial class PlayFabClientInstanceAPI : Object
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return intPtr == (IntPtr)0 ? null : new PlayFabClientInstanceAPI(intPtr);
+				return intPtr == IntPtr.Zero ? null : new PlayFabClientInstanceAPI(intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = value != null ? value.Pointer : (IntPtr)0;
+				IntPtr intPtr = value != null ? value.Pointer : IntPtr.Zero;
 				void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), intPtr);
 			}
@@ -121,11 +121,11 @@ public partial class PlayFabClientInstanceAPI : Object
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
-				return intPtr == (IntPtr)0 ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
+				return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = value != null ? value.Pointer : (IntPtr)0;
+				IntPtr intPtr = value != null ? value.Pointer : IntPtr.Zero;
 				void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders)), intPtr);
 			}
@@ -136,11 +136,11 @@ public partial class PlayFabClientInstanceAPI : Object
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
-				return intPtr == (IntPtr)0 ? null : new Object(intPtr);
+				return intPtr == IntPtr.Zero ? null : new Object(intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = value != null ? value.Pointer : (IntPtr)0;
+				IntPtr intPtr = value != null ? value.Pointer : IntPtr.Zero;
 				void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)ptr, (IntPtr)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData)), intPtr);
 			}

@@ -111,7 +111,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
 				// A null native reference comes back as null, not as an empty request wrapper.
-				return intPtr == (IntPtr)0 ? null : new RegisterForIOSPushNotificationRequest(intPtr);
+				return intPtr == IntPtr.Zero ? null : new RegisterForIOSPushNotificationRequest(intPtr);
 			}
 			set
 			{
@@ -130,7 +130,7 @@ public partial class PlayFabClientInstanceAPI : Object
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return intPtr == (IntPtr)0 ? null : new PlayFabClientInstanceAPI(intPtr);
+				return intPtr == IntPtr.Zero ? null : new PlayFabClientInstanceAPI(intPtr);
 			}
 			set
 			{

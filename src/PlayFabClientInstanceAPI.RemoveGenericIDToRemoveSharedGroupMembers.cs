@@ -45,7 +45,7 @@ namespace PlayFab
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._RemoveGenericIDAsync_d__126.NativeFieldInfoPtr_request));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					global::PlayFab.ClientModels.RemoveGenericIDRequest result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -69,7 +69,7 @@ namespace PlayFab
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._RemoveGenericIDAsync_d__126.NativeFieldInfoPtr___4__this));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					global::PlayFab.PlayFabClientInstanceAPI result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -93,7 +93,7 @@ namespace PlayFab
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._RemoveGenericIDAsync_d__126.NativeFieldInfoPtr_extraHeaders));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -117,7 +117,7 @@ namespace PlayFab
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabClientInstanceAPI._RemoveGenericIDAsync_d__126.NativeFieldInfoPtr_customData));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					global::Il2CppSystem.Object result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						global::Il2CppSystem.Object @object = null;
 						result = @object;
@@ -230,7 +230,7 @@ namespace PlayFab
 					global::PlayFab.ClientModels.RemoveSharedGroupMembersRequest result;
 					// A zero pointer in the field means no request object is stored; the getter
 					// returns null rather than wrapping a zero address.
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -261,7 +261,7 @@ namespace PlayFab
 					global::PlayFab.PlayFabClientInstanceAPI result;
 					// A zero pointer means the state machine holds no owning client instance; null
 					// is returned in that case.
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -289,7 +289,7 @@ namespace PlayFab
 					global::Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
 					// Extra headers may be absent; a zero pointer yields null rather than an empty
 					// dictionary.
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}

@@ -23,7 +23,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    if (intPtr2 != (IntPtr)0)
+                    if (intPtr2 != IntPtr.Zero)
                     {
                         return new Il2CppSystem.Object(intPtr2);
                     }

@@ -136,7 +136,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    if (intPtr2 != (IntPtr)0)
+                    if (intPtr2 != IntPtr.Zero)
                     {
                         return new PlayFab.ClientModels.SendAccountRecoveryEmailRequest(intPtr2);
                     }
@@ -159,7 +159,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    if (intPtr2 != (IntPtr)0)
+                    if (intPtr2 != IntPtr.Zero)
                     {
                         return new PlayFabClientInstanceAPI(intPtr2);
                     }
@@ -182,7 +182,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    if (intPtr2 != (IntPtr)0)
+                    if (intPtr2 != IntPtr.Zero)
                     {
                         return new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
                     }
@@ -201,7 +201,7 @@ namespace PlayFab
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    if (intPtr2 != (IntPtr)0)
+                    if (intPtr2 != IntPtr.Zero)
                     {
                         return new Il2CppSystem.Object(intPtr2);
                     }

@@ -94,7 +94,7 @@ namespace PlayFab
                     IsMemberRequest result;
                     // A zero pointer in the field means the reference is unset, and is reported as
                     // null instead of being wrapped.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -123,7 +123,7 @@ namespace PlayFab
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -148,7 +148,7 @@ namespace PlayFab
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 
                     Il2CppSystem.Object result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -273,7 +273,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._ListGroupApplicationsAsync_d__15.NativeFieldInfoPtr_request);
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     ListGroupApplicationsRequest result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -299,7 +299,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._ListGroupApplicationsAsync_d__15.NativeFieldInfoPtr_extraHeaders);
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -325,7 +325,7 @@ namespace PlayFab
                     IntPtr intPtr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsAPI._ListGroupApplicationsAsync_d__15.NativeFieldInfoPtr_customData);
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     Il2CppSystem.Object result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }

@@ -53,7 +53,7 @@ namespace PlayFab
 					ListMembershipRequest result;
 					// A zero native pointer becomes null instead of a wrapper around address zero.
 					// The same rule applies to every reference-typed getter in this file.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -83,7 +83,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsInstanceAPI._ListMembershipAsync_d__23.NativeFieldInfoPtr___4__this));
 					PlayFabGroupsInstanceAPI result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -109,7 +109,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsInstanceAPI._ListMembershipAsync_d__23.NativeFieldInfoPtr_extraHeaders));
 					Dictionary<string, string> result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -132,7 +132,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsInstanceAPI._ListMembershipAsync_d__23.NativeFieldInfoPtr_customData));
 					Il2CppSystem.Object result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -263,7 +263,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsInstanceAPI._ListMembershipOpportunitiesAsync_d__24.NativeFieldInfoPtr_request));
 					ListMembershipOpportunitiesRequest result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -286,7 +286,7 @@ namespace PlayFab
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFabGroupsInstanceAPI._ListMembershipOpportunitiesAsync_d__24.NativeFieldInfoPtr___4__this));
 					PlayFabGroupsInstanceAPI result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}

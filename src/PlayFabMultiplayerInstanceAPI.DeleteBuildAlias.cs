@@ -77,7 +77,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				global::PlayFab.MultiplayerModels.DeleteBuildAliasRequest result;
 				// A zero native pointer maps to null rather than to a wrapper around address zero.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -104,7 +104,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				PlayFabMultiplayerInstanceAPI result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -128,7 +128,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -152,7 +152,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				Il2CppSystem.Object result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -140,7 +140,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				global::PlayFab.MultiplayerModels.DeleteBuildRegionRequest result;
 				// A null native reference comes back as null instead of as a wrapper.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -167,7 +167,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				PlayFabMultiplayerInstanceAPI result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -191,7 +191,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extraHeaders));
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -215,7 +215,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customData));
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				Il2CppSystem.Object result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -61,7 +61,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = *(IntPtr*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._ListQosServersAsync_d__52.NativeFieldInfoPtr_request)));
 				// A zero pointer means the field is unset and is returned as null instead of a
 				// wrapper around address zero.
-				return (intPtr == (IntPtr)0) ? null : new ListQosServersRequest(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new ListQosServersRequest(intPtr);
 			}
 			set
 			{
@@ -84,7 +84,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._ListQosServersAsync_d__52.NativeFieldInfoPtr___4__this)));
-				return (intPtr == (IntPtr)0) ? null : new PlayFabMultiplayerInstanceAPI(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new PlayFabMultiplayerInstanceAPI(intPtr);
 			}
 			set
 			{
@@ -101,7 +101,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._ListQosServersAsync_d__52.NativeFieldInfoPtr_extraHeaders)));
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 			}
 			set
 			{
@@ -118,7 +118,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._ListQosServersAsync_d__52.NativeFieldInfoPtr_customData)));
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}
 			set
 			{
@@ -262,7 +262,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._ListQosServersForTitleAsync_d__53.NativeFieldInfoPtr_request)));
 				// Zero pointer becomes null, as with the other reference fields.
-				return (intPtr == (IntPtr)0) ? null : new ListQosServersForTitleRequest(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new ListQosServersForTitleRequest(intPtr);
 			}
 			set
 			{
@@ -280,7 +280,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 				IntPtr intPtr = *(IntPtr*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._ListQosServersForTitleAsync_d__53.NativeFieldInfoPtr___4__this)));
 				// Null when no instance is stored, otherwise a new wrapper around the same native
 				// object each time.
-				return (intPtr == (IntPtr)0) ? null : new PlayFabMultiplayerInstanceAPI(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new PlayFabMultiplayerInstanceAPI(intPtr);
 			}
 			set
 			{
@@ -296,7 +296,7 @@ public partial class PlayFabMultiplayerInstanceAPI : Il2CppSystem.Object
 			{
 				IntPtr intPtr = *(IntPtr*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayFabMultiplayerInstanceAPI._ListQosServersForTitleAsync_d__53.NativeFieldInfoPtr_extraHeaders)));
 				// Null when the call carries no extra headers.
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr);
 			}
 			set
 			{

@@ -41,7 +41,7 @@ namespace PlayFab.AdminModels
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DeleteTaskRequest.NativeFieldInfoPtr_Identifier));
 				IntPtr intPtr = *(IntPtr*)ptr;
 				NameIdentifier result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}

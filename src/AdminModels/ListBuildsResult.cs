@@ -47,7 +47,7 @@ namespace PlayFab.AdminModels
 				// A null native reference returns null rather than a wrapper around a zero
 				// pointer. Otherwise the wrapper refers to the stored native list, so edits
 				// through it change this result.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					list = null;
 				}

@@ -48,7 +48,7 @@ namespace PlayFab.AdminModels
 				// A zero native reference maps to null instead of a wrapper around nothing. A
 				// non-zero one is wrapped in place, so changes through the returned list reach
 				// this response.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					list = null;
 				}

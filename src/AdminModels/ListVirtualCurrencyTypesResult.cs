@@ -48,7 +48,7 @@ namespace PlayFab.AdminModels
 				// An empty native reference yields null, not a wrapper over a zero pointer. A real
 				// one is wrapped where it lies, so edits through the returned list alter this
 				// result.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					list = null;
 				}

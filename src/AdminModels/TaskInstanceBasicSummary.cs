@@ -119,7 +119,7 @@ namespace PlayFab.AdminModels
                 NameIdentifier result;
                 // A zero native pointer maps to null. Otherwise a fresh wrapper is built on every
                 // read, so two reads give distinct managed objects over the same native one.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }

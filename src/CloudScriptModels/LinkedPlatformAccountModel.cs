@@ -26,7 +26,7 @@ public class LinkedPlatformAccountModel : Il2CppSystem.Object
 	public unsafe LinkedPlatformAccountModel() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LinkedPlatformAccountModel>.NativeClassPtr))
 	{
 		// Receives any exception the native constructor throws, and stays zero on success.
-		IntPtr intPtr = (IntPtr)0;
+		IntPtr intPtr = IntPtr.Zero;
 		// The native constructor takes no arguments, so a null argument array is passed.
 		void** ptr = null;
 		IL2CPP.il2cpp_runtime_invoke(LinkedPlatformAccountModel.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);

@@ -22,7 +22,7 @@ namespace PlayFab.CloudScriptModels
 		[CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ListFunctionsResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListFunctionsResult>.NativeClassPtr))
 		{
-			IntPtr intPtr = (IntPtr)0;
+			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = null;
 			IL2CPP.il2cpp_runtime_invoke(ListFunctionsResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -38,7 +38,7 @@ namespace PlayFab.GroupsModels
             {
                 var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeFieldInfoPtr_Entity));
                 var result = *(System.IntPtr*)fieldAddress;
-                return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityKey(result);
+                return result == System.IntPtr.Zero ? null : new PlayFab.GroupsModels.EntityKey(result);
             }
 
             set
@@ -54,7 +54,7 @@ namespace PlayFab.GroupsModels
             {
                 var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AcceptGroupInvitationRequest.NativeFieldInfoPtr_Group));
                 var result = *(System.IntPtr*)fieldAddress;
-                return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityKey(result);
+                return result == System.IntPtr.Zero ? null : new PlayFab.GroupsModels.EntityKey(result);
             }
 
             set

@@ -41,7 +41,7 @@ namespace PlayFab.GroupsModels
             {
                 var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AddMembersRequest.NativeFieldInfoPtr_Group));
                 var result = *(System.IntPtr*)fieldAddress;
-                return result == (System.IntPtr)0 ? null : new PlayFab.GroupsModels.EntityKey(result);
+                return result == System.IntPtr.Zero ? null : new PlayFab.GroupsModels.EntityKey(result);
             }
 
             set
@@ -57,7 +57,7 @@ namespace PlayFab.GroupsModels
             {
                 var fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayFab.GroupsModels.AddMembersRequest.NativeFieldInfoPtr_Members));
                 var result = *(System.IntPtr*)fieldAddress;
-                return result == (System.IntPtr)0 ? null : new Il2CppSystem.Collections.Generic.List<PlayFab.GroupsModels.EntityKey>(result);
+                return result == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<PlayFab.GroupsModels.EntityKey>(result);
             }
 
             set

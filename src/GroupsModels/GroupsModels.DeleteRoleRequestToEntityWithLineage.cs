@@ -65,7 +65,7 @@ namespace PlayFab.GroupsModels
                 // A zero pointer means the native field is unset and maps to null. Any other value
                 // gets a new wrapper on every read, so two reads may not return the same managed
                 // instance.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -311,7 +311,7 @@ namespace PlayFab.GroupsModels
                 Il2CppSystem.Collections.Generic.List<EntityWithLineage> result;
                 // An unset list comes back as null, not as an empty list. Callers must check for
                 // null before counting or iterating.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -397,7 +397,7 @@ namespace PlayFab.GroupsModels
                 IntPtr intPtr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EntityWithLineage.NativeFieldInfoPtr_Key));
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 EntityKey result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -424,7 +424,7 @@ namespace PlayFab.GroupsModels
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 Il2CppSystem.Collections.Generic.Dictionary<string, EntityKey> result;
                 // Null means the ancestry map was never set, which is different from an empty map.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }

@@ -110,7 +110,7 @@ public class AssetSummary : Il2CppSystem.Object
             IntPtr intPtr = *(IntPtr*)ptr;
             // A zero field pointer maps to null rather than to a wrapper, so callers must check
             // for a missing dictionary before use.
-            return (intPtr == (IntPtr)0) ? null : (new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr));
+            return (intPtr == IntPtr.Zero) ? null : (new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr));
         }
         set
         {

@@ -49,7 +49,7 @@ namespace PlayFab.MultiplayerModels
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 MatchmakingQueueConfig result;
                 // A zero native reference becomes null rather than a wrapper around address zero.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }

@@ -45,7 +45,7 @@ namespace PlayFab.ServerModels
                 global::Il2CppSystem.Collections.Generic.Dictionary<string, UserDataRecord> result;
                 // A zero native pointer maps to null. Otherwise every read builds a fresh wrapper
                 // around the same native dictionary.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                     result = null;
                 else
                     result = new global::Il2CppSystem.Collections.Generic.Dictionary<string, UserDataRecord>(intPtr2);

@@ -74,7 +74,7 @@ namespace PlayFab.ServerModels
 				PlayerProfileViewConstraints result;
 				// A zero native reference gives null rather than a wrapper around zero. Each read
 				// builds a new wrapper, so two reads are not reference-equal.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -55,7 +55,7 @@ namespace PlayFab.ServerModels
 				PlayerProfileModel result;
 				// Zero means no profile is set. Each non-null read makes a fresh wrapper over the
 				// same native object.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -55,7 +55,7 @@ namespace PlayFab.ServerModels
 				Il2CppSystem.Collections.Generic.List<GetSegmentResult> result;
 				// Zero gives null. Otherwise the returned list wraps the same native list, so
 				// adding or removing items changes this result.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

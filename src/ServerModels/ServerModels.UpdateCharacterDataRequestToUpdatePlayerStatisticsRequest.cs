@@ -58,7 +58,7 @@ public class UpdateCharacterDataRequest : PlayFabRequestCommon
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			// A zero native pointer comes back as null rather than as a wrapper around address
 			// zero.
-			return (intPtr2 == (IntPtr)0) ? null : new Dictionary<string, string>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : new Dictionary<string, string>(intPtr2);
 		}
 		set
 		{
@@ -73,7 +73,7 @@ public class UpdateCharacterDataRequest : PlayFabRequestCommon
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeysToRemove));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == (IntPtr)0) ? null : new List<string>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : new List<string>(intPtr2);
 		}
 		set
 		{
@@ -241,7 +241,7 @@ public class UpdateCharacterStatisticsRequest : PlayFabRequestCommon
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterStatistics));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == (IntPtr)0) ? null : new Dictionary<string, int>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : new Dictionary<string, int>(intPtr2);
 		}
 		set
 		{
@@ -371,7 +371,7 @@ public class UpdatePlayerStatisticsRequest : PlayFabRequestCommon
 		{
 			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Statistics));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == (IntPtr)0) ? null : new List<StatisticUpdate>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : new List<StatisticUpdate>(intPtr2);
 		}
 		set
 		{
