@@ -123,7 +123,7 @@ namespace PlayFab
             var plugin = defaultContructor.Invoke(new object[] { }) as IPlayFabPlugin;
             IPlayFabPluginFactory pluginFactory = plugin as IPlayFabPluginFactory;
             if(pluginFactory != null)
-                SetPlugin((IPlayFabPlugin)pluginFactory.CreateInstance(), PluginContract.PlayFab_Serializer);
+                plugin = (IPlayFabPlugin)pluginFactory.CreateInstance();
             return plugin;
         }
     }

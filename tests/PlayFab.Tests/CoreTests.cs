@@ -122,6 +122,18 @@ public class CoreTests
         }
     }
 
+    private sealed class FactoryPlugin : IPlayFabPlugin, IPlayFabPluginFactory
+    {
+        public bool Made;
+
+        public FactoryPlugin()
+            : base(new Il2CppSystem.Object().Pointer)
+        {
+        }
+
+        public object CreateInstance() => new FactoryPlugin { Made = true };
+    }
+
     [Fact]
     public void PluginManagerGivesBackTheSetPluginOrRegistersOneFromTheDefaultConstructor()
     {
@@ -137,6 +149,12 @@ public class CoreTests
         var fallback = PluginManager.GetPlugin<TestPlugin>(PluginContract.PlayFab_Serializer, "unset");
         Assert.NotSame(plugin, fallback);
         Assert.Same(fallback, PluginManager.GetPlugin<TestPlugin>(PluginContract.PlayFab_Serializer, "unset"));
+        var serializer = new TestPlugin();
+        PluginManager.SetPlugin(serializer, PluginContract.PlayFab_Serializer);
+        var made = PluginManager.GetPlugin<FactoryPlugin>(PluginContract.PlayFab_Serializer, "factory");
+        Assert.True(made.Made);
+        Assert.Same(made, PluginManager.GetPlugin<FactoryPlugin>(PluginContract.PlayFab_Serializer, "factory"));
+        Assert.Same(serializer, PluginManager.GetPlugin<TestPlugin>(PluginContract.PlayFab_Serializer));
         var thrown = Assert.Throws<Il2CppException>(() => PluginManager.GetPlugin<Guid>(PluginContract.PlayFab_Serializer, "no default constructor"));
         Assert.Equal(PlayFabExceptionCode.PluginNotSet, new PlayFabException(thrown.NativeException).Code);
     }
